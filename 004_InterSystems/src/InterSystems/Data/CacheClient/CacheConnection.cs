@@ -569,17 +569,17 @@ public sealed class CacheConnection : CacheADOConnection
                                     ClientTypeId colnTypeId, Type clientType)
     {
         ICacheObject obj = null;
-        // Dynamic mode always builds a plain CacheObject, whatever the type id or any generated
-        // assembly.
+        // Dynamic mode always builds a CachePersistent, the plain base that OpenProxyObj returns,
+        // whatever the type id or any generated assembly.
         if (DynamicMode)
         {
-            obj = new InterSystems.Data.CacheTypes.CacheObject();
+            obj = new InterSystems.Data.CacheTypes.CachePersistent();
             obj.Init(this, oref, srvClassName);
             return obj;
         }
 
         if (GeneratedAssembly == null)
-            obj = new InterSystems.Data.CacheTypes.CacheObject();
+            obj = new InterSystems.Data.CacheTypes.CachePersistent();
         else
         {
             if (objTypeId == ClientObjTypeId.tUnknown)
