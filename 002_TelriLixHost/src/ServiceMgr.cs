@@ -1,6 +1,5 @@
 using HA = System.Collections;
 using System.ServiceModel;
-using TelriLix.Host.Reporting;
 using Dalvorio.Core;
 using Dalvorio.Core.Module;
 using Dalvorio.Core.Cache;

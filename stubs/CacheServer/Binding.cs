@@ -17,6 +17,17 @@ namespace CacheServer
 		public Dictionary<string, object> Values = new Dictionary<string, object>();
 	}
 
+	/// <summary>
+	/// The relationship object of a served relationship property of a held object: its children
+	/// are read from the child class's table when the client asks.
+	/// </summary>
+	internal class Relationship : Obj
+	{
+		public static readonly ClassDef RelationshipClass = new ClassDef { Name = "%Library.RelationshipObject" };
+		public Obj Parent;
+		public PropertyDef Property;
+	}
+
 	/// <summary>A reference property set from the client, to an object it holds by oref.</summary>
 	internal class ObjRef
 	{
@@ -114,7 +125,10 @@ namespace CacheServer
 						int type = r.Int();
 						PropertyDef p = PropertyOf(o, prop);
 						object v;
-						o.Values.TryGetValue(p.Name, out v);
+						if (p.Collection == 3)
+							v = RelationshipOf(o, p);
+						else
+							o.Values.TryGetValue(p.Name, out v);
 						ListWriter val = new ListWriter();
 						ToClient(val, v, type, p.RefClass);
 						Common(w, null);
@@ -348,7 +362,7 @@ namespace CacheServer
 			PropertyDef p = o.Class.Property(name);
 			if (p == null)
 				throw new MethodError("<PROPERTY DOES NOT EXIST> " + name + "," + o.Class.Name);
-			if (p.Collection != 0)
+			if (p.Collection != 0 && p.ChildClass == null)
 				throw new MethodError("<PROPERTY NOT SERVED> the stand-in does not serve the collection " + name + "," + o.Class.Name);
 			return p;
 		}
@@ -362,6 +376,22 @@ namespace CacheServer
 			objects[o.Oref] = o;
 			announce.Add(o.Oref);
 			return o;
+		}
+
+		/// <summary>The relationship object of a parent's property: the one it has, else a new one.</summary>
+		private Relationship RelationshipOf(Obj parent, PropertyDef p)
+		{
+			object v;
+			if (parent.Values.TryGetValue(p.Name, out v) && v is Relationship && objects.ContainsKey(((Relationship)v).Oref))
+				return (Relationship)v;
+			Relationship rel = new Relationship();
+			rel.Oref = nextOref++;
+			rel.Class = Relationship.RelationshipClass;
+			rel.Parent = parent;
+			rel.Property = p;
+			objects[rel.Oref] = rel;
+			parent.Values[p.Name] = rel;
+			return rel;
 		}
 
 		/// <summary>
@@ -500,6 +530,7 @@ namespace CacheServer
 					return Convert.ToInt64(v is string ? decimal.Parse((string)v, CultureInfo.InvariantCulture) : v, CultureInfo.InvariantCulture);
 				case SrvType.DOUBLE:
 				case SrvType.NUMERIC:
+				case SrvType.DECIMAL:
 				case SrvType.CURRENCY:
 					if (v is string && (string)v == "") return null;
 					return Convert.ToDouble(v, CultureInfo.InvariantCulture);

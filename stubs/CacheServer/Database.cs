@@ -17,16 +17,28 @@
 //                                         its first column and the by-reference arguments, in
 //                                         order, in the next columns of its first row (no row:
 //                                         all null); any other statement returns the number of
-//                                         rows it changed.
+//                                         rows it changed. Several statements separated by ';'
+//                                         run in order, each taking the ? as above; the last one
+//                                         gives the result. (The database is a file: URI, so
+//                                         ATTACH takes 'file:path?mode=ro' or '?mode=rw'.)
 //
 //   Server classes: one table per class, named by the full class name, with the column
 //   ID INTEGER PRIMARY KEY and one column per property. The declared type of a column gives the
 //   property's type: VARCHAR/TEXT/CHAR string, INTEGER/INT/BIGINT integer, BOOLEAN/BIT boolean,
-//   DOUBLE/FLOAT/REAL double, NUMERIC/DECIMAL numeric, CURRENCY currency, DATE ('yyyy-mm-dd'),
-//   TIME ('hh:mm:ss'), TIMESTAMP ('yyyy-mm-dd hh:mm:ss'), BINARY/BLOB binary, LIST ($list);
+//   DOUBLE/FLOAT/REAL double, NUMERIC numeric (the client reads it as a double), DECIMAL decimal,
+//   CURRENCY currency, DATE ('yyyy-mm-dd'), TIME ('hh:mm:ss'), TIMESTAMP ('yyyy-mm-dd hh:mm:ss'),
+//   BINARY/BLOB binary, LIST ($list), BINARYSTREAM/CHARACTERSTREAM a stream (named in the class
+//   descriptions only); NUMERIC(p,s)/DECIMAL(p,s) give query columns precision p and scale s
+//   (else 19 and 0), to which the client rounds their values;
 //   a reference to another class is an INTEGER column holding the other object's ID, declared
 //   with REFERENCES "Other.Class"; RELATIONSHIP, LISTOF and ARRAYOF declare collection
-//   properties, which the server names in its class descriptions but does not serve.
+//   properties, which the server names in its class descriptions. A relationship declared
+//   RELATIONSHIP "Child.Class" "Column" is served: its children are the rows of Child.Class whose
+//   reference column Column holds the object's ID; reading the property gives a
+//   %Library.RelationshipObject with GetNext(.key), Count(), GetAt(key) and %UnSwizzleAt(key)
+//   (keys: the children's IDs, in ID order).
+//   A reference property P also has the methods PGetObjectId, PGetObject, PSetObjectId(id) and
+//   PSetObject(oid), which read and set the ID the held object keeps (%Save writes it).
 //   CREATE INDEX "Name" ON "Class"(columns) declares the index Name for the generic methods
 //   NameOpen/NameExists/NameDelete; the index IDKEY, when declared, serves IDKEYOpen/Exists/
 //   Delete (else they use ID).
@@ -34,11 +46,13 @@
 //   Example:
 //     INSERT INTO "%User" VALUES ('_SYSTEM', 'SYS');
 //     CREATE TABLE "Shop.Item" (ID INTEGER PRIMARY KEY, "Name" VARCHAR, "Owner" INTEGER REFERENCES "Shop.Person");
+//     CREATE TABLE "Shop.Person" (ID INTEGER PRIMARY KEY, "Name" VARCHAR, "Items" RELATIONSHIP "Shop.Item" "Owner");
 //     INSERT INTO "%Query" VALUES ('Shop.AF.ItemAF', 'ByName', 'SELECT ID, "Name" FROM "Shop.Item" WHERE "Name" LIKE ?');
 using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
+using System.Text.RegularExpressions;
 using Microsoft.Data.Sqlite;
 
 namespace CacheServer
@@ -47,7 +61,8 @@ namespace CacheServer
 	internal enum SrvType
 	{
 		VOID = 0, BINARY = 1, DATE = 2, DOUBLE = 3, HANDLE = 4, INTEGER = 5, LIST = 6, TIME = 8,
-		TIMESTAMP = 9, VARCHAR = 10, STATUS = 11, NUMERIC = 14, CURRENCY = 15, BOOLEAN = 16
+		TIMESTAMP = 9, VARCHAR = 10, STATUS = 11, BINARYSTREAM = 12, CHARACTERSTREAM = 13, NUMERIC = 14,
+		CURRENCY = 15, BOOLEAN = 16, DECIMAL = 21
 	}
 
 	internal class PropertyDef
@@ -61,6 +76,8 @@ namespace CacheServer
 		public string RefClass;
 		/// <summary>1 array, 2 list, 3 relationship for collection properties, else 0.</summary>
 		public int Collection;
+		/// <summary>Of a served relationship: the child class and its column referring to the parent.</summary>
+		public string ChildClass, ChildColumn;
 	}
 
 	internal class ClassDef
@@ -107,7 +124,7 @@ namespace CacheServer
 
 		public Database(IEnumerable<string> files)
 		{
-			Connection = new SqliteConnection("Data Source=:memory:");
+			Connection = new SqliteConnection("Data Source=file::memory:");
 			Connection.Open();
 			Execute(@"CREATE TABLE ""%Namespace"" (Name VARCHAR);
 				CREATE TABLE ""%User"" (Name VARCHAR, Password VARCHAR);
@@ -177,6 +194,31 @@ namespace CacheServer
 					sb.Append(c);
 			}
 			return sb.ToString();
+		}
+
+		/// <summary>The statements of an SQL text separated by ';' outside quotes; empty ones left out.</summary>
+		public static List<string> Statements(string sql)
+		{
+			List<string> res = new List<string>();
+			char quote = '\0';
+			int start = 0;
+			for (int i = 0; i <= sql.Length; i++)
+			{
+				char c = i < sql.Length ? sql[i] : ';';
+				if (quote != '\0')
+				{
+					if (c == quote) quote = '\0';
+				}
+				else if (c == '\'' || c == '"')
+					quote = c;
+				else if (c == ';')
+				{
+					if (sql.Substring(start, i - start).Trim().Length > 0)
+						res.Add(sql.Substring(start, i - start));
+					start = i + 1;
+				}
+			}
+			return res;
 		}
 
 		public object Scalar(string sql, params object[] args)
@@ -303,6 +345,12 @@ namespace CacheServer
 				}
 				else
 					p.Type = TypeOf(p.DeclType, out p.Collection);
+				Match m = Regex.Match((string)col[1] ?? "", @"^RELATIONSHIP\s+""([^""]+)""\s+""([^""]+)""", RegexOptions.IgnoreCase);
+				if (p.Collection == 3 && m.Success)
+				{
+					p.ChildClass = m.Groups[1].Value;
+					p.ChildColumn = m.Groups[2].Value;
+				}
 				def.Properties.Add(p);
 			}
 			foreach (object[] ix in Rows("SELECT name FROM pragma_index_list(?) WHERE origin = 'c'", cls))
@@ -329,7 +377,10 @@ namespace CacheServer
 			if (decl.Contains("INT")) return SrvType.INTEGER;
 			if (decl.StartsWith("DOUBLE") || decl.StartsWith("FLOAT") || decl.StartsWith("REAL")) return SrvType.DOUBLE;
 			if (decl.StartsWith("CURRENCY")) return SrvType.CURRENCY;
-			if (decl.StartsWith("NUMERIC") || decl.StartsWith("DECIMAL")) return SrvType.NUMERIC;
+			if (decl.StartsWith("NUMERIC")) return SrvType.NUMERIC;
+			if (decl.StartsWith("DECIMAL")) return SrvType.DECIMAL;
+			if (decl.StartsWith("BINARYSTREAM")) return SrvType.BINARYSTREAM;
+			if (decl.StartsWith("CHARACTERSTREAM")) return SrvType.CHARACTERSTREAM;
 			if (decl.StartsWith("BINARY") || decl.StartsWith("BLOB") || decl.StartsWith("VARBINARY")) return SrvType.BINARY;
 			if (decl == "LIST") return SrvType.LIST;
 			return SrvType.VARCHAR;
@@ -349,7 +400,7 @@ namespace CacheServer
 				case SrvType.INTEGER: return 4;
 				case SrvType.BOOLEAN: return -7;
 				case SrvType.DOUBLE: return 8;
-				case SrvType.NUMERIC: case SrvType.CURRENCY: return 2;
+				case SrvType.NUMERIC: case SrvType.DECIMAL: case SrvType.CURRENCY: return 2;
 				case SrvType.DATE: return 91;
 				case SrvType.TIME: return 92;
 				case SrvType.TIMESTAMP: return 93;

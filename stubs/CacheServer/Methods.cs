@@ -58,6 +58,8 @@ namespace CacheServer
 
 		private object Call(Obj self, string cls, string mtd, int[] types, object[] vals, int[] byRef, object[] outs)
 		{
+			if (self is Relationship)
+				return RelationshipMethod((Relationship)self, mtd, types, vals, outs);
 			string sql = db.MethodSql(cls, mtd);
 			if (sql != null)
 				return Named(self, sql, types, vals, byRef, outs);
@@ -144,13 +146,26 @@ namespace CacheServer
 				}
 				return IndexMethod(def, verb, keys, types, vals, outs);
 			}
-			foreach (string verb in new string[] { "GetObjectId", "GetObject" })
+			foreach (string verb in new string[] { "GetObjectId", "GetObject", "SetObjectId", "SetObject" })
 			{
 				if (self == null || !mtd.EndsWith(verb))
 					continue;
 				PropertyDef p = self.Class.Property(mtd.Substring(0, mtd.Length - verb.Length));
 				if (p == null || p.RefClass == null)
 					continue;
+				if (verb.StartsWith("Set"))
+				{
+					string c, newId = Convert.ToString(Arg(vals, types, 0), CultureInfo.InvariantCulture);
+					if (verb == "SetObject") ParseOid(Arg(vals, types, 0) as byte[], out c, out newId);
+					long key;
+					if (string.IsNullOrEmpty(newId))
+						self.Values[p.Name] = null;
+					else if (long.TryParse(newId, NumberStyles.Integer, CultureInfo.InvariantCulture, out key))
+						self.Values[p.Name] = key;
+					else
+						return ErrorStatus("5001", "Invalid ID '" + newId + "' for " + p.RefClass);
+					return OkStatus();
+				}
 				object v;
 				self.Values.TryGetValue(p.Name, out v);
 				long? id = IdOf(v);
@@ -179,6 +194,43 @@ namespace CacheServer
 					if (held.Class == def && held.Id == key)
 						held.Id = null;
 			return OkStatus();
+		}
+
+		/// <summary>
+		/// The methods of a relationship object: GetNext(.key) gives the child after key (from the
+		/// first when key is empty) and writes back its key, null at the end; Count(); GetAt(key);
+		/// %UnSwizzleAt(key), which has nothing to release here, as the children are read from
+		/// their table each time.
+		/// </summary>
+		private object RelationshipMethod(Relationship rel, string mtd, int[] types, object[] vals, object[] outs)
+		{
+			PropertyDef p = rel.Property;
+			string from = " FROM " + Database.Quote(p.ChildClass) + " WHERE " + Database.Quote(p.ChildColumn) + " = ?";
+			long parent = rel.Parent.Id ?? 0;
+			string key = Convert.ToString(Arg(vals, types, 0), CultureInfo.InvariantCulture);
+			long k;
+			bool hasKey = long.TryParse(key, NumberStyles.Integer, CultureInfo.InvariantCulture, out k);
+			switch (mtd)
+			{
+				case "Count":
+					return db.Scalar("SELECT count(*)" + from, parent);
+				case "GetNext":
+				{
+					object next = db.Scalar("SELECT ID" + from + " AND ID > ? ORDER BY ID LIMIT 1", parent, hasKey ? k : long.MinValue);
+					string id = next == null ? null : Convert.ToString(next, CultureInfo.InvariantCulture);
+					if (outs.Length > 0) outs[0] = id;
+					return id == null ? null : Open(p.ChildClass, id);
+				}
+				case "GetAt":
+				case "%UnSwizzleAt":
+				{
+					bool found = hasKey && db.Scalar("SELECT 1" + from + " AND ID = ?", parent, k) != null;
+					if (mtd == "GetAt")
+						return found ? Open(p.ChildClass, key) : null;
+					return found ? OkStatus() : ErrorStatus("5001", "Key '" + key + "' not in " + rel.Parent.Class.Name + "." + p.Name);
+				}
+			}
+			throw new MethodError("<METHOD DOES NOT EXIST> " + mtd + "," + rel.Class.Name);
 		}
 
 		/// <summary>
@@ -223,7 +275,8 @@ namespace CacheServer
 		/// <summary>
 		/// A method of the data file's %Method table: its statement takes the object's ID (for an
 		/// instance method) and the arguments; a SELECT's first row gives the return value and
-		/// then the by-reference arguments, any other statement returns its changed rows.
+		/// then the by-reference arguments, any other statement returns its changed rows. Of
+		/// several statements (separated by ';') all run in order and the last gives the result.
 		/// </summary>
 		private object Named(Obj self, string sql, int[] types, object[] vals, int[] byRef, object[] outs)
 		{
@@ -232,6 +285,14 @@ namespace CacheServer
 				args.Add(self.Id);
 			for (int i = 0; i < vals.Length; i++)
 				args.Add(Argument(vals[i], types[i]));
+			List<string> statements = Database.Statements(sql);
+			for (int i = 0; i < statements.Count - 1; i++)
+			{
+				int n;
+				using (SqliteCommand cmd = db.Command(Database.Positional(statements[i], out n), args.Count > n ? args.GetRange(0, n) : args))
+					cmd.ExecuteNonQuery();
+			}
+			sql = statements.Count > 0 ? statements[statements.Count - 1] : sql;
 			if (!IsQuery(sql))
 			{
 				int n;

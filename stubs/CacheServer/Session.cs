@@ -19,6 +19,8 @@ namespace CacheServer
 		public int ParamCount;
 		public List<string> Names = new List<string>();
 		public List<int> Types = new List<int>();
+		/// <summary>Precision and scale of each column.</summary>
+		public List<int[]> Sizes = new List<int[]>();
 		public List<object[]> Rows = new List<object[]>();
 		public int Pos;
 	}
@@ -345,6 +347,7 @@ namespace CacheServer
 			string sql = Database.Positional(st.Sql, out n);
 			st.Names.Clear();
 			st.Types.Clear();
+			st.Sizes.Clear();
 			st.Rows.Clear();
 			st.Pos = 0;
 			using (SqliteCommand cmd = db.Command(sql, args.Count > n ? args.GetRange(0, n) : args))
@@ -354,13 +357,7 @@ namespace CacheServer
 				using (SqliteDataReader rd = cmd.ExecuteReader())
 				{
 					bool any = rd.Read();
-					for (int i = 0; i < rd.FieldCount; i++)
-					{
-						st.Names.Add(rd.GetName(i));
-						string decl;
-						try { decl = rd.GetDataTypeName(i); } catch (Exception) { decl = ""; }
-						st.Types.Add(Database.SqlTypeOf(decl));
-					}
+					Columns(st, rd);
 					while (any)
 					{
 						object[] row = new object[rd.FieldCount];
@@ -377,6 +374,37 @@ namespace CacheServer
 
 		private int UpdateCount;
 
+		/// <summary>The names, SQL types, precisions and scales of a result's columns.</summary>
+		private void Columns(Statement st, SqliteDataReader rd)
+		{
+			System.Data.DataTable schema;
+			try { schema = rd.GetSchemaTable(); } catch (Exception) { schema = null; }
+			for (int i = 0; i < rd.FieldCount; i++)
+			{
+				st.Names.Add(rd.GetName(i));
+				string decl;
+				try { decl = rd.GetDataTypeName(i); } catch (Exception) { decl = ""; }
+				st.Types.Add(Database.SqlTypeOf(decl));
+				st.Sizes.Add(Size(st.Types[i], schema != null ? schema.Rows[i] : null));
+			}
+		}
+
+		/// <summary>
+		/// Precision and scale of a result column: a numeric column of a table takes them from its
+		/// declared type, e.g. DECIMAL(15,3); else 19 and 0 (text 255).
+		/// </summary>
+		private int[] Size(int type, System.Data.DataRow column)
+		{
+			if (type == 2 && column != null && !(column["BaseTableName"] is DBNull) && !(column["BaseColumnName"] is DBNull))
+			{
+				string decl = (string)db.Scalar("SELECT type FROM pragma_table_info(?) WHERE name = ?", column["BaseTableName"], column["BaseColumnName"]);
+				Match m = Regex.Match(decl ?? "", @"\(\s*(\d+)\s*(?:,\s*(\d+)\s*)?\)");
+				if (m.Success)
+					return new int[] { int.Parse(m.Groups[1].Value), m.Groups[2].Success ? int.Parse(m.Groups[2].Value) : 0 };
+			}
+			return new int[] { type == 12 ? 255 : 19, 0 };
+		}
+
 		private void ColumnInfo(ListWriter w, Statement st)
 		{
 			w.Int(st.Names.Count);
@@ -384,8 +412,8 @@ namespace CacheServer
 			{
 				w.String(st.Names[i]);
 				w.Int(st.Types[i]);
-				w.Int(st.Types[i] == 12 ? 255 : 19);   // precision
-				w.Int(0);                                // scale
+				w.Int(st.Sizes[i][0]);                   // precision
+				w.Int(st.Sizes[i][1]);                   // scale
 				w.Int(1);                                // nullable
 				w.String(st.Names[i]);                   // label
 				w.String("");                            // table
@@ -473,13 +501,7 @@ namespace CacheServer
 					for (int i = 0; i < n; i++)
 						cmd.Parameters.AddWithValue("@p" + i, DBNull.Value);
 					using (SqliteDataReader rd = cmd.ExecuteReader(System.Data.CommandBehavior.SchemaOnly))
-						for (int i = 0; i < rd.FieldCount; i++)
-						{
-							st.Names.Add(rd.GetName(i));
-							string decl;
-							try { decl = rd.GetDataTypeName(i); } catch (Exception) { decl = ""; }
-							st.Types.Add(Database.SqlTypeOf(decl));
-						}
+						Columns(st, rd);
 				}
 				ColumnInfo(w, st);
 			}

@@ -88,6 +88,37 @@ namespace CacheServer.Tests
 			}
 		}
 
+		private static List<string> Assignments(Benutzer b)
+		{
+			List<string> res = new List<string>();
+			foreach (Rollenvergabe rv in b.RVBenutzer)
+				res.Add(rv.Id() + ":" + rv.Rolle.Nr);
+			return res;
+		}
+
+		[TestMethod]
+		public void AChildWhoseReferenceIsSetByIdJoinsItsParentsRelationship()
+		{
+			using (CacheConnection conn = Open())
+			{
+				Benutzer b = Benutzer.OpenId(conn, "1");
+				CollectionAssert.AreEqual(new[] { "1:10", "3:20" }, Assignments(b));
+				Rollenvergabe rv = new Rollenvergabe(conn);
+				Assert.IsTrue(rv.BenutzerSetObjectId("1").IsOK);
+				Assert.IsTrue(rv.RolleSetObjectId("1").IsOK);
+				Assert.IsTrue(rv.Save().IsOK);
+				try
+				{
+					CollectionAssert.AreEqual(new[] { "1:10", "3:20", rv.Id() + ":10" }, Assignments(b));
+					Assert.AreEqual(3, b.RVBenutzer.Count);
+				}
+				finally
+				{
+					Rollenvergabe.DeleteId(conn, rv.Id());
+				}
+			}
+		}
+
 		[TestMethod]
 		public void AClassMethodReturnsAValueAndSetsItsByReferenceArgument()
 		{

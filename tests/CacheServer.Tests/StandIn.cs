@@ -32,19 +32,29 @@ namespace CacheServer.Tests
 		[AssemblyInitialize]
 		public static void Start(TestContext context)
 		{
-			string root = RepoRoot();
+			server = Run(out Port, "--rows 2", DataFile("example.sql"));
+		}
+
+		public static string DataFile(string name)
+		{
+			return Path.Combine(RepoRoot(), "stubs", "CacheServer", "data", name);
+		}
+
+		/// <summary>Starts a stand-in server on the data files; port is the one it listens on.</summary>
+		public static Process Run(out int port, string options, params string[] dataFiles)
+		{
 			// bin/<Configuration>/net48 of the tests names the configuration of the server build.
 			string config = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/', '\\')).Parent.Name;
-			string exe = Path.Combine(root, "stubs", "CacheServer", "bin", config, "net48", "CacheServer.exe");
-			string data = Path.Combine(root, "stubs", "CacheServer", "data", "example.sql");
-			ProcessStartInfo psi = new ProcessStartInfo("mono", "\"" + exe + "\" 0 \"" + data + "\" --rows 2");
+			string exe = Path.Combine(RepoRoot(), "stubs", "CacheServer", "bin", config, "net48", "CacheServer.exe");
+			ProcessStartInfo psi = new ProcessStartInfo("mono", "\"" + exe + "\" 0 \"" + string.Join("\" \"", dataFiles) + "\" " + options);
 			psi.UseShellExecute = false;
 			psi.RedirectStandardOutput = true;
-			server = Process.Start(psi);
-			string line = server.StandardOutput.ReadLine();
+			Process p = Process.Start(psi);
+			string line = p.StandardOutput.ReadLine();
 			if (line == null || !line.StartsWith("CacheServer listening on 127.0.0.1:"))
 				throw new InvalidOperationException("the stand-in server did not start: " + line);
-			Port = int.Parse(line.Substring(line.LastIndexOf(':') + 1));
+			port = int.Parse(line.Substring(line.LastIndexOf(':') + 1));
+			return p;
 		}
 
 		[AssemblyCleanup]

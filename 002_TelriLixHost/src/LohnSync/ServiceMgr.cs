@@ -5,7 +5,6 @@ using Dalvorio.Core;
 using Dalvorio.Core.Cache;
 using Dalvorio.Basic.Diagnostic;
 using Dalvorio.Basic.Util;
-using Dalvorio.Basic.Configuration;
 using TelriLix.Host.LohnSync.Services;
 
 namespace TelriLix.Host.LohnSync

@@ -1,6 +1,7 @@
 -- Data file of the stand-in database server (stubs/CacheServer) for the README example and the
 -- tests in tests/CacheServer.Tests: users, namespaces, a few server classes of cachedb with
--- their rows, one class query and one server method. Format: see stubs/CacheServer/Database.cs.
+-- their rows, one class query, one server method and one relationship (a user's role
+-- assignments). Format: see stubs/CacheServer/Database.cs.
 
 INSERT INTO "%Namespace" VALUES ('DALVORIO'), ('USER');
 INSERT INTO "%User" VALUES ('_SYSTEM', 'SYS'), ('dalvorio', 'geheim');
@@ -19,7 +20,7 @@ CREATE TABLE "DBCore.Benutzer" (
   "MandantUserEinstellungBenutzer" RELATIONSHIP, "Mitarbeiter" RELATIONSHIP, "MobilPrivat" VARCHAR,
   "Mobile" VARCHAR, "Name" VARCHAR, "Passwort" VARCHAR, "PrintDefaultPrvZoom" INTEGER, "PrintJobs" RELATIONSHIP,
   "PrintMitMutiertenAktiv" BOOLEAN, "PrintNurFreigegebeneAktiv" BOOLEAN, "PrintPreviewAktiv" BOOLEAN,
-  "RVBenutzer" RELATIONSHIP, "ReportBenutzer" RELATIONSHIP, "SelektierteAdresse" INTEGER, "Sprachcode" VARCHAR,
+  "RVBenutzer" RELATIONSHIP "DBCore.Rollenvergabe" "Benutzer", "ReportBenutzer" RELATIONSHIP, "SelektierteAdresse" INTEGER, "Sprachcode" VARCHAR,
   "Stammblatt" RELATIONSHIP, "TelefonDirekt" VARCHAR, "TelefonExtern" VARCHAR, "UserEinstellung" RELATIONSHIP,
   "Vorname" VARCHAR, "Windowsbenutzer" VARCHAR);
 CREATE INDEX "BenutzernameIdx" ON "DBCore.Benutzer"("Benutzername");

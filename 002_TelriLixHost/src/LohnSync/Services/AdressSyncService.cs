@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using TelriLix.Contract.LohnSync;
 using Dalvorio.Core.Cache;
 using Dalvorio.Basic.Util;
 using InterSystems.Data.CacheClient;

@@ -1,4 +1,3 @@
-using TelriLix.Contract.LohnSync;
 using TelriLix.Host.LohnSync.Data;
 
 namespace TelriLix.Host.LohnSync.Services

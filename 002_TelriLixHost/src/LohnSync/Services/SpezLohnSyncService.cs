@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
-using TelriLix.Contract.LohnSync;
 using Dalvorio.Core.Cache;
 using Dalvorio.Basic.Util;
-using Dalvorio.Basic.Configuration;
 using Dalvorio.Basic.Diagnostic;
 using InterSystems.Data.CacheClient;
 using GalleVex.Lohn.AF;

@@ -1,0 +1,156 @@
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+using System.IO.Compression;
+using System.Linq;
+using System.Reflection;
+using System.Reflection.Emit;
+using System.Threading;
+using DalvorioUpdateClient.Klassen;
+using Microsoft.VisualStudio.TestTools.UnitTesting;
+
+namespace DalvorioUpdateClient.Tests
+{
+    /// <summary>
+    /// The update client's jobs through its own classes: the installation (prg, list) lies in a
+    /// temporary folder, the update service and download server are the stand-ins of
+    /// stubs/UpdateService on the address of App.config.
+    /// </summary>
+    [TestClass]
+    public class UpdateJobsTests
+    {
+        private const string ServiceUrl = "http://127.0.0.1:8731/UpdateService/";
+        private const string DownloadUrl = "http://127.0.0.1:8732/download/";
+
+        private string dir;
+        private string dataFile;
+        private string cwd;
+        private global::UpdateService.Program service;
+        private Window window;
+        private Log log;
+
+        private class Window : IUpdateWindow
+        {
+            public readonly List<string> Entries = new List<string>();
+
+            public void AddEntryList(string text)
+            {
+                lock (Entries) Entries.Add(text);
+            }
+
+            public void UpdateEntryList(string text)
+            {
+                lock (Entries) Entries[Entries.Count - 1] = text;
+            }
+        }
+
+        [TestInitialize]
+        public void Init()
+        {
+            // The backup's name carries the date; a German date has no '/'.
+            CultureInfo.DefaultThreadCurrentCulture = Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            dir = Path.Combine(Path.GetTempPath(), "updateclient-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Path.Combine(dir, "prg"));
+            Directory.CreateDirectory(Path.Combine(dir, "list"));
+            File.WriteAllText(Path.Combine(dir, "prg", "dalvorioConfig.xml"),
+                "<BaseSettings><setting name=\"ApplicationType\">dalvorio</setting></BaseSettings>");
+            WriteCoreAssembly(Path.Combine(dir, "prg"), "2.2.0.0");
+            File.WriteAllText(Path.Combine(dir, "prg", "Dalvorio.txt"), "alt");
+            File.WriteAllText(Path.Combine(dir, "list", "Liste.txt"), "Liste alt");
+
+            Directory.CreateDirectory(Path.Combine(dir, "packages", "Dalvorio_2.3.0.0", "prg"));
+            File.WriteAllText(Path.Combine(dir, "packages", "Dalvorio_2.3.0.0", "prg", "Dalvorio.txt"), "neu");
+            dataFile = Path.Combine(dir, "versions.txt");
+            File.WriteAllText(dataFile, "*;Dalvorio;2.3.0.0;packages/Dalvorio_2.3.0.0\n");
+
+            InfoUtils.DalvorioPath = dir;
+            InfoUtils.UpdateAvailable = false;
+            // The client creates temp, backup and log below the current folder and reads them
+            // below its own folder: both are the test's output folder.
+            cwd = Environment.CurrentDirectory;
+            Environment.CurrentDirectory = InfoUtils.UpdateAppPath;
+            service = global::UpdateService.Program.Start(dataFile, ServiceUrl, DownloadUrl);
+            window = new Window();
+            log = new Log();
+        }
+
+        [TestCleanup]
+        public void Cleanup()
+        {
+            log.Run = false;
+            service.Stop();
+            Environment.CurrentDirectory = cwd;
+            Directory.Delete(dir, true);
+            foreach (string folder in new[] { InfoUtils.DownloadTempFolder, InfoUtils.BackupPath })
+                if (Directory.Exists(folder))
+                    Directory.Delete(folder, true);
+        }
+
+        internal static void WriteCoreAssembly(string folder, string version)
+        {
+            AssemblyName name = new AssemblyName("Dalvorio.Core") { Version = new Version(version) };
+            AssemblyBuilder ab = AppDomain.CurrentDomain.DefineDynamicAssembly(name, AssemblyBuilderAccess.Save, folder);
+            ab.DefineDynamicModule("Dalvorio.Core", "Dalvorio.Core.dll");
+            ab.Save("Dalvorio.Core.dll");
+        }
+
+        private static string[] entries(string zipFile)
+        {
+            using (ZipArchive zip = System.IO.Compression.ZipFile.OpenRead(zipFile))
+                return zip.Entries.Select(e => e.FullName).OrderBy(n => n).ToArray();
+        }
+
+        [TestMethod, Timeout(60000)]
+        public void SearchFindsTheNewerVersionTheServiceOffers()
+        {
+            new SearchUpdate(window, log).SearchNewUpdate();
+
+            Assert.IsTrue(InfoUtils.UpdateAvailable);
+            Assert.AreEqual("Dalvorio", InfoUtils.GetNewAppName);
+            Assert.AreEqual("2.3.0.0", InfoUtils.GetNewVersion);
+            Assert.AreEqual(DownloadUrl + "Dalvorio_2.3.0.0.zip", InfoUtils.DownloadFolder);
+            Assert.AreEqual(Path.Combine(InfoUtils.DownloadTempFolder, "Dalvorio_2.3.0.0.zip"), InfoUtils.DownloadFile);
+            CollectionAssert.AreEqual(new[] { "Suche nach Updates..." }, window.Entries);
+        }
+
+        [TestMethod, Timeout(60000)]
+        public void SearchFindsNothingWhenTheOfferedVersionIsNotNewer()
+        {
+            File.WriteAllText(dataFile, "*;Dalvorio;2.2.0.0;packages/Dalvorio_2.3.0.0\n*;Dalvorio;2.1.9.0;packages/Dalvorio_2.3.0.0\n");
+
+            new SearchUpdate(window, log).SearchNewUpdate();
+
+            Assert.IsFalse(InfoUtils.UpdateAvailable);
+        }
+
+        [TestMethod, Timeout(60000)]
+        public void DownloadFetchesThePackageIntoTheTempFolder()
+        {
+            new SearchUpdate(window, log).SearchNewUpdate();
+            Download download = new Download(window, log);
+
+            download.DownloadDalvorio();
+
+            Assert.IsTrue(download.DownloadSuccess);
+            CollectionAssert.AreEqual(new[] { "prg/Dalvorio.txt" }, entries(InfoUtils.DownloadFile));
+            StringAssert.StartsWith(window.Entries.Last(), "Herunterladen... ");
+        }
+
+        [TestMethod, Timeout(60000)]
+        public void InstallUnpacksThePackageIntoTheProgramFolderAndDeletesIt()
+        {
+            new SearchUpdate(window, log).SearchNewUpdate();
+            new Download(window, log).DownloadDalvorio();
+            Install install = new Install(window, log, null);
+
+            install.InstallDalvorio();
+
+            Assert.IsTrue(install.InstallSuccess);
+            Assert.AreEqual("neu", File.ReadAllText(Path.Combine(dir, "prg", "Dalvorio.txt")));
+            Assert.AreEqual("Liste alt", File.ReadAllText(Path.Combine(dir, "list", "Liste.txt")));
+            Assert.IsFalse(File.Exists(InfoUtils.DownloadFile));
+            Assert.AreEqual("Installiere Dalvorio 2.3.0.0  100%", window.Entries.Last());
+        }
+    }
+}

@@ -1,0 +1,56 @@
+using Dalvorio.Basic.Util;
+using Microsoft.VisualStudio.TestTools.UnitTesting;
+using TelriLix.Host.Core;
+
+namespace TelriLix.Host.Tests
+{
+	/// <summary>Core AuthService: the logins of Dalvorio users and of address employees.</summary>
+	[TestClass]
+	public class CoreAuthTests
+	{
+		private readonly AuthService auth = new AuthService();
+
+		[TestMethod]
+		public void LoginDalvorioBenutzer_gives_the_user_for_the_right_password_and_null_for_a_wrong_one()
+		{
+			BenutzerInfo b = auth.LoginDalvorioBenutzer("amuster", "geheim");
+			Assert.AreEqual("2", b.BenutzerId);
+			Assert.AreEqual(101, b.BenutzerNr);
+			Assert.AreEqual("amuster", b.BenutzerName);
+			Assert.AreEqual("DE", b.Sprache);
+			Assert.IsFalse(b.BenutzerIsSupport);
+			Assert.IsNull(auth.LoginDalvorioBenutzer("amuster", "Geheim"));
+			Assert.IsNull(auth.LoginDalvorioBenutzer("niemand", "geheim"));
+		}
+
+		[TestMethod]
+		public void LoginDalvorioBenutzer_takes_a_128_character_password_as_its_hash_and_refuses_inactive_users()
+		{
+			Assert.AreEqual("2", auth.LoginDalvorioBenutzer("amuster", StringUtils.CreateSHA512Hash("geheim")).BenutzerId);
+			Assert.IsNull(auth.LoginDalvorioBenutzer("amuster", StringUtils.CreateSHA512Hash("falsch")));
+			Assert.IsNull(auth.LoginDalvorioBenutzer("calt", "alt"));
+			Assert.IsTrue(auth.LoginDalvorioBenutzer("support", "support").BenutzerIsSupport);
+		}
+
+		[TestMethod]
+		public void LoginAdressMitarbeiter_gives_the_employee_of_the_mandant_for_the_right_password()
+		{
+			BenutzerInfo b = auth.LoginAdressMitarbeiter("HMeier", "meier", "1");
+			Assert.AreEqual("1", b.BenutzerId);
+			Assert.AreEqual(1000 * 1000 + 2, b.BenutzerNr);
+			Assert.AreEqual("1", b.MandantOid);
+			Assert.AreEqual("1", b.AdresseOid);
+			Assert.IsNull(auth.LoginAdressMitarbeiter("hmeier", "falsch", "1"));
+			Assert.IsNull(auth.LoginAdressMitarbeiter("hmeier", "meier", "2"));
+		}
+
+		[TestMethod]
+		public void GetAdressMitarbeiterInfo_gives_the_employee_without_a_password()
+		{
+			BenutzerInfo b = auth.GetAdressMitarbeiterInfo("hmeier", "1");
+			Assert.AreEqual("hmeier", b.BenutzerName);
+			Assert.AreEqual("DE", b.Sprache);
+			Assert.IsNull(auth.GetAdressMitarbeiterInfo("niemand", "1"));
+		}
+	}
+}
