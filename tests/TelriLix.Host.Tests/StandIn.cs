@@ -1,6 +1,8 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Net;
+using System.Net.Sockets;
 using Dalvorio.Basic.Diagnostic;
 using Dalvorio.Core.Cache;
 using Microsoft.VisualStudio.TestTools.UnitTesting;
@@ -17,7 +19,10 @@ namespace TelriLix.Host.Tests
 	{
 		private static Process server;
 
-		private static string RepoRoot()
+		/// <summary>Port of the stand-in scale terminal, written into the terminal records (see WaagenTests).</summary>
+		public static int WaagePort;
+
+		internal static string RepoRoot()
 		{
 			DirectoryInfo d = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
 			while (d != null && !Directory.Exists(Path.Combine(d.FullName, "stubs", "CacheServer")))
@@ -35,7 +40,14 @@ namespace TelriLix.Host.Tests
 			string config = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/', '\\')).Parent.Name;
 			string exe = Path.Combine(root, "stubs", "CacheServer", "bin", config, "net48", "CacheServer.exe");
 			string data = Path.Combine(root, "stubs", "CacheServer", "data", "telrilix.sql");
-			ProcessStartInfo psi = new ProcessStartInfo("mono", "\"" + exe + "\" 0 \"" + data + "\"");
+			// A free port for the scale terminal, set in the terminal records by a second data file.
+			TcpListener free = new TcpListener(IPAddress.Loopback, 0);
+			free.Start();
+			WaagePort = ((IPEndPoint)free.LocalEndpoint).Port;
+			free.Stop();
+			string waage = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "waage.sql");
+			File.WriteAllText(waage, "UPDATE \"DBCore.EinstIndWaage\" SET \"Port\" = " + WaagePort + ";\n");
+			ProcessStartInfo psi = new ProcessStartInfo("mono", "\"" + exe + "\" 0 \"" + data + "\" \"" + waage + "\"");
 			psi.UseShellExecute = false;
 			psi.RedirectStandardOutput = true;
 			server = Process.Start(psi);

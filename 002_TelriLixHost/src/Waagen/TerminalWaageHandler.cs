@@ -193,7 +193,7 @@ namespace TelriLix.Host.Waagen
                     this.answer.Clear();
                 }
 
-                byte[] stx = Encoding.Default.GetBytes(befehl);
+                byte[] stx = this.enc.GetBytes(befehl);
                 // wir senden die Nachricht mit BeginWrite 
                 this.waage.NetStream.BeginWrite(stx, 0, stx.Length, new AsyncCallback(this.writeCallback), null);
                 waage.LastUsed = DateTime.Now;
