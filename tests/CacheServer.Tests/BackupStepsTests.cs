@@ -28,7 +28,7 @@ namespace CacheServer.Tests
 			File.WriteAllText(Path.Combine(dir, "mount.sql"), "ATTACH DATABASE '" + dat + "' AS ro; " +
 				"CREATE TABLE ro.\"Routine\" (\"Name\" VARCHAR); INSERT INTO ro.\"Routine\" VALUES ('alt');");
 			int port;
-			Process server = StandIn.Run(out port, "", StandIn.DataFile("updateclient.sql"), Path.Combine(dir, "mount.sql"));
+			Process server = TestSupport.CacheServerProcess.Run(out port, "", TestSupport.CacheServerProcess.DataFile("updateclient.sql"), Path.Combine(dir, "mount.sql"));
 			try
 			{
 				using (CacheConnection conn = new CacheConnection("Server=127.0.0.1; Port=" + port + "; Namespace=DALVORIO; User ID=_SYSTEM; Password=SYS"))

@@ -1,7 +1,6 @@
-using System;
 using System.Diagnostics;
-using System.IO;
 using Microsoft.VisualStudio.TestTools.UnitTesting;
+using TestSupport;
 
 namespace CacheServer.Tests
 {
@@ -21,40 +20,10 @@ namespace CacheServer.Tests
 			return "Server=127.0.0.1; Port=" + Port + "; Namespace=DALVORIO; User ID=_SYSTEM; Password=" + password;
 		}
 
-		private static string RepoRoot()
-		{
-			DirectoryInfo d = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
-			while (d != null && !Directory.Exists(Path.Combine(d.FullName, "stubs", "CacheServer")))
-				d = d.Parent;
-			return d.FullName;
-		}
-
 		[AssemblyInitialize]
 		public static void Start(TestContext context)
 		{
-			server = Run(out Port, "--rows 2", DataFile("example.sql"));
-		}
-
-		public static string DataFile(string name)
-		{
-			return Path.Combine(RepoRoot(), "stubs", "CacheServer", "data", name);
-		}
-
-		/// <summary>Starts a stand-in server on the data files; port is the one it listens on.</summary>
-		public static Process Run(out int port, string options, params string[] dataFiles)
-		{
-			// bin/<Configuration>/net48 of the tests names the configuration of the server build.
-			string config = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/', '\\')).Parent.Name;
-			string exe = Path.Combine(RepoRoot(), "stubs", "CacheServer", "bin", config, "net48", "CacheServer.exe");
-			ProcessStartInfo psi = new ProcessStartInfo("mono", "\"" + exe + "\" 0 \"" + string.Join("\" \"", dataFiles) + "\" " + options);
-			psi.UseShellExecute = false;
-			psi.RedirectStandardOutput = true;
-			Process p = Process.Start(psi);
-			string line = p.StandardOutput.ReadLine();
-			if (line == null || !line.StartsWith("CacheServer listening on 127.0.0.1:"))
-				throw new InvalidOperationException("the stand-in server did not start: " + line);
-			port = int.Parse(line.Substring(line.LastIndexOf(':') + 1));
-			return p;
+			server = CacheServerProcess.Run(out Port, "--rows 2", CacheServerProcess.DataFile("example.sql"));
 		}
 
 		[AssemblyCleanup]

@@ -25,22 +25,7 @@ namespace DalvorioUpdateClient.Tests
         private Process server;
         private Log log;
         private CacheDatabase cacheDB;
-        private Window window;
-
-        private class Window : IUpdateWindow
-        {
-            public readonly List<string> Entries = new List<string>();
-
-            public void AddEntryList(string text)
-            {
-                lock (Entries) Entries.Add(text);
-            }
-
-            public void UpdateEntryList(string text)
-            {
-                lock (Entries) Entries[Entries.Count - 1] = text;
-            }
-        }
+        private UpdateJobsTests.Window window;
 
         [TestInitialize]
         public void Init()
@@ -56,16 +41,10 @@ namespace DalvorioUpdateClient.Tests
 
             // The server's data for the update client, then the routine database of this
             // installation mounted (the server makes db/ro/CACHE.DAT).
-            string stubs = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "..", "..", "stubs", "CacheServer");
             string mount = Path.Combine(dir, "mount.sql");
             File.WriteAllText(mount, "ATTACH DATABASE '" + Path.Combine(dir, "db", "ro", "CACHE.DAT") + "' AS ro;");
-            server = Process.Start(new ProcessStartInfo("mono", "\"" + Path.Combine(stubs, "bin", "Debug", "net48", "CacheServer.exe") + "\" 0 \"" +
-                Path.Combine(stubs, "data", "updateclient.sql") + "\" \"" + mount + "\"")
-            {
-                UseShellExecute = false,
-                RedirectStandardOutput = true
-            });
-            string port = server.StandardOutput.ReadLine().Split(':').Last();
+            int port;
+            server = TestSupport.CacheServerProcess.Run(out port, "", TestSupport.CacheServerProcess.DataFile("updateclient.sql"), mount);
 
             File.WriteAllText(Path.Combine(dir, "prg", "dalvorioConfig.xml"),
                 "<BaseSettings><setting name=\"ApplicationType\">dalvorio</setting>" +
@@ -77,7 +56,7 @@ namespace DalvorioUpdateClient.Tests
             InfoUtils.DatabasePath = Path.Combine(dir, "db");
             cwd = Environment.CurrentDirectory;
             Environment.CurrentDirectory = InfoUtils.UpdateAppPath;
-            window = new Window();
+            window = new UpdateJobsTests.Window();
             log = new Log();
             cacheDB = new CacheDatabase(log);
             Assert.IsTrue(cacheDB.ConnectCache(cacheDB.GetConnectionString));
@@ -87,7 +66,7 @@ namespace DalvorioUpdateClient.Tests
         public void Cleanup()
         {
             cacheDB.CloseConnection();
-            log.Run = false;
+            UpdateJobsTests.StopLog(log);
             server.Kill();
             Environment.CurrentDirectory = cwd;
             Directory.Delete(dir, true);

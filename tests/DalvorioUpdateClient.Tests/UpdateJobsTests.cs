@@ -30,7 +30,7 @@ namespace DalvorioUpdateClient.Tests
         private Window window;
         private Log log;
 
-        private class Window : IUpdateWindow
+        internal class Window : IUpdateWindow
         {
             public readonly List<string> Entries = new List<string>();
 
@@ -78,13 +78,24 @@ namespace DalvorioUpdateClient.Tests
         [TestCleanup]
         public void Cleanup()
         {
-            log.Run = false;
+            StopLog(log);
             service.Stop();
             Environment.CurrentDirectory = cwd;
             Directory.Delete(dir, true);
             foreach (string folder in new[] { InfoUtils.DownloadTempFolder, InfoUtils.BackupPath })
                 if (Directory.Exists(folder))
                     Directory.Delete(folder, true);
+        }
+
+        /// <summary>
+        /// Stops the log's writer threads and waits for them: a writer still running when the test
+        /// host ends is aborted, and the log answers that with a message box that never closes.
+        /// </summary>
+        internal static void StopLog(Log log)
+        {
+            log.Run = false;
+            foreach (string name in new[] { "threaderr", "threadwarn", "threadfull" })
+                ((Thread)typeof(Log).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(log)).Join();
         }
 
         internal static void WriteCoreAssembly(string folder, string version)
