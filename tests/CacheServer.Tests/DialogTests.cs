@@ -23,21 +23,25 @@ namespace CacheServer.Tests
 		}
 
 		[TestMethod]
-		public void TheConnectionManagerListsTheNamespacesAndGivesTheConnectionString()
+		public void TheConnectionManagerListsThreeSavedServersAndGivesTheSecondOnesConnectionString()
 		{
-			string server = "standin" + StandIn.Port;
+			// two saved servers on the stand-in, one on a port nothing listens on; the second is chosen
+			string[] names = { "standin" + StandIn.Port + "a", "standin" + StandIn.Port + "b", "standin" + StandIn.Port + "c" };
+			string[] ports = { StandIn.Port.ToString(), StandIn.Port.ToString(), "1" };
+			string server = names[1];
 			string lastBefore;
 			using (RegistryKey root = Registry.CurrentUser.CreateSubKey(Root))
 			{
 				lastBefore = (string)root.GetValue("LastConnection", "");
 				root.SetValue("LastConnection", "");
 			}
-			using (RegistryKey key = Registry.CurrentUser.CreateSubKey(Root + @"\Servers\" + server))
-			{
-				key.SetValue("Address", "127.0.0.1");
-				key.SetValue("Port", StandIn.Port.ToString());
-				key.SetValue("AuthenticationMethod", "0");
-			}
+			for (int i = 0; i < names.Length; i++)
+				using (RegistryKey key = Registry.CurrentUser.CreateSubKey(Root + @"\Servers\" + names[i]))
+				{
+					key.SetValue("Address", "127.0.0.1");
+					key.SetValue("Port", ports[i]);
+					key.SetValue("AuthenticationMethod", "0");
+				}
 			string result = null;
 			string seen = "";
 			Exception failure = null;
@@ -62,8 +66,8 @@ namespace CacheServer.Tests
 								TextBox[] boxes = f.Controls.OfType<TextBox>().ToArray();
 								if (servers != null)
 								{
-									// the saved server, picked from the list
-									seen += "list;";
+									// the saved servers, the second picked from the list
+									seen += "list:" + servers.Items.Cast<object>().Count(i => i.ToString().StartsWith("standin" + StandIn.Port)) + ";";
 									acted.Add(f);
 									servers.SelectedIndex = servers.Items.Cast<object>().ToList().FindIndex(i => i.ToString().StartsWith(server + " ("));
 									f.BeginInvoke((Action)(() => ((Button)Find(f, "btnOK")).PerformClick()));
@@ -117,12 +121,13 @@ namespace CacheServer.Tests
 			}
 			finally
 			{
-				Registry.CurrentUser.DeleteSubKeyTree(Root + @"\Servers\" + server, false);
+				foreach (string name in names)
+					Registry.CurrentUser.DeleteSubKeyTree(Root + @"\Servers\" + name, false);
 				using (RegistryKey root = Registry.CurrentUser.CreateSubKey(Root))
 					root.SetValue("LastConnection", lastBefore);
 			}
 			Assert.IsNull(failure);
-			Assert.AreEqual("list;login;namespaces:DALVORIO,USER;", seen);
+			Assert.AreEqual("list:3;login;namespaces:DALVORIO,USER;", seen);
 			Assert.AreEqual("Server = 127.0.0.1; Port = " + StandIn.Port + "; Namespace = DALVORIO; User ID = _SYSTEM; Password = SYS", result);
 			using (CacheConnection conn = new CacheConnection(result))
 			{

@@ -52,15 +52,14 @@ namespace InterSystems
 
 		private static string GetServerValue(string server, string name, string defValue)
 		{
-			using (RegistryKey servers = openserverkey(false, false))
+			if (server == null || server.Length == 0)
+				return defValue;
+			// Opens the server's subkey alone: under Mono, disposing a second handle of the Servers
+			// key disposes the one the dialogs read the server list with.
+			using (RegistryKey key = Registry.CurrentUser.OpenSubKey(ServersKey + @"\" + server))
 			{
-				if (servers == null || server == null || server.Length == 0)
-					return defValue;
-				using (RegistryKey key = servers.OpenSubKey(server))
-				{
-					object v = key == null ? null : key.GetValue(name);
-					return v == null ? defValue : v.ToString();
-				}
+				object v = key == null ? null : key.GetValue(name);
+				return v == null ? defValue : v.ToString();
 			}
 		}
 
