@@ -310,7 +310,10 @@ namespace CacheServer
 
 		/// <summary>
 		/// The class descriptions: "gru" (what a generated proxy needs: its properties with type
-		/// and node number) or "dyn" (properties, methods and queries for calls by name).
+		/// and node number), "dyn" (properties, methods and queries for calls by name) or
+		/// "gen"/"genwd" (what the proxy generator writes a class from: each class persistent,
+		/// its properties with type and the class a reference property refers to, which is
+		/// described too).
 		/// </summary>
 		private void ClassInfo(Request req, ListReader r, ListWriter w)
 		{
@@ -325,16 +328,20 @@ namespace CacheServer
 			r.Skip();                 // filter
 			string kind = r.String();
 			List<ClassDef> defs = new List<ClassDef>();
-			foreach (string n in names)
+			for (int i = 0; i < names.Count; i++)
 			{
-				ClassDef def = db.Class(n);
+				ClassDef def = db.Class(names[i]);
 				if (def == null)
 				{
-					w.Bytes(ErrorStatus("5351", "Class '" + n + "' does not exist"));
+					w.Bytes(ErrorStatus("5351", "Class '" + names[i] + "' does not exist"));
 					Reply(req, w);
 					return;
 				}
 				defs.Add(def);
+				// The generator's description brings the classes the references refer to along.
+				foreach (PropertyDef p in def.Properties)
+					if (kind.StartsWith("gen") && p.RefClass != null && !names.Contains(p.RefClass))
+						names.Add(p.RefClass);
 			}
 			w.String("1");
 			w.Null();
@@ -342,11 +349,13 @@ namespace CacheServer
 			foreach (ClassDef def in defs)
 			{
 				w.Null().String(def.Name);
+				if (kind.StartsWith("gen"))
+					w.Int(12).Int(2).Int(13).String("%Library.Persistent");   // class type persistent, primary super
 				w.Null().Int(2);      // the properties
 				foreach (PropertyDef p in def.Properties)
 				{
 					w.Null().String(p.Name);
-					if (kind == "dyn" && p.RefClass != null)
+					if (kind != "gru" && p.RefClass != null)
 						w.Int(21).String(p.RefClass);
 					w.Int(22).Int((int)p.Type);
 					if (p.Collection != 0)

@@ -435,6 +435,31 @@ namespace InterSystems.Data.CacheClient.ObjBind
 			return method;
 		}
 
+		/// <summary>
+		/// OpenId(conn, id) of a persistent class: opens the object with that ID as this proxy
+		/// type (null when there is none).
+		/// </summary>
+		private static CodeMemberMethod BuildOpenId(string clientName)
+		{
+			CodeMemberMethod method = new CodeMemberMethod();
+			method.Name = "OpenId";
+			method.Attributes = MemberAttributes.Public | MemberAttributes.Static;
+			method.ReturnType = new CodeTypeReference(clientName);
+			method.Parameters.Add(new CodeParameterDeclarationExpression(typeof(CacheConnection), "conn"));
+			method.Parameters.Add(new CodeParameterDeclarationExpression(typeof(string), "id"));
+			CodeExpression conn = new CodeArgumentReferenceExpression("conn");
+			method.Statements.Add(Call(TypeRef(typeof(System.Threading.Monitor)), "Enter", conn));
+			method.Statements.Add(new CodeTryCatchFinallyStatement(new CodeStatement[] {
+				new CodeAssignStatement(new CodePropertyReferenceExpression(conn, "GeneratedAssembly"),
+					Call(TypeRef(typeof(System.Reflection.Assembly)), "GetExecutingAssembly")),
+				new CodeMethodReturnStatement(new CodeCastExpression(clientName, Call(conn, "OpenProxyObj",
+					new CodeFieldReferenceExpression(null, "ServerClassName"), new CodeArgumentReferenceExpression("id"), new CodeTypeOfExpression(clientName)))) },
+				new CodeCatchClause[0], new CodeStatement[] {
+				new CodeExpressionStatement(Call(conn, "PostProcessing")),
+				new CodeExpressionStatement(Call(TypeRef(typeof(System.Threading.Monitor)), "Exit", conn)) }));
+			return method;
+		}
+
 		#endregion
 
 		/// <summary>
@@ -460,7 +485,10 @@ namespace InterSystems.Data.CacheClient.ObjBind
 			if (userSuper)
 				type.BaseTypes.Add(cd.PrimarySuperClientName ?? ClientClassName(cd.PrimarySuper));
 			else if (cd.ClassType == (int)meta_classtype_id.e_type_persistent)
+			{
 				type.BaseTypes.Add(typeof(CachePersistent));
+				type.Members.Add(BuildOpenId(clientName));
+			}
 			else if (cd.ClassType == (int)meta_classtype_id.e_type_serial)
 				type.BaseTypes.Add(typeof(CacheSerialObject));
 			else
