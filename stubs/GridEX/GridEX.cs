@@ -224,7 +224,8 @@ namespace Janus.Windows.GridEX
         }
 
         /// <summary>
-        /// The row selected last; null until a row has been selected.
+        /// The row selected last; the first row added until another is selected, null while the
+        /// grid has no rows.
         /// </summary>
         public GridEXRow CurrentRow
         {
@@ -255,6 +256,12 @@ namespace Janus.Windows.GridEX
                 list.Items.Add(item);
             }
             autoSizeColumns();
+            if (currentRow == null)
+            {
+                currentRow = row;
+                if (item != null)
+                    item.Selected = true;
+            }
             return row;
         }
 
@@ -287,6 +294,17 @@ namespace Janus.Windows.GridEX
                 if (column.Visible)
                     list.Columns.Add(column.Caption, column.Width > 0 ? column.Width : 60);
             autoSizeColumns();
+        }
+
+        /// <summary>
+        /// When the grid is first shown, SelectionChanged reports the current row, as a selection
+        /// change does.
+        /// </summary>
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            if (currentRow != null && SelectionChanged != null)
+                SelectionChanged(this, EventArgs.Empty);
         }
 
         protected override void OnResize(EventArgs e)

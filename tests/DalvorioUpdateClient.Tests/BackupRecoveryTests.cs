@@ -103,7 +103,7 @@ namespace DalvorioUpdateClient.Tests
         }
 
         [TestMethod, Timeout(60000)]
-        public void RecoveryListsTheBackupsAndRestoresTheSelectedOne()
+        public void RecoveryListsTheBackupsAndRestoresTheShownOneWithoutAClickOnTheList()
         {
             new Backup(window, cacheDB, log).DoBackup();
             File.WriteAllText(Path.Combine(dir, "prg", "Dalvorio.txt"), "neu");
@@ -119,7 +119,7 @@ namespace DalvorioUpdateClient.Tests
                 CollectionAssert.AreEqual(new[] { "DAlvorio", DateTime.Today.ToString("dd.MM.yyyy"), "2.2.0.0" },
                     rows.Items[0].SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text).ToArray());
 
-                rows.Items[0].Selected = true;
+                Assert.AreEqual("DAlvorio 2.2.0.0", frm.Controls.Find("lblRecoveryVersion", true)[0].Text);
                 ((Button)frm.Controls.Find("btnExecuteRecovery", true)[0]).PerformClick();
             }
 
