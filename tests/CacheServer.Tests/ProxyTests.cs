@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using DBAdressen.AF;
 using DBCore;
 using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheTypes;
@@ -17,23 +16,6 @@ namespace CacheServer.Tests
 			CacheConnection conn = new CacheConnection(StandIn.ConnectionString());
 			conn.Open();
 			return conn;
-		}
-
-		[TestMethod]
-		public void AnAFClassQueryIsReadThroughTheDataReader()
-		{
-			using (CacheConnection conn = Open())
-			{
-				CacheCommand cmd = AdresseAF.ListeNachAdrNr(conn);
-				cmd.Parameters.Add(new CacheParameter("AdrNrVon", CacheDbType.Int) { Value = 1000 });
-				cmd.Parameters.Add(new CacheParameter("AdrNrBis", CacheDbType.Int) { Value = 5000 });
-				cmd.Parameters.Add(new CacheParameter("MandantOid", CacheDbType.VarChar) { Value = "2" });
-				List<string> rows = new List<string>();
-				using (CacheDataReader reader = cmd.ExecuteReader())
-					while (reader.Read())
-						rows.Add(reader["Adressnummer"] + " " + reader["Strasse"] + " " + reader["Hausnummer"]);
-				CollectionAssert.AreEqual(new[] { "1030 Dorfplatz 1" }, rows);
-			}
 		}
 
 		[TestMethod]

@@ -7,6 +7,7 @@ using System.Linq;
 using System.Reflection;
 using System.Reflection.Emit;
 using System.Threading;
+using System.Windows.Forms;
 using DalvorioUpdateClient.Klassen;
 using Microsoft.VisualStudio.TestTools.UnitTesting;
 
@@ -126,13 +127,33 @@ namespace DalvorioUpdateClient.Tests
         }
 
         [TestMethod, Timeout(60000)]
-        public void SearchFindsNothingWhenTheOfferedVersionIsNotNewer()
+        public void MainFormReportsNoNewVersionAndDownloadsNothingWhenTheOfferIsNotNewer()
         {
-            File.WriteAllText(dataFile, "*;Dalvorio;2.2.0.0;packages/Dalvorio_2.3.0.0\n*;Dalvorio;2.1.9.0;packages/Dalvorio_2.3.0.0\n");
+            File.WriteAllText(dataFile, "*;Dalvorio;2.2.0.0;packages/Dalvorio_2.3.0.0\n");
+            // No database server listens on port 1: the form goes on to the search without one.
+            File.WriteAllText(Path.Combine(dir, "prg", "dalvorioConfig.xml"),
+                "<BaseSettings><setting name=\"ApplicationType\">dalvorio</setting><setting name=\"CacheServer\">127.0.0.1</setting>" +
+                "<setting name=\"CachePort\">1</setting><setting name=\"CacheNamespace\">DALVORIO</setting>" +
+                "<setting name=\"CacheBenutzer\">_SYSTEM</setting><setting name=\"CachePasswort\">SYS</setting></BaseSettings>");
+            string last = null;
+            bool recovery = false;
+            MainFrm frm = new MainFrm();
+            // Mono posts every WinForms synchronization context to the thread of the first one, an
+            // earlier test's: without one the search's worker ends on its own thread.
+            frm.Load += (sender, e) => SynchronizationContext.SetSynchronizationContext(null);
+            frm.Shown += (sender, e) =>
+            {
+                last = (string)((ListBox)frm.Controls.Find("lstEntries", true)[0]).Items.Cast<object>().Last();
+                recovery = frm.Controls.Find("btnRecovery", true)[0].Enabled;
+                frm.Close();
+            };
 
-            new SearchUpdate(window, log).SearchNewUpdate();
+            Application.Run(frm);
+            StopLog((Log)typeof(MainFrm).GetField("msgLog", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(frm));
 
-            Assert.IsFalse(InfoUtils.UpdateAvailable);
+            Assert.AreEqual("Suche nach Updates: Keine neue Version verfügbar", last);
+            Assert.IsTrue(recovery);
+            Assert.IsFalse(Directory.Exists(InfoUtils.DownloadTempFolder));
         }
 
         [TestMethod, Timeout(60000)]

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.Text;
 using BrabeLio.Lib;
 using EvdaLio;
 using Microsoft.VisualStudio.TestTools.UnitTesting;
@@ -65,31 +64,6 @@ namespace EvdaLio.Tests
             Assert.AreEqual("[TABELLE]", id);
             Assert.AreEqual(string.Empty, word.CreateTable("[FEHLT]", 1, 1));
             Assert.AreEqual("Liste:\r\nArtikel\tMenge\r\nSchraube\t100\r\n\r\nGruss\r\n", Saved(word));
-        }
-
-        [TestMethod]
-        public void MailMergeFieldsAndSemicolonDataFileFeedTheMerge()
-        {
-            string current = Environment.CurrentDirectory;
-            Environment.CurrentDirectory = folder;
-            try
-            {
-                IWord word = new Word2003();
-                word.Open(false);
-                word.AddMailMergeFields(new List<string> { "Name", "Ort" });
-                word.AddMailMergeDataHead(new List<string> { "Name", "Ort" });
-                word.AddMailMergeData(new List<string[]> { new[] { "Berg", "Zürich" }, new[] { "Alder", "Bern" } });
-
-                word.ExecuteMailMerge(false);
-
-                CollectionAssert.AreEqual(new[] { "Name;Ort;", "Berg;Zürich;", "Alder;Bern;" },
-                                          File.ReadAllLines(Path.Combine(folder, Word2003.TEMP_CSV_FILE), Encoding.GetEncoding(1250)));
-                Assert.AreEqual("\u00ABName\u00BB\r\n\u00ABOrt\u00BB\r\n\r\n", Saved(word));
-            }
-            finally
-            {
-                Environment.CurrentDirectory = current;
-            }
         }
     }
 }

@@ -9,7 +9,7 @@ namespace DBUpdate
   public class Utils : InterSystems.Data.CacheTypes.CacheObject
   {
     /// <summary>
-    /// 0: the server class definition was not at hand, so the class checksum is not compared.
+    /// 0: the validator does not compare the class checksum with the server's.
     /// </summary>
     public const long ClassCheckSum = 0L;
 
@@ -29,7 +29,7 @@ namespace DBUpdate
       CheckSumQueryDict = new System.Collections.Generic.Dictionary<string, int>(0);
       PropertyInfoColn = new System.Collections.Generic.List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>(0);
       InterSystems.Data.CacheClient.CacheConnection.AddClientTypeDescr(ServerClassName, typeof(DBUpdate.Utils));
-      // Method checksums 0: not compared, as the class checksum.
+      // Method checksums 0: the validator does not compare them either.
       CheckSumMethodDict.Add("DeleteData", 0);
       CheckSumMethodDict.Add("ExportGof", 0);
       CheckSumMethodDict.Add("ImportGof", 0);

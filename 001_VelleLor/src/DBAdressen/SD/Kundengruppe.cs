@@ -14,7 +14,7 @@ public class Kundengruppe : InterSystems.Data.CacheTypes.CachePersistent {
 	/// </summary>
 	public const string ServerClassName = "DBAdressen.SD.Kundengruppe";
 	/// <summary>
-	/// The server's checksum of this class is not known here; 0 is not compared by the validator.
+	/// 0: the validator does not compare the class checksum with the server's.
 	/// </summary>
 	public const long ClassCheckSum = 0L;
 	/// <summary>

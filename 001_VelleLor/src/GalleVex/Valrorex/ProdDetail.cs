@@ -14,7 +14,7 @@ public class ProdDetail : InterSystems.Data.CacheTypes.CachePersistent {
 	/// </summary>
 	public const string ServerClassName = "GalleVex.Valrorex.ProdDetail";
 	/// <summary>
-	/// The server's checksum of this class is not known here; 0 is not compared by the validator.
+	/// 0: the validator does not compare the class checksum with the server's.
 	/// </summary>
 	public const long ClassCheckSum = 0L;
 	static Dictionary<string, int> CheckSumMethodDict;

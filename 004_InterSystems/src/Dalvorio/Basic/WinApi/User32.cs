@@ -4,8 +4,8 @@ using System.Runtime.InteropServices;
 namespace Dalvorio.Basic.WinApi
 {
 	/// <summary>
-	/// Aufrufe der Caret-Funktionen in user32.dll. Where user32.dll or the function is missing
-	/// (Mono on Linux), the calls do nothing and return false: the control then has no system caret.
+	/// Aufrufe der Caret-Funktionen in user32.dll. Fehlt user32.dll oder die Funktion (Mono unter Linux),
+	/// tun die Aufrufe nichts und geben false zurück: das Steuerelement hat dann kein System-Caret.
 	/// </summary>
 	[ComVisible(true)]
 	public sealed class User32
