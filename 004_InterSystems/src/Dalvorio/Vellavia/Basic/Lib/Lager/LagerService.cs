@@ -11,7 +11,7 @@ namespace Dalvorio.Vellavia.Basic.Lib.Lager
 	{
 		/// <summary>
 		/// Stock of the article at the location as its running stock record (ArtikelLager) holds it
-		/// now, whatever zeitpunkt says; all zero when the article has no record there.
+		/// now (zeitpunkt is not read); all zero when the article has no record there.
 		/// </summary>
 		public static LagerBestandInfo GetBestand(string artikelOid, string lagerortOid, DateTime zeitpunkt)
 		{
