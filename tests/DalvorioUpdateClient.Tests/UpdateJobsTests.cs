@@ -116,13 +116,18 @@ namespace DalvorioUpdateClient.Tests
         [TestMethod, Timeout(60000)]
         public void SearchFindsTheNewerVersionTheServiceOffers()
         {
+            // Under the test host Mono reads application settings from no config of the test's: the
+            // customer number, which the installed exe.config holds, is set here.
+            Properties.Settings.Default["AdrNr"] = "583201";
+            File.AppendAllText(dataFile, "583201;Dalvorio;2.4.0.0;packages/Dalvorio_2.4.0.0.zip\n");
+
             new SearchUpdate(window, log).SearchNewUpdate();
 
             Assert.IsTrue(InfoUtils.UpdateAvailable);
             Assert.AreEqual("Dalvorio", InfoUtils.GetNewAppName);
-            Assert.AreEqual("2.3.0.0", InfoUtils.GetNewVersion);
-            Assert.AreEqual(DownloadUrl + "Dalvorio_2.3.0.0.zip", InfoUtils.DownloadFolder);
-            Assert.AreEqual(Path.Combine(InfoUtils.DownloadTempFolder, "Dalvorio_2.3.0.0.zip"), InfoUtils.DownloadFile);
+            Assert.AreEqual("2.4.0.0", InfoUtils.GetNewVersion);
+            Assert.AreEqual(DownloadUrl + "Dalvorio_2.4.0.0.zip", InfoUtils.DownloadFolder);
+            Assert.AreEqual(Path.Combine(InfoUtils.DownloadTempFolder, "Dalvorio_2.4.0.0.zip"), InfoUtils.DownloadFile);
             CollectionAssert.AreEqual(new[] { "Suche nach Updates..." }, window.Entries);
         }
 

@@ -19,15 +19,12 @@ namespace DalvorioUpdateClient.Properties {
             }
         }
         
-        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("")]
         public string AdrNr {
             get {
                 return ((string)(this["AdrNr"]));
-            }
-            set {
-                this["AdrNr"] = value;
             }
         }
         
