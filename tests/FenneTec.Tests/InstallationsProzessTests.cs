@@ -8,8 +8,8 @@ using Microsoft.VisualStudio.TestTools.UnitTesting;
 namespace FenneTec.Tests
 {
     /// <summary>
-    /// The installation's own steps, through InstallationsProzess, into a temporary folder. Without
-    /// the database server, whose setup starts Windows programs.
+    /// The installation's own steps, through InstallationsProzess, into a temporary folder; the
+    /// database server's setup against the stand-ins of its Windows programs (stubs/CacheInstall).
     /// </summary>
     [TestClass]
     public class InstallationsProzessTests
@@ -67,6 +67,38 @@ namespace FenneTec.Tests
 
             StringAssert.Contains(File.ReadAllText(Path.Combine(dir, "Desktop", "Dalvorio.lnk")), "TargetPath=" + Path.Combine(target, "prg\\Dalvorio.exe"));
             Assert.IsTrue(File.Exists(Path.Combine(dir, "Dalvorio.lnk")));
+            Assert.AreEqual("Dalvorio 2.2.1.1620\r\n", File.ReadAllText(Path.Combine(target, "Changelog.txt")));
+        }
+
+        [TestMethod]
+        public void DatabaseServerStepRunsTheInstallerStartAndTerminalAndLeavesTheDatabaseFolders()
+        {
+            string config = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/', '\\')).Parent.Name;
+            string standIns = Path.Combine(TestSupport.CacheServerProcess.RepoRoot(), "stubs", "CacheInstall", "bin", config, "net48");
+            Environment.SetEnvironmentVariable("PATH", standIns + ":" + Environment.GetEnvironmentVariable("PATH"));
+            Settings.Default.IncludeCache = "True";
+            Settings.Default.CacheInstalldir = dir + "/";
+            Settings.Default.CacheInstancename = "testinst";
+            int messages = 0;
+            Timer closer = new Timer();
+            closer.Interval = 200;
+            closer.Tick += (s, e) => { foreach (Form f in Application.OpenForms) { messages++; f.Close(); return; } };
+            closer.Start();
+
+            new InstallationsProzess().ExecuteInstallation(target, true);
+            closer.Stop();
+
+            // The only message: the package holds no licence key.
+            Assert.AreEqual(1, messages);
+            string instance = Path.Combine(dir, "testinst");
+            string[] log = File.ReadAllLines(Path.Combine(instance, "CacheInstall.log"));
+            StringAssert.Contains(log[0], "msiexec.exe /i " + Path.Combine(target, "CacheSetup", "cache_x64.msi") + " ");
+            StringAssert.Contains(log[0], " INSTALLDIR=" + instance + " INSTANCENAME=testinst SUPERSERVERPORT=1973 ");
+            Assert.AreEqual("cstart.exe testinst", log[1]);
+            StringAssert.StartsWith(log[2], "cterm.exe /console=cn_ap:testinst[%SYS] ");
+            Assert.IsTrue(Directory.Exists(Path.Combine(target, "db", "ro")));
+            Assert.IsFalse(Directory.Exists(Path.Combine(target, "CacheSetup")));
+            Assert.IsTrue(File.Exists(Path.Combine(dir, "Desktop", "Dalvorio.lnk")) && File.Exists(Path.Combine(dir, "Dalvorio.lnk")));
             Assert.AreEqual("Dalvorio 2.2.1.1620\r\n", File.ReadAllText(Path.Combine(target, "Changelog.txt")));
         }
 
