@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using FenneTec.Masks;
 using FenneTec.Properties;
@@ -96,6 +97,10 @@ namespace FenneTec.Tests
             StringAssert.Contains(log[0], " INSTALLDIR=" + instance + " INSTANCENAME=testinst SUPERSERVERPORT=1973 ");
             Assert.AreEqual("cstart.exe testinst", log[1]);
             StringAssert.StartsWith(log[2], "cterm.exe /console=cn_ap:testinst[%SYS] ");
+            string db = Path.Combine(target, "db");
+            CollectionAssert.AreEqual(new[] { "Namespace=TESTNS", "DatabaseFolder=" + db, "RoutineFolder=" + Path.Combine(db, "ro"),
+                "XmlPath=" + Path.Combine(target, "CacheSetup\\CacheDalvorio\\XML"), "Daten=" + Path.Combine(target, "CacheSetup\\Daten\\Daten.gof"),
+                "Username=tester", "Password=" + Settings.Default.CachePasswort }, log.Skip(3).ToArray());
             Assert.IsTrue(Directory.Exists(Path.Combine(target, "db", "ro")));
             Assert.IsFalse(Directory.Exists(Path.Combine(target, "CacheSetup")));
             Assert.IsTrue(File.Exists(Path.Combine(dir, "Desktop", "Dalvorio.lnk")) && File.Exists(Path.Combine(dir, "Dalvorio.lnk")));

@@ -408,7 +408,7 @@ namespace FenneTec.Masks
 
                 ProcessStartInfo info = new ProcessStartInfo();
                 info.FileName = Properties.Settings.Default.CacheInstalldir + Properties.Settings.Default.CacheInstancename + "\\bin\\cterm.exe";
-                info.Arguments = "/console=cn_ap:" + Properties.Settings.Default.CacheInstancename + "[%SYS] " + file;
+                info.Arguments = "/console=cn_ap:" + Properties.Settings.Default.CacheInstancename + "[%SYS] \"" + file + "\"";
 
                 waitForProcess(Process.Start(info).Id);
             }
