@@ -47,6 +47,20 @@ namespace FenneTec.Tests
             Directory.Delete(dir, true);
         }
 
+        /// <summary>Runs the full installation, closing each message box it shows; returns their number.</summary>
+        private int InstallClosingMessages()
+        {
+            int messages = 0;
+            Timer closer = new Timer();
+            closer.Interval = 200;
+            closer.Tick += (s, e) => { foreach (Form f in Application.OpenForms) { messages++; f.Close(); return; } };
+            closer.Start();
+
+            new InstallationsProzess().ExecuteInstallation(target, true);
+            closer.Stop();
+            return messages;
+        }
+
         [TestMethod]
         public void FullInstallationUnpacksFillsConfigsAndWritesShortcutsAndChangelog()
         {
@@ -74,20 +88,12 @@ namespace FenneTec.Tests
         [TestMethod]
         public void DatabaseServerStepRunsTheInstallerStartAndTerminalAndLeavesTheDatabaseFolders()
         {
-            string config = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/', '\\')).Parent.Name;
-            string standIns = Path.Combine(TestSupport.CacheServerProcess.RepoRoot(), "stubs", "CacheInstall", "bin", config, "net48");
+            string standIns = TestSupport.CacheServerProcess.BuildOutput("CacheInstall");
             Environment.SetEnvironmentVariable("PATH", standIns + ":" + Environment.GetEnvironmentVariable("PATH"));
             Settings.Default.IncludeCache = "True";
             Settings.Default.CacheInstalldir = dir + "/";
             Settings.Default.CacheInstancename = "testinst";
-            int messages = 0;
-            Timer closer = new Timer();
-            closer.Interval = 200;
-            closer.Tick += (s, e) => { foreach (Form f in Application.OpenForms) { messages++; f.Close(); return; } };
-            closer.Start();
-
-            new InstallationsProzess().ExecuteInstallation(target, true);
-            closer.Stop();
+            int messages = InstallClosingMessages();
 
             // The only message: the package holds no licence key.
             Assert.AreEqual(1, messages);
@@ -101,7 +107,7 @@ namespace FenneTec.Tests
             CollectionAssert.AreEqual(new[] { "Namespace=TESTNS", "DatabaseFolder=" + db, "RoutineFolder=" + Path.Combine(db, "ro"),
                 "XmlPath=" + Path.Combine(target, "CacheSetup\\CacheDalvorio\\XML"), "Daten=" + Path.Combine(target, "CacheSetup\\Daten\\Daten.gof"),
                 "Username=tester", "Password=" + Settings.Default.CachePasswort }, log.Skip(3).ToArray());
-            Assert.IsTrue(Directory.Exists(Path.Combine(target, "db", "ro")));
+            Assert.IsTrue(Directory.Exists(Path.Combine(db, "ro")));
             Assert.IsFalse(Directory.Exists(Path.Combine(target, "CacheSetup")));
             Assert.IsTrue(File.Exists(Path.Combine(dir, "Desktop", "Dalvorio.lnk")) && File.Exists(Path.Combine(dir, "Dalvorio.lnk")));
             Assert.AreEqual("Dalvorio 2.2.1.1620\r\n", File.ReadAllText(Path.Combine(target, "Changelog.txt")));
@@ -126,14 +132,7 @@ namespace FenneTec.Tests
         public void AFileInPlaceOfTheFolderIsRefusedWithAMessageAndNothingIsInstalled()
         {
             File.WriteAllText(target, "");
-            int messages = 0;
-            Timer closer = new Timer();
-            closer.Interval = 200;
-            closer.Tick += (s, e) => { foreach (Form f in Application.OpenForms) { messages++; f.Close(); return; } };
-            closer.Start();
-
-            new InstallationsProzess().ExecuteInstallation(target, true);
-            closer.Stop();
+            int messages = InstallClosingMessages();
 
             Assert.AreEqual(1, messages);
             Assert.AreEqual("", File.ReadAllText(target));

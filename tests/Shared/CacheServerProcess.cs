@@ -23,12 +23,18 @@ namespace TestSupport
 			return Path.Combine(RepoRoot(), "stubs", "CacheServer", "data", name);
 		}
 
+		/// <summary>The build output folder of the stand-in stubs/&lt;name&gt;.</summary>
+		internal static string BuildOutput(string name)
+		{
+			// bin/<Configuration>/net48 of the tests names the configuration of the stand-in's build.
+			string config = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/', '\\')).Parent.Name;
+			return Path.Combine(RepoRoot(), "stubs", name, "bin", config, "net48");
+		}
+
 		/// <summary>Starts a stand-in server on the data files; port is the one it listens on.</summary>
 		internal static Process Run(out int port, string options, params string[] dataFiles)
 		{
-			// bin/<Configuration>/net48 of the tests names the configuration of the server build.
-			string config = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/', '\\')).Parent.Name;
-			string exe = Path.Combine(RepoRoot(), "stubs", "CacheServer", "bin", config, "net48", "CacheServer.exe");
+			string exe = Path.Combine(BuildOutput("CacheServer"), "CacheServer.exe");
 			ProcessStartInfo psi = new ProcessStartInfo("mono", "\"" + exe + "\" 0 \"" + string.Join("\" \"", dataFiles) + "\" " + options);
 			psi.UseShellExecute = false;
 			psi.RedirectStandardOutput = true;
