@@ -1,11 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
-using System.Globalization;
 using System.IO;
 using System.IO.Compression;
 using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
 using DalvorioUpdateClient.Klassen;
 using InterSystems.Data.CacheClient;
@@ -30,14 +28,8 @@ namespace DalvorioUpdateClient.Tests
         [TestInitialize]
         public void Init()
         {
-            CultureInfo.DefaultThreadCurrentCulture = Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
-            dir = Path.Combine(Path.GetTempPath(), "updateclient-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(Path.Combine(dir, "prg"));
-            Directory.CreateDirectory(Path.Combine(dir, "list"));
+            dir = UpdateJobsTests.NewInstallation();
             Directory.CreateDirectory(Path.Combine(dir, "db", "ro"));
-            File.WriteAllText(Path.Combine(dir, "prg", "Dalvorio.txt"), "alt");
-            File.WriteAllText(Path.Combine(dir, "list", "Liste.txt"), "Liste alt");
-            UpdateJobsTests.WriteCoreAssembly(Path.Combine(dir, "prg"), "2.2.0.0");
 
             // The server's data for the update client, then the routine database of this
             // installation mounted (the server makes db/ro/CACHE.DAT).
@@ -52,7 +44,6 @@ namespace DalvorioUpdateClient.Tests
                 "<setting name=\"CacheNamespace\">DALVORIO</setting><setting name=\"CacheBenutzer\">_SYSTEM</setting>" +
                 "<setting name=\"CachePasswort\">SYS</setting></BaseSettings>");
 
-            InfoUtils.DalvorioPath = dir;
             InfoUtils.DatabasePath = Path.Combine(dir, "db");
             cwd = Environment.CurrentDirectory;
             Environment.CurrentDirectory = InfoUtils.UpdateAppPath;

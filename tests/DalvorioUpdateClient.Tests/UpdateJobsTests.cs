@@ -49,23 +49,15 @@ namespace DalvorioUpdateClient.Tests
         [TestInitialize]
         public void Init()
         {
-            // The backup's name carries the date; a German date has no '/'.
-            CultureInfo.DefaultThreadCurrentCulture = Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
-            dir = Path.Combine(Path.GetTempPath(), "updateclient-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(Path.Combine(dir, "prg"));
-            Directory.CreateDirectory(Path.Combine(dir, "list"));
+            dir = NewInstallation();
             File.WriteAllText(Path.Combine(dir, "prg", "dalvorioConfig.xml"),
                 "<BaseSettings><setting name=\"ApplicationType\">dalvorio</setting></BaseSettings>");
-            WriteCoreAssembly(Path.Combine(dir, "prg"), "2.2.0.0");
-            File.WriteAllText(Path.Combine(dir, "prg", "Dalvorio.txt"), "alt");
-            File.WriteAllText(Path.Combine(dir, "list", "Liste.txt"), "Liste alt");
 
             Directory.CreateDirectory(Path.Combine(dir, "packages", "Dalvorio_2.3.0.0", "prg"));
             File.WriteAllText(Path.Combine(dir, "packages", "Dalvorio_2.3.0.0", "prg", "Dalvorio.txt"), "neu");
             dataFile = Path.Combine(dir, "versions.txt");
             File.WriteAllText(dataFile, "*;Dalvorio;2.3.0.0;packages/Dalvorio_2.3.0.0\n");
 
-            InfoUtils.DalvorioPath = dir;
             InfoUtils.UpdateAvailable = false;
             // The client creates temp, backup and log below the current folder and reads them
             // below its own folder: both are the test's output folder.
@@ -99,7 +91,23 @@ namespace DalvorioUpdateClient.Tests
                 ((Thread)typeof(Log).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(log)).Join();
         }
 
-        internal static void WriteCoreAssembly(string folder, string version)
+        /// <summary>A German culture (the backup's name carries the date; a German date has no '/') and an
+        /// installation of version 2.2.0.0 in a new temporary folder, which InfoUtils points at:
+        /// prg with Dalvorio.txt and Dalvorio.Core.dll, list with Liste.txt.</summary>
+        internal static string NewInstallation()
+        {
+            CultureInfo.DefaultThreadCurrentCulture = Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            string dir = Path.Combine(Path.GetTempPath(), "updateclient-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Path.Combine(dir, "prg"));
+            Directory.CreateDirectory(Path.Combine(dir, "list"));
+            WriteCoreAssembly(Path.Combine(dir, "prg"), "2.2.0.0");
+            File.WriteAllText(Path.Combine(dir, "prg", "Dalvorio.txt"), "alt");
+            File.WriteAllText(Path.Combine(dir, "list", "Liste.txt"), "Liste alt");
+            InfoUtils.DalvorioPath = dir;
+            return dir;
+        }
+
+        private static void WriteCoreAssembly(string folder, string version)
         {
             AssemblyName name = new AssemblyName("Dalvorio.Core") { Version = new Version(version) };
             AssemblyBuilder ab = AppDomain.CurrentDomain.DefineDynamicAssembly(name, AssemblyBuilderAccess.Save, folder);

@@ -23,8 +23,7 @@ namespace TelriLix.Host.Tests
 		[ClassInitialize]
 		public static void StartTerminal(TestContext context)
 		{
-			string config = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/', '\\')).Parent.Name;
-			string exe = Path.Combine(TestSupport.CacheServerProcess.RepoRoot(), "stubs", "ScaleTerminal", "bin", config, "net48", "ScaleTerminal.exe");
+			string exe = Path.Combine(TestSupport.CacheServerProcess.BuildOutput("ScaleTerminal"), "ScaleTerminal.exe");
 			ProcessStartInfo psi = new ProcessStartInfo("mono", "\"" + exe + "\" " + StandIn.WaagePort + " scale=2 unit=g");
 			psi.UseShellExecute = false;
 			psi.RedirectStandardInput = true;
