@@ -63,7 +63,6 @@ namespace Janus.Windows.GridEX
                 column.Caption = text(node, "Caption", column.Key);
                 column.Visible = !"False".Equals(text(node, "Visible", "True"), StringComparison.OrdinalIgnoreCase);
                 column.Width = int.Parse(text(node, "Width", "0"));
-                column.Index = columns.Count;
                 columns.Add(column);
             }
             return columns;
@@ -99,7 +98,6 @@ namespace Janus.Windows.GridEX
         public string Caption { get; set; }
         public bool Visible { get; set; }
         public int Width { get; set; }
-        public int Index { get; internal set; }
     }
 
     public class GridEXCell
@@ -128,16 +126,6 @@ namespace Janus.Windows.GridEX
             this.cells = cells;
         }
 
-        public int Count
-        {
-            get { return cells.Count; }
-        }
-
-        public GridEXCell this[int index]
-        {
-            get { return cells[index]; }
-        }
-
         public GridEXCell this[string key]
         {
             get
@@ -152,13 +140,11 @@ namespace Janus.Windows.GridEX
 
     public class GridEXRow
     {
-        internal GridEXRow(int rowIndex, GridEXCellCollection cells)
+        internal GridEXRow(GridEXCellCollection cells)
         {
-            RowIndex = rowIndex;
             Cells = cells;
         }
 
-        public int RowIndex { get; private set; }
         public GridEXCellCollection Cells { get; private set; }
     }
 
@@ -235,9 +221,9 @@ namespace Janus.Windows.GridEX
         public GridEXRow AddItem(params object[] values)
         {
             List<GridEXCell> cells = new List<GridEXCell>();
-            foreach (GridEXColumn column in columns)
-                cells.Add(new GridEXCell(column, column.Index < values.Length ? values[column.Index] : null));
-            GridEXRow row = new GridEXRow(rows.Count, new GridEXCellCollection(cells));
+            for (int i = 0; i < columns.Count; i++)
+                cells.Add(new GridEXCell(columns[i], i < values.Length ? values[i] : null));
+            GridEXRow row = new GridEXRow(new GridEXCellCollection(cells));
             rows.Add(row);
 
             ListViewItem item = null;
