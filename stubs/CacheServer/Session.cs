@@ -377,14 +377,17 @@ namespace CacheServer
 		/// <summary>The names, SQL types, precisions and scales of a result's columns.</summary>
 		private void Columns(Statement st, SqliteDataReader rd)
 		{
-			System.Data.DataTable schema;
-			try { schema = rd.GetSchemaTable(); } catch (Exception) { schema = null; }
+			// The schema (which costs the provider further queries per column) only once a numeric
+			// column needs it.
+			System.Data.DataTable schema = null;
 			for (int i = 0; i < rd.FieldCount; i++)
 			{
 				st.Names.Add(rd.GetName(i));
 				string decl;
 				try { decl = rd.GetDataTypeName(i); } catch (Exception) { decl = ""; }
 				st.Types.Add(Database.SqlTypeOf(decl));
+				if (st.Types[i] == 2 && schema == null)
+					try { schema = rd.GetSchemaTable(); } catch (Exception) { }
 				st.Sizes.Add(Size(st.Types[i], schema != null ? schema.Rows[i] : null));
 			}
 		}
