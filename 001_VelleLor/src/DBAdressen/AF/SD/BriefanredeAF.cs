@@ -105,7 +105,7 @@ namespace DBAdressen.AF.SD
 				try { 
 					// Declared as a boolean on the server side, but read back through the integer
 					// return value. Callers therefore get a nullable long rather than a bool.
-					__MethodSignature.SetReturnType(conn, ClientTypeId.tBool);
+					__MethodSignature.SetReturnType(conn, ClientTypeId.tInt);
 					__MethodSignature.Add(isclass, false);
 					RunClassMethodS(conn, ServerClassName, "%IsA", __MethodSignature);
 					return ((CacheIntReturnValue) __MethodSignature.ReturnValue).Value;
