@@ -95,9 +95,9 @@ namespace DBAdressen.AF.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature __MethodSignature = conn.GetMtdSignature();
 				try { 
-					// The boolean return comes back through the integer return value, so the
+					// The result comes back through the integer return value, so the
 					// result is a nullable long.
-					__MethodSignature.SetReturnType(conn, ClientTypeId.tBool);
+					__MethodSignature.SetReturnType(conn, ClientTypeId.tInt);
 					__MethodSignature.Add(isclass, false);
 					RunClassMethodS(conn, ServerClassName, "%IsA", __MethodSignature);
 					return ((CacheIntReturnValue) __MethodSignature.ReturnValue).Value;
