@@ -207,10 +207,9 @@ namespace DBCore.AF
       /// </remarks>
       public static CacheCommand ListeTop(CacheConnection conn)
       {
-         // Two placeholders: the first matches the single one in the other queries, and the second
-         // takes the INTEGER %IliasId. The caller must add both parameters in that order before
-         // executing.
-         CacheCommand cmd = new CacheCommand("{ call DBCore_AF.VersandItemAF_ListeTop(?, ?)}", (CacheADOConnection)conn);
+         // One placeholder, which takes the INTEGER %IliasId. The caller must add that parameter
+         // before executing.
+         CacheCommand cmd = new CacheCommand("{ call DBCore_AF.VersandItemAF_ListeTop(?)}", (CacheADOConnection)conn);
          return cmd;
       }
 
