@@ -121,9 +121,9 @@ namespace DBProduktQS.AF
    /// </summary>
    public static CacheCommand ListeByImportTyp(CacheConnection conn)
     {
-      // Two placeholders for a query taking one string; the command is returned without
-      // parameters, so the caller adds both in order.
-      CacheCommand command = new CacheCommand("{ call DBProduktQS_AF.SPDatenbankAF_ListeByImportTyp(?, ?)}", conn);
+      // One placeholder for a query taking one string; the command is returned without
+      // parameters, so the caller adds it.
+      CacheCommand command = new CacheCommand("{ call DBProduktQS_AF.SPDatenbankAF_ListeByImportTyp(?)}", conn);
       return command;
     }
 
