@@ -106,10 +106,10 @@ namespace DrasaRex.AF.SD
                 CacheMethodSignature mtdsig = conn.GetMtdSignature();
                 try
                 {
-                        mtdsig.SetReturnType(conn,ClientTypeId.tBool);
+                        mtdsig.SetReturnType(conn,ClientTypeId.tInt);
                         mtdsig.Add(isclass, false);
                         RunClassMethodS(conn, ServerClassName, "%IsA", mtdsig);
-                        // tBool is read back through the integer return value, hence the long?
+                        // The result is read back through the integer return value, hence the long?
                         // result.
                         return ((CacheIntReturnValue) mtdsig.ReturnValue).Value;
                 }
