@@ -98,10 +98,10 @@ namespace DrasaRex.AF.SD
                 CacheMethodSignature mtdsig = conn.GetMtdSignature();
                 try
                 {
-                        mtdsig.SetReturnType(conn,ClientTypeId.tBool);
+                        mtdsig.SetReturnType(conn,ClientTypeId.tInt);
                         mtdsig.Add(isclass, false);
                         RunClassMethodS(conn, ServerClassName, "%IsA", mtdsig);
-                        // The boolean is read through the integer return value.
+                        // The result is read through the integer return value.
                         return ((CacheIntReturnValue) mtdsig.ReturnValue).Value;
                 }
                 finally
