@@ -107,7 +107,7 @@ namespace FenreRa.AF {
         }
 
         public static CacheCommand ListeIdsByMandantJahr(CacheConnection conn) {
-            CacheCommand cmd = new CacheCommand("{ call FenreRa_AF.BetriebsanalysePosAF_ListeIdsByMandantJahr(?)}", conn);
+            CacheCommand cmd = new CacheCommand("{ call FenreRa_AF.BetriebsanalysePosAF_ListeIdsByMandantJahr(?, ?)}", conn);
             return cmd;
         }
 
