@@ -111,9 +111,9 @@ namespace FenreRa.AF
         InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
         try
         {
-          // Declared boolean but read back as an int wrapper and returned as a nullable long.
+          // Declared integer, read back as an int wrapper and returned as a nullable long.
           // Treat nonzero as true.
-          mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
+          mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
           mtdSig.Add(isclass, false);
           RunClassMethodS(conn, ServerClassName, "%IsA", mtdSig);
           return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)mtdSig.ReturnValue).Value;
