@@ -85,10 +85,10 @@ namespace FenreRa.AF.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
         try
         {
-          // %IsA is declared as a boolean on the server, yet the result is read below as a
+          // The result of %IsA is requested as an integer, read below as a
           // CacheIntReturnValue and handed back as a nullable long. Callers should treat nonzero
           // as true and null as no value.
-          mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
+          mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
           mtdSig.Add(isclass, false);
           RunClassMethodS(conn, ServerClassName, "%IsA", mtdSig);
           return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)mtdSig.ReturnValue).Value;
