@@ -158,7 +158,7 @@ namespace GalleVex.Vieh.AF
     /// </summary>
     public static CacheCommand ListeAdressenBaumAnkaufOhneVerkauf(CacheConnection conn)
     {
-      CacheCommand cmd = new CacheCommand("{ call GalleVex_Vieh_AF.AkKopfAF_ListeAdressenBaumAnkaufOhneVerkauf(?, ?)}", conn);
+      CacheCommand cmd = new CacheCommand("{ call GalleVex_Vieh_AF.AkKopfAF_ListeAdressenBaumAnkaufOhneVerkauf(?, ?, ?)}", conn);
 
       return cmd;
     }
