@@ -131,7 +131,7 @@ namespace GalleVex.Vieh.AF
     /// </summary>
     public static CacheCommand ListeByKopf(CacheConnection conn)
     {
-      CacheCommand cmd = new CacheCommand("{ call GalleVex_Vieh_AF.AkPosAF_ListeByKopf(?, ?)}", conn);
+      CacheCommand cmd = new CacheCommand("{ call GalleVex_Vieh_AF.AkPosAF_ListeByKopf(?)}", conn);
 
       return cmd;
     }
@@ -141,7 +141,7 @@ namespace GalleVex.Vieh.AF
     /// </summary>
     public static CacheCommand ListeByOhrmarke(CacheConnection conn)
     {
-      CacheCommand cmd = new CacheCommand("{ call GalleVex_Vieh_AF.AkPosAF_ListeByOhrmarke(?, ?)}", conn);
+      CacheCommand cmd = new CacheCommand("{ call GalleVex_Vieh_AF.AkPosAF_ListeByOhrmarke(?)}", conn);
 
       return cmd;
     }
