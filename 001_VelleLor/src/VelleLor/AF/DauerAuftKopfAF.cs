@@ -127,9 +127,9 @@ namespace VelleLor.AF
 
         public static InterSystems.Data.CacheClient.CacheCommand ListeByAdresseDatum(InterSystems.Data.CacheClient.CacheConnection conn)
         {
-            // Despite the two-part name, this query takes a single parameter, as the one
-            // placeholder shows.
-            InterSystems.Data.CacheClient.CacheCommand cmd = new InterSystems.Data.CacheClient.CacheCommand("{ call VelleLor_AF.DauerAuftKopfAF_ListeByAdresseDatum(?)}", conn);
+            // As the two-part name says, this query takes two parameters, address and date, in
+            // the order of the placeholders.
+            InterSystems.Data.CacheClient.CacheCommand cmd = new InterSystems.Data.CacheClient.CacheCommand("{ call VelleLor_AF.DauerAuftKopfAF_ListeByAdresseDatum(?, ?)}", conn);
             return cmd;
         }
 
