@@ -180,9 +180,9 @@ namespace ZaldeRia.AF
 		/// </summary>
 		public static CacheCommand ListeJeMitarbeiter(CacheConnection conn)
 		{
-			// The command is only built, not executed. The caller binds three parameters in
-			// placeholder order, executes the command, and disposes of it.
-			CacheCommand query = new CacheCommand("{ call ZaldeRia_AF.AbteilungJeMitarbeiterAF_ListeJeMitarbeiter(?, ?, ?)}", conn);
+			// The command is only built, not executed. The query takes no parameters; the caller
+			// executes the command and disposes of it.
+			CacheCommand query = new CacheCommand("{ call ZaldeRia_AF.AbteilungJeMitarbeiterAF_ListeJeMitarbeiter}", conn);
 			return query;
 		}
 
