@@ -179,9 +179,9 @@ namespace ZaldeRia.AF
 		/// </summary>
 		public static CacheCommand ListeDruck(CacheConnection conn)
 		{
-			// Five placeholders. The caller binds five parameters in this order, executes the
-			// command, and owns its disposal.
-			CacheCommand query = new CacheCommand("{ call ZaldeRia_AF.ArbeitszeitErfAF_ListeDruck(?, ?, ?, ?, ?)}", conn);
+			// Eight placeholders, bound in the order xField, from, to, indx, special, nr, ij, fmeld
+			// as the query signature lists them. The caller executes and owns its disposal.
+			CacheCommand query = new CacheCommand("{ call ZaldeRia_AF.ArbeitszeitErfAF_ListeDruck(?, ?, ?, ?, ?, ?, ?, ?)}", conn);
 			return query;
 		}
 
