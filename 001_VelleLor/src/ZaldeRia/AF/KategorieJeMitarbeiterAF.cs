@@ -172,9 +172,9 @@ namespace ZaldeRia.AF
 		/// </summary>
 		public static CacheCommand ListeJeMitarbeiter(CacheConnection conn)
 		{
-			// Three placeholders. The caller binds three parameters in this order, executes the
+			// One placeholder. The caller binds the xField parameter, executes the
 			// command, and owns its disposal.
-			CacheCommand query = new CacheCommand("{ call ZaldeRia_AF.KategorieJeMitarbeiterAF_ListeJeMitarbeiter(?, ?, ?)}", conn);
+			CacheCommand query = new CacheCommand("{ call ZaldeRia_AF.KategorieJeMitarbeiterAF_ListeJeMitarbeiter(?)}", conn);
 			return query;
 		}
 
