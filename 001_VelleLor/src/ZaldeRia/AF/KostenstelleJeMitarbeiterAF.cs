@@ -172,9 +172,9 @@ namespace ZaldeRia.AF
 		/// </summary>
 		public static CacheCommand ListeJeMitarbeiterJahr(CacheConnection conn)
 		{
-			// Two placeholders. The caller binds two parameters in this order, executes the
+			// One placeholder. The caller binds the single parameter (xind), executes the
 			// command, and owns its disposal.
-			CacheCommand query = new CacheCommand("{ call ZaldeRia_AF.KostenstelleJeMitarbeiterAF_ListeJeMitarbeiterJahr(?, ?)}", conn);
+			CacheCommand query = new CacheCommand("{ call ZaldeRia_AF.KostenstelleJeMitarbeiterAF_ListeJeMitarbeiterJahr(?)}", conn);
 			return query;
 		}
 
