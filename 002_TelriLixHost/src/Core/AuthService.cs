@@ -78,16 +78,20 @@ namespace TelriLix.Host.Core
             string bid = string.Empty;
 
 
-            var c = DBCore.AF.BenutzerAF.GetBenutzerByDalvorioBenutzername(Connection.Instance.Conn);
-            var p = new InterSystems.Data.CacheClient.CacheParameter("username", InterSystems.Data.CacheClient.CacheDbType.NVarChar);
-            p.Value = benutzerName;
-            c.Parameters.Add(p);
-            InterSystems.Data.CacheClient.CacheDataReader rd = c.ExecuteReader();
-            while (rd.Read())
+            using (var c = DBCore.AF.BenutzerAF.GetBenutzerByDalvorioBenutzername(Connection.Instance.Conn))
             {
+                var p = new InterSystems.Data.CacheClient.CacheParameter("username", InterSystems.Data.CacheClient.CacheDbType.NVarChar);
+                p.Value = benutzerName;
+                c.Parameters.Add(p);
+                using (InterSystems.Data.CacheClient.CacheDataReader rd = c.ExecuteReader())
+                {
+                    while (rd.Read())
+                    {
 
-                bid = ((int)rd["ID"]).ToString(string.Empty);
+                        bid = ((int)rd["ID"]).ToString(string.Empty);
 
+                    }
+                }
             }
 
             bool erfolg = false;
