@@ -41,6 +41,7 @@ namespace TelriLix.Host.LohnSync.Data
             AdressNr = adressNr;
             Name = name;
             Vorname = vorname;
+            Strasse = strasse;
             Plz = plz;
             Ort = ort;
         }
