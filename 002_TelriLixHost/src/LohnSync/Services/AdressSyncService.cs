@@ -19,7 +19,8 @@ namespace TelriLix.Host.LohnSync.Services
             List<TelriLix.Host.LohnSync.Data.Adresse> liste = new List<TelriLix.Host.LohnSync.Data.Adresse>();
             if (!SessionMgr.IsSessionActive(sessionKey))
                 return liste;
-            CacheCommand cmd = AdresseAF.ListeNachAdrNr(Connection.Instance.Conn);
+            using (CacheCommand cmd = AdresseAF.ListeNachAdrNr(Connection.Instance.Conn))
+            {
             CacheParameter param = new CacheParameter("AdrNrVon",CacheDbType.Int);
             param.Value = vonAdrNr;
             cmd.Parameters.Add(param);
@@ -29,7 +30,8 @@ namespace TelriLix.Host.LohnSync.Services
             CacheParameter parMan = new CacheParameter("MandantOid",CacheDbType.VarChar);
             parMan.Value = SessionMgr.GetActivMandantId(sessionKey);
             cmd.Parameters.Add(parMan);
-            CacheDataReader reader = cmd.ExecuteReader();
+            using (CacheDataReader reader = cmd.ExecuteReader())
+            {
             while (reader.Read())
             {
                 TelriLix.Host.LohnSync.Data.Adresse a = new TelriLix.Host.LohnSync.Data.Adresse();
@@ -47,6 +49,8 @@ namespace TelriLix.Host.LohnSync.Services
                 a.Plz = CacheUtils.GetEntryString(reader["Plz"]);
                 a.Ort = CacheUtils.GetEntryString(reader["Ort"]);
                 liste.Add(a);
+            }
+            }
             }
             return liste;
         }
