@@ -41,7 +41,8 @@ namespace TelriLix.Host.LohnSync.Services
             par.Value = 1;
             cmd.Parameters.Add(par);
 
-            CacheDataReader reader = cmd.ExecuteReader();
+            using (cmd)
+            using (CacheDataReader reader = cmd.ExecuteReader())
             while (reader.Read())
             {
                 TelriLix.Host.LohnSync.Data.Artikel a = new TelriLix.Host.LohnSync.Data.Artikel();
@@ -79,7 +80,8 @@ namespace TelriLix.Host.LohnSync.Services
             par.Value = 999;
             cmd.Parameters.Add(par);
             
-            CacheDataReader reader = cmd.ExecuteReader();
+            using (cmd)
+            using (CacheDataReader reader = cmd.ExecuteReader())
             while (reader.Read())
             {
                 TelriLix.Host.LohnSync.Data.Artikelgruppe a = new TelriLix.Host.LohnSync.Data.Artikelgruppe();
