@@ -30,7 +30,7 @@ namespace TelriLix.Host.LohnSync.Services
             CacheParameter parLang = new CacheParameter("Lang",CacheDbType.VarChar);
             parLang.Value = SessionMgr.GetSprache(sessionKey);
             cmd.Parameters.Add(parLang);
-            CacheDataReader reader = cmd.ExecuteReader();
+            using (CacheDataReader reader = cmd.ExecuteReader())
             while (reader.Read())
             {
                 TelriLix.Host.LohnSync.Data.Arbeitspos a = new TelriLix.Host.LohnSync.Data.Arbeitspos();
@@ -63,7 +63,7 @@ namespace TelriLix.Host.LohnSync.Services
             par = new CacheParameter("bisDatum", CacheDbType.Date);
             par.Value = DateUtils.ToCacheValideDate(datum);
             cmd.Parameters.Add(par);
-            CacheDataReader reader = cmd.ExecuteReader();
+            using (CacheDataReader reader = cmd.ExecuteReader())
             while (reader.Read())
             {
                 TelriLix.Host.LohnSync.Data.Einsatzpos einsatzpos = new TelriLix.Host.LohnSync.Data.Einsatzpos();
