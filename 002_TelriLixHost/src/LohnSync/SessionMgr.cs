@@ -38,10 +38,12 @@ namespace TelriLix.Host.LohnSync
                 CacheParameter param = new CacheParameter("username", CacheDbType.NVarChar);
                 param.Value = benutzername;
                 cmd.Parameters.Add(param);
-                CacheDataReader reader = cmd.ExecuteReader();
-                while (reader.Read())
+                using (CacheDataReader reader = cmd.ExecuteReader())
                 {
-                    benutzerOid = CacheUtils.GetEntryOid(reader["ID"]);
+                    while (reader.Read())
+                    {
+                        benutzerOid = CacheUtils.GetEntryOid(reader["ID"]);
+                    }
                 }
 
                 using (Benutzer benutzer = Benutzer.OpenId(Connection.Instance.Conn, benutzerOid))
