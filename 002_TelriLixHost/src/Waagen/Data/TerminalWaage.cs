@@ -80,6 +80,7 @@ namespace TelriLix.Host.Waagen.Data
                 {
 
                     // erstellt neuen TCP-Client zum Lesen der Waage
+                    Disconnect();
                     tcpclient = new TcpClient(TerminalIP, TerminalPort);
                     NetStream = tcpclient.GetStream();
 
@@ -126,10 +127,13 @@ namespace TelriLix.Host.Waagen.Data
 
         public void Disconnect()
         {
-            if (Connected)
+            if (tcpclient != null)
             {
-                NetStream.Close();
+                if (NetStream != null)
+                    NetStream.Close();
                 tcpclient.Close();
+                NetStream = null;
+                tcpclient = null;
             }
         }
 
