@@ -177,6 +177,9 @@ namespace TelriLix.Host.Waagen.Services
             catch (Exception Ex)
             {
                 SysLog.LogException("Fehler bei UseWaage", Ex);
+                res.Fehlercode = ErrorCodes.WAAGE_INUSE;
+                res.SessionKey = string.Empty;
+                SessionMgr.Logout(ctx.SessionKey);
             }
             return res;
         }
