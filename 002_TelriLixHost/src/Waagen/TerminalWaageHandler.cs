@@ -160,7 +160,7 @@ namespace TelriLix.Host.Waagen
 
                    byte[] tmp = this.answer.ToArray();
 
-                   if (this.enc.GetString(tmp, 0, tmp.Length).Contains("\r\n"))
+                   if (bytesread == 0 || this.enc.GetString(tmp, 0, tmp.Length).Contains("\r\n"))
                    {
                        // letztes Byte im Stream gefunden
                        if (readResult)
