@@ -100,12 +100,11 @@ namespace TelriLix.Host.Waagen
                 bool removed = false;
 
                 // Only the first list of the first matching session is inspected for the timeout,
-                // and its first scale is taken as the one in use.
+                // and the requested scale in it is taken as the one in use.
                 if (kvps.Count() > 0)
                 {
-                    // w is not filtered by WaagenNr or TerminalIP here, so it is the first scale
-                    // of that session's list.
-                    TerminalWaage w = kvps.First().Value.First();
+                    // w is the entry of that session's list that matches WaagenNr and TerminalIP.
+                    TerminalWaage w = kvps.First().Value.First(x => x.WaagenNr == tw.WaagenNr && x.TerminalIP.Equals(tw.TerminalIP));
 
                     //Aufrauemen falls die Waage schon zu lange verwendet wird
                     if (w.LastUsed != DateTime.MinValue && w.LastUsed <= DateTime.Now.AddMinutes(-WAAGEN_TIMEOUT_MINS))
