@@ -354,9 +354,9 @@ namespace Dalvorio.Basic.Collection
 			if(this.count > (array.Length - index))
 				throw(new ArgumentException("Die Anzahl der Elemente übersteigt die Grösse der Array", "array"));
 	
-			// With an empty list and index equal to Length the earlier check passes, so this check
-			// still throws.
-			if(index >= array.Length)
+			// With an empty list and index equal to Length the earlier check passes; nothing is
+			// copied then, so this check applies only when there are elements.
+			if(this.count > 0 && index >= array.Length)
 				throw(new ArgumentException("Index ist gleich oder grösser als die Länge der Array", "index"));
 				
 			int cpyIndex = index;
