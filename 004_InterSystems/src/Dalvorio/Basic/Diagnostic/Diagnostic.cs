@@ -355,7 +355,7 @@ namespace Dalvorio.Basic.Diagnostic
 			[MarshalAs(UnmanagedType.ByValTStr, SizeConst=128)]
 			public string szCSDVersion;
 		} 
-		[DllImport("kernel32.Dll")]
+		[DllImport("kernel32.Dll", CharSet=CharSet.Auto)]
 		private static extern short GetVersionEx(ref OSVERSIONINFO o); 
 
 		#endregion	
