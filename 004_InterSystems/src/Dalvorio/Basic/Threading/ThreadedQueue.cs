@@ -50,14 +50,21 @@ namespace Dalvorio.Basic.Threading
         {
             this.ThrowIfDisposedOrDisposing();
 
-            this.itemQueue.Enqueue(item);
+            lock (this.itemQueue)
+            {
+                this.itemQueue.Enqueue(item);
+            }
             // Signal only after the item is in the queue, so a woken worker finds it.
             this.itemArrived.Set();
         }
 
         protected override T DequeueItem()
         {
-            T item = this.itemQueue.Dequeue();
+            T item;
+            lock (this.itemQueue)
+            {
+                item = this.itemQueue.Dequeue();
+            }
             return item;
         }
 
