@@ -541,10 +541,9 @@ namespace Dalvorio.Basic.Util
 							{
 								if (((System.DateTime) oValue).TimeOfDay != System.TimeSpan.Zero)
 								{
-									// Dates are written in the current culture's short format, and
-									// seconds are dropped, so rows that differ only in seconds
-									// fall into one filter.
-									s = s + key + "='" + ((System.DateTime) oValue).ToShortDateString() + " " +  ((System.DateTime) oValue).ToShortTimeString() + "' AND ";
+									// Dates are written in the current culture's short date format
+									// with the long time format, so seconds are kept in the filter.
+									s = s + key + "='" + ((System.DateTime) oValue).ToShortDateString() + " " +  ((System.DateTime) oValue).ToLongTimeString() + "' AND ";
 								}
 								else
 								{
@@ -559,7 +558,7 @@ namespace Dalvorio.Basic.Util
 								}
 								else
 								{
-									s = s + key + "=" + oValue.ToString() + " AND ";
+									s = s + key + "=" + System.Convert.ToString(oValue, System.Globalization.CultureInfo.InvariantCulture) + " AND ";
 								}
 							}
 						}
@@ -685,8 +684,8 @@ namespace Dalvorio.Basic.Util
 							if (oValue is System.DateTime)
 							{
 								// The '#' delimiters mark a date literal in DataColumn
-								// expressions, written in the long formats of the current culture.
-								s = s + key + "=#" + ((System.DateTime) oValue).ToLongDateString() + " " +  ((System.DateTime) oValue).ToLongTimeString() + "# AND ";
+								// expressions, written in the invariant culture format.
+								s = s + key + "=#" + ((System.DateTime) oValue).ToString("MM/dd/yyyy HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "# AND ";
 							}
 							else
 							{
@@ -696,7 +695,7 @@ namespace Dalvorio.Basic.Util
 								}
 								else
 								{
-									s = s + key + "=" + oValue.ToString() + " AND ";
+									s = s + key + "=" + System.Convert.ToString(oValue, System.Globalization.CultureInfo.InvariantCulture) + " AND ";
 								}
 							}
 						}
