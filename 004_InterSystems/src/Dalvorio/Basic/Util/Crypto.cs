@@ -144,7 +144,7 @@ namespace Dalvorio.Basic.Util
         {
             try
             {
-                using (Stream str = new FileStream(path, FileMode.OpenOrCreate))
+                using (Stream str = new FileStream(path, FileMode.Create))
                 {
                     using (CryptoStream cstr = new CryptoStream(str, key.CreateEncryptor(key.Key, key.IV), CryptoStreamMode.Write))
                     {
@@ -186,7 +186,7 @@ namespace Dalvorio.Basic.Util
             bool retVal = true;
             try
             {
-                var configName = string.Empty;
+                var configName = exeConfigName;
                 if (exeConfigName.EndsWith(".config"))
                 {
                     configName = exeConfigName.Replace(".config", string.Empty);
