@@ -333,9 +333,9 @@ namespace Dalvorio.Basic.Util
                             // The first line is the header row and is never mapped to a record.
                             if (!first)
                             {
-                                // The line is split on every separator character, including any
-                                // that appear inside quoted values.
-                                string[] values = itemLine.Split(new char[] { this.SeperatorChar });
+                                // The line is split on every separator character outside
+                                // quoted values.
+                                string[] values = this.SplitLine(itemLine);
                                 // Empty lines produce no record.
                                 if (itemLine != string.Empty)
                                 {
@@ -400,6 +400,7 @@ namespace Dalvorio.Basic.Util
                         // file stays in place.
                         info.Delete();
                         info = null;
+                        result = true;
                     }
                 }
                 catch (Exception ex)
@@ -408,6 +409,31 @@ namespace Dalvorio.Basic.Util
                 }
             }
             return result;
+        }
+
+        private string[] SplitLine(string line)
+        {
+            List<string> cells = new List<string>();
+            StringBuilder cell = new StringBuilder();
+            bool inQuotes = false;
+            foreach (char c in line)
+            {
+                if (c == '"')
+                {
+                    inQuotes = !inQuotes;
+                }
+                if (c == this.SeperatorChar && !inQuotes)
+                {
+                    cells.Add(cell.ToString());
+                    cell = new StringBuilder();
+                }
+                else
+                {
+                    cell.Append(c);
+                }
+            }
+            cells.Add(cell.ToString());
+            return cells.ToArray();
         }
 
         /// <summary>
