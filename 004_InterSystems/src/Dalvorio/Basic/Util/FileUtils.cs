@@ -295,7 +295,7 @@ namespace Dalvorio.Basic.Util
         // Empty segments, as from a trailing backslash, are skipped so they add no level.
         if ( absoluteDirectories[index].Length > 0 )
         {
-          relativePath.Append(string.Empty + "\\");
+          relativePath.Append(".." + "\\");
         }
       }
 
@@ -523,7 +523,7 @@ namespace Dalvorio.Basic.Util
       try
       {
         string str = string.Empty;
-        using ( FileStream fs = new FileStream(filename, System.IO.FileMode.Open) )
+        using ( FileStream fs = new FileStream(filename, System.IO.FileMode.Open, System.IO.FileAccess.Read) )
         {
           using ( StreamReader sr = new StreamReader(fs, Encoding.Default) )
           {
@@ -559,7 +559,7 @@ namespace Dalvorio.Basic.Util
       try
       {
         byte[] buffer = new byte[0];
-        using ( FileStream fs = new FileStream(filename, System.IO.FileMode.Open) )
+        using ( FileStream fs = new FileStream(filename, System.IO.FileMode.Open, System.IO.FileAccess.Read) )
         {
           buffer = ReadBinary(fs, fs.Length);
         }
@@ -568,9 +568,6 @@ namespace Dalvorio.Basic.Util
         bs.Flush();
 
         returnStream.Position = 0;
-
-        if ( delete )
-          File.Delete(filename);
       }
       catch ( Exception e )
       {
@@ -594,8 +591,7 @@ namespace Dalvorio.Basic.Util
     }
 
     /// <summary>
-    /// Reads the stream from its current position up to its length, then rewinds it to 0 for the
-    /// caller.
+    /// Writes the whole stream from its start, then rewinds it to 0 for the caller.
     /// </summary>
     public static bool CopyBinaryStreamToFile(string filename, MemoryStream stream)
     {
@@ -604,6 +600,7 @@ namespace Dalvorio.Basic.Util
         using ( FileStream fs = new FileStream(filename, System.IO.FileMode.Create, System.IO.FileAccess.Write) )
         {
           byte[] buffer = new byte[stream.Length];
+          stream.Position = 0;
           stream.Read(buffer, 0, (int)stream.Length);
           fs.Write(buffer, 0, buffer.Length);
           stream.Position = 0;
