@@ -241,7 +241,7 @@ namespace Dalvorio.Basic.Util
       try
       {
         FtpWebResponse response = (FtpWebResponse)ftpRequest.GetResponse();
-        bool ret = response.StatusCode == FtpStatusCode.CommandOK;
+        bool ret = response.StatusCode == FtpStatusCode.CommandOK || response.StatusCode == FtpStatusCode.FileActionOK;
         response.Close();
         return ret;
       }
