@@ -1708,6 +1708,10 @@ namespace Dalvorio.Basic.Util
 				uid = uid.Trim().ToUpper().Replace("-", String.Empty).Replace(".", String.Empty);
 				// IsUID also accepts 11 characters, but the check digit is read from position 11,
 				// which only exists for 12 characters.
+				if(uid.Length < 12)
+				{
+					return false;
+				}
 				char c = uid[11];
 				short pruefziffer = GetShort(c.ToString());
 				if(pruefziffer == CalcUIDPruefziffer(uid))
@@ -1732,7 +1736,7 @@ namespace Dalvorio.Basic.Util
 				retval = uid.Substring(0, 3) + "-";
 				retval = retval + uid.Substring(3, 3) + ".";
 				retval = retval + uid.Substring(6, 3) + ".";
-				retval += uid.Substring(9, 3);
+				retval += uid.Substring(9);
 			}
 			return retval;
 		}
