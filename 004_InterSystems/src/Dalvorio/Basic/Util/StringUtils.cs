@@ -260,14 +260,29 @@ namespace Dalvorio.Basic.Util
 				}
 
 
-				// Compares one character at a time with culture rules, so "A12" sorts before "A2"
-				// and a string equals any longer string it is a prefix of (for example "A" and
-				// "A1" give 0).
+				// Digit runs of different length order by length, so "A2" sorts before "A12";
+				// other characters compare one at a time with culture rules.
+				if (char.IsDigit(stra[i]) && char.IsDigit(strb[i]) && DigitRunLength(stra, i) != DigitRunLength(strb, i))
+				{
+					ret = DigitRunLength(stra, i).CompareTo(DigitRunLength(strb, i));
+					break;
+				}
 				ret = tStra.CompareTo(tStrb);
 				if (ret != 0)
 					break;
 			}
+			// A string that is a prefix of a longer one sorts first, for example "A" before "A1".
+			if (ret == 0)
+				ret = stra.Length.CompareTo(strb.Length);
 			return ret;
+		}
+
+		private static int DigitRunLength(string s, int start)
+		{
+			int n = 0;
+			while (start + n < s.Length && char.IsDigit(s[start + n]))
+				n++;
+			return n;
 		}
 
 		/// <summary>
@@ -368,9 +383,9 @@ namespace Dalvorio.Basic.Util
 				// pos is the length of the current line up to its newline; 0 means an empty line.
 				int pos = text.IndexOf('\n', start) - start;
 
-                // A line shorter than maxLetters is taken whole. An empty line takes the else
-                // branch and is not emitted as an empty entry.
-                if (pos < maxLetters && pos > 0)
+                // A line shorter than maxLetters is taken whole. An empty line is emitted as an
+                // empty entry.
+                if (pos < maxLetters && pos >= 0)
 				{
 					lines.Add(text.Substring(start, pos).Replace("\n", string.Empty));
 					start += pos + 1;
@@ -391,15 +406,14 @@ namespace Dalvorio.Basic.Util
 
                     // Breaks at that last space and skips it. Example: "aaa bbb ccc" with
                     // maxLetters 8 gives "aaa bbb" and then "ccc".
-                    if (posadd_last != 0 && posadd_last > 0)
+                    if (posadd_last != 0 && posadd_last > 0 && posadd_last <= maxLetters)
 					{
 						lines.Add(text.Substring(start, posadd_last));
 						start += posadd_last + 1;
 					}
 					else
 					{
-						// With no usable space the text is cut hard at maxLetters, and the
-						// character right after the cut is skipped by the +1.
+						// With no usable space the text is cut hard at maxLetters.
 						if (length - start < maxLetters)
 						{
 							lines.Add(text.Substring(start, length - start));
@@ -410,7 +424,10 @@ namespace Dalvorio.Basic.Util
 						else
 						{
 							lines.Add(text.Substring(start, maxLetters));
-							start += maxLetters + 1;
+							start += maxLetters;
+							// A newline right after the cut ends the line, so it is skipped.
+							if (text[start] == '\n')
+								start++;
 						}
 					}
 				}
@@ -684,9 +701,9 @@ namespace Dalvorio.Basic.Util
 			string areaCode = string.Empty;
 			string countryCode = string.Empty;
 
-			// Strips separators so that only digits, dashes and other leftover characters remain
+			// Strips separators so that only digits and other leftover characters remain
 			// for the position-based slicing below.
-			phoneNumber = phoneNumber.Trim().Replace(" ", "").Replace("'", "").Replace(".", "").Replace("+", "").Replace("(", "").Replace(")", "").Replace("[", "").Replace("]", "");
+			phoneNumber = phoneNumber.Trim().Replace(" ", "").Replace("'", "").Replace(".", "").Replace("+", "").Replace("(", "").Replace(")", "").Replace("[", "").Replace("]", "").Replace("-", "");
 			phoneNumber = RemoveSpecialCharacters(phoneNumber);
 
 			// Eleven or more characters are read as an international number: two-digit country
@@ -847,11 +864,14 @@ namespace Dalvorio.Basic.Util
 			// Berechnung durchführen
 			int pos = expression.IndexOf("+"); // Addition
 
-			// Operators are split at their first occurrence, so "+" binds loosest. "*" and "/" are
-			// split before their operands are parsed, which gives 2*3+4 = 10.
-			int posminus = expression.IndexOf("-"); // Subtraction
+			// Operators are split at their first occurrence ("-" and "/" at their last), so "+"
+			// binds loosest. "*" and "/" are split before their operands are parsed, which gives
+			// 2*3+4 = 10.
+			int posminus = expression.LastIndexOf('-'); // Subtraction
+			while (posminus > 0 && !NumberUtils.IsNumeric(expression.Substring(posminus - 1, 1)))
+				posminus = expression.LastIndexOf('-', posminus - 1);
 			int posmulti = expression.IndexOf("*"); // Multiplikation
-            int posdiv = expression.IndexOf("/"); // Division
+            int posdiv = expression.LastIndexOf("/"); // Division
 
 			if (pos >= 0) // Addition
 			{
