@@ -182,10 +182,10 @@ namespace Dalvorio.Basic.Util
 			// Überprüft ob das gesuchte Fenster gefunden wurde
             if (hwndZurueck == false)
             {
-                // Zero position and size are used, but only SWP_NOSIZE is set, so the window is
-                // also moved to the screen origin. SWP_SHOWWINDOW makes a hidden window visible.
+                // Zero position and size are passed, but SWP_NOSIZE and SWP_NOMOVE keep the
+                // window's size and position. SWP_SHOWWINDOW makes a hidden window visible.
                 User32.SetWindowPos(hWnd, User32.HWND_TOPMOST, 0, 0, 0, 0,
-						User32.SWP_NOSIZE | User32.SWP_SHOWWINDOW);
+						User32.SWP_NOSIZE | User32.SWP_NOMOVE | User32.SWP_SHOWWINDOW);
 				// A successful raise is written through the error log call.
 				Dalvorio.Basic.Diagnostic.SysLog.LogError("Fenster " + TITEL + " ist nun im Vordergrund");
             }
