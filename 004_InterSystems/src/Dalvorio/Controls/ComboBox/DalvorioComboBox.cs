@@ -458,7 +458,8 @@ namespace Dalvorio.Controls.ComboBox
                             // For DalvorioComboBoxItem only the first column is measured.
                             if (this.Items[i] is DalvorioComboBoxItem)
                             {
-                                SizeF sz = gDD.MeasureString(((DalvorioComboBoxItem)(this.Items[i])).Cols[0], this.Font);
+                                string[] itemCols = ((DalvorioComboBoxItem)(this.Items[i])).Cols;
+                                SizeF sz = gDD.MeasureString((itemCols != null && itemCols.Length > 0) ? itemCols[0] : string.Empty, this.Font);
                                 itemw = (((int)sz.Width) + scrollWidth);
                             }
                             else if(this.Items[i] is string)
@@ -547,6 +548,7 @@ namespace Dalvorio.Controls.ComboBox
                     for (int iCols = 0; iCols < this.columns.Count; iCols++)
                     {
                         r = new Rectangle(r.X + r.Width, r.Y, this.columns[iCols].Width, r.Height);
+                        s = string.Empty;
 
                         // Items of other types draw empty text in every column in column mode.
                         if (Items[e.Index] is DalvorioComboBoxItem)
