@@ -368,9 +368,13 @@ namespace Dalvorio.Controls.CommandButton
 		{
 			base.OnMouseLeave (e);
 
-			// A toggled or pressed button keeps its state when the mouse leaves; only an
-			// untoggled, unpressed one drops to Normal.
-			if( bCanToggle == false && ctrlState != ControlState.Pressed)
+			// A toggled button goes back to its pressed look and a pressed one keeps its state
+			// when the mouse leaves; only an untoggled, unpressed one drops to Normal.
+			if( bCanToggle == true )
+			{
+				ctrlState =ControlState.Pressed;
+			}
+			else if( ctrlState != ControlState.Pressed)
 			{
 				ctrlState =ControlState.Normal;
 			}
