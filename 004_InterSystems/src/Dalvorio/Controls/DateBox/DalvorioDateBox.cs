@@ -534,6 +534,8 @@ namespace Dalvorio.Controls.DateBox
             {
                 this.txtYear.Location = new Point(this.txtMonth.Location.X + this.txtMonth.Width + 1, this.txtMonth.Location.Y);
                 this.txtYear.Width = posTxtYear;
+                this.txtYear.Visible = true;
+                this.txtYear.Enabled = this.txtDay.Enabled;
             }
             else
             {
@@ -655,7 +657,7 @@ namespace Dalvorio.Controls.DateBox
         /// <summary>
         /// KeyPress runs before the character reaches the box, so Text holds only the digits typed
         /// so far. With one digit present, this keeps the day at most 31: after a first digit above
-        /// 3 any further key is rejected, and after a 3 only 0 or 1 is accepted.
+        /// 3 any further typed character is rejected, and after a 3 only 0 or 1 is accepted.
         /// </summary>
         private void txtDay_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
         {
@@ -664,7 +666,7 @@ namespace Dalvorio.Controls.DateBox
                 this.txtMonth.Focus();
                 e.Handled = true;
             }
-            else if (txtDay.Text.Trim().Length == 1)
+            else if (!char.IsControl(e.KeyChar) && txtDay.Text.Trim().Length == 1)
             {
                 if ((Convert.ToInt32(this.txtDay.Text.Trim())) > 3)
                 {
@@ -754,7 +756,7 @@ namespace Dalvorio.Controls.DateBox
                     e.Handled = true;
                     this.txtMonth.Text = "1";
                 }
-                else if ((Convert.ToInt32(this.txtMonth.Text.Trim()) == 1))
+                else if ((Convert.ToInt32(this.txtMonth.Text.Trim()) == 1) && (char.IsNumber(e.KeyChar)))
                 {
                     if ((Convert.ToInt32(e.KeyChar.ToString())) > 2)
                     {
