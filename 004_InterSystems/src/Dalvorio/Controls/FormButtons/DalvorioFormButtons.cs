@@ -185,7 +185,7 @@ namespace Dalvorio.Controls.FormButtons
     /// </summary>
     [Browsable(true)]
     [Category("Appearance")]
-    [DefaultValue(false)]
+    [DefaultValue(true)]
     [Description("True = Anzeige der Trennlinie am oberen Rand, false = Linie verbergen.")]
     [DesignerSerializationVisibility(DesignerSerializationVisibility.Visible)]
     public bool TopDivider
