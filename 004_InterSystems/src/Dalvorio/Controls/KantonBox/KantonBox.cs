@@ -11,6 +11,7 @@ namespace Dalvorio.Controls.KantonBox {
         private Utils.FocusControl fcontrol = null;
         private bool allowEmptyValue = false;
         private bool isModified = false;
+        private int kuerzelWidth = KUERZEL_WIDTH;
         /// <summary> 
         /// Zeigt an, ob der Inhalt in der Controlbox verändert wurde
         /// und die Kanton-Bezeichnungen nachgeladen werden müssen
@@ -130,6 +131,7 @@ namespace Dalvorio.Controls.KantonBox {
         public int KuerzelWidth {
             get { return txtKuerzel.Width; }
             set {
+                kuerzelWidth = value;
                 txtKuerzel.Width = value;
                 // A new width only takes effect in the layout once the handle exists, because
                 // calculatePosAndSize returns early before that.
@@ -418,12 +420,14 @@ namespace Dalvorio.Controls.KantonBox {
             // Leaves a two pixel gap; at width 200 with the default 30, the name field starts at
             // x=32 and is 168 wide.
             int maxWidth = this.Width - 2 ;
-            int bezWidth = maxWidth - txtKuerzel.Width;
+            int bezWidth = maxWidth - kuerzelWidth;
 
 
             txtKuerzel.Location = new System.Drawing.Point(0, 0);
 
             if (txtBezVisibility) {
+                txtKuerzel.Width = kuerzelWidth;
+                txtBezeichnung.Visible = true;
                 txtBezeichnung.Location = new System.Drawing.Point(txtKuerzel.Width + 2, 0);
                 txtBezeichnung.Width = bezWidth;
             }
