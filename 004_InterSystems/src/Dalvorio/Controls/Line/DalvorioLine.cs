@@ -82,12 +82,12 @@ namespace Dalvorio.Controls.Line
 		{
 			base.OnPaint (e);
 
-			//falls breite oder höhe nicht grösser als 1 kann nicht gezeichnet werden
+			//falls breite oder höhe 0 ist, kann nicht gezeichnet werden
 			Rectangle surface = e.ClipRectangle;
-			// Both clip dimensions must exceed 1 pixel, otherwise nothing is drawn.
-			if(surface.Width>1)
+			// Both clip dimensions must be at least 1 pixel, otherwise nothing is drawn.
+			if(surface.Width>0)
 			{
-				if(e.ClipRectangle.Height>1)
+				if(e.ClipRectangle.Height>0)
 				{
 					// Stift in Linienfarbe und Linienbreite
 					SolidBrush brush=new SolidBrush(lineColor);
@@ -97,15 +97,15 @@ namespace Dalvorio.Controls.Line
 			
 					if(IsVertical)
 					{
-						// The line is drawn one pixel in from the edge, along the long side of the
-						// control.
-						sp = new PointF(1, 0);
-						ep = new PointF(1, this.Height);
+						// The line is drawn one pixel in from the edge (at the edge when the control is
+						// one pixel thin), along the long side of the control.
+						sp = new PointF(lineHeight < 2 ? 0 : 1, 0);
+						ep = new PointF(lineHeight < 2 ? 0 : 1, this.Height);
 					}
 					else
 					{
-						sp = new PointF(0, 1);
-						ep = new PointF(this.Width, 1);
+						sp = new PointF(0, lineHeight < 2 ? 0 : 1);
+						ep = new PointF(this.Width, lineHeight < 2 ? 0 : 1);
 					}
 						
 					e.Graphics.DrawLine(pen,sp,ep);
