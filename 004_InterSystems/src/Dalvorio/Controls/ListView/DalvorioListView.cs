@@ -1617,7 +1617,9 @@ namespace Dalvorio.Controls.ListView
 								int stringWidth = 0;
 								for(int j=0; j<items.Count; j++)
 								{
-									if(i>0 && items[j].SubItems.Count>0)
+									// An item without this column's subitem counts as empty text.
+									stringWidth = 0;
+									if(i>0 && items[j].SubItems.Count>i-1)
 									{
 										stringWidth = this.GetStringWidth(items[j].SubItems[i-1].Text, this.Font) +10;
 									}
@@ -2814,6 +2816,10 @@ namespace Dalvorio.Controls.ListView
 									{
 										tempBrush.Dispose();
 									}
+									if(columns[colIdx].Fett)
+									{
+										colFont.Dispose();
+									}
 
 								}//if columns[i].X + columns[i].Width > 0
 							}//while
@@ -3347,9 +3353,9 @@ namespace Dalvorio.Controls.ListView
 				if(multiSelectMode == MultiSelectMode.Single || firstSelected == -1)
 				{
 					firstSelected = focusedIndex;
-					items[focusedIndex].Focused = true;
-					focusedItem = items[focusedIndex];
 				}//if firstSelected!
+				items[focusedIndex].Focused = true;
+				focusedItem = items[focusedIndex];
 				// Example in Range mode: with anchor 2, clicking row 5 selects 2,3,4,5. Clicking
 				// row 0 selects 2,1,0 in that order. Because SelectedIndex returns the first
 				// entry, it reports the anchor, not the lowest index.
