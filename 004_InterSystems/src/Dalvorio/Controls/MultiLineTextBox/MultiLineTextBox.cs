@@ -175,8 +175,9 @@ namespace Dalvorio.Controls.MultiLineTextBox
 						}
 						// Character 174 is the registered sign; the inserted text is 17 characters
 						// long, while the caret moves forward by at most 14.
-						Text = Text.Insert(SelectionStart, "dalvorio" + (char)174 + " quattro");
-						SelectionStart = SelectionStart + maxTextLength;
+						int insertStart = SelectionStart;
+						Text = Text.Insert(insertStart, "dalvorio" + (char)174 + " quattro");
+						SelectionStart = insertStart + maxTextLength;
 						e.Handled = true;
 					}
 					else if (e.Control && e.KeyCode == Keys.W)
@@ -185,8 +186,9 @@ namespace Dalvorio.Controls.MultiLineTextBox
 						{
 							maxTextLength = 14;
 						}
-						Text = Text.Insert(SelectionStart, "caltavik" + (char)174 + " quattro");
-						SelectionStart = SelectionStart + maxTextLength;
+						int insertStart = SelectionStart;
+						Text = Text.Insert(insertStart, "caltavik" + (char)174 + " quattro");
+						SelectionStart = insertStart + maxTextLength;
 						e.Handled = true;
 					}								
 				}
