@@ -90,7 +90,7 @@ namespace Dalvorio.Controls.Panels
 			}
 			else
 			{
-				ControlDrawing.DrawBackGround(e.Graphics, new Rectangle(this.Left, this.Top, this.Width, this.Height), ControlState.Default, this.colorset);
+				ControlDrawing.DrawBackGround(e.Graphics, new Rectangle(0, 0, this.Width, this.Height), ControlState.Default, this.colorset);
 			}
 		}
 
