@@ -253,7 +253,7 @@ namespace Dalvorio.Controls.Progressbar
         public void PerformStep()
         {
             if (currvalue < maximum)
-                currvalue += step;
+                currvalue = Math.Min(currvalue + step, maximum);
             else
                 currvalue = maximum;
 
@@ -263,7 +263,7 @@ namespace Dalvorio.Controls.Progressbar
         public void PerformStepBack()
         {
             if (currvalue > minimum)
-                currvalue -= step;
+                currvalue = Math.Max(currvalue - step, minimum);
             else
                 currvalue = minimum;
 
@@ -273,7 +273,7 @@ namespace Dalvorio.Controls.Progressbar
         public void Increment(int value)
         {
             if (currvalue < maximum)
-                currvalue += value;
+                currvalue = Math.Min(currvalue + value, maximum);
             else
                 currvalue = maximum;
 
@@ -283,7 +283,7 @@ namespace Dalvorio.Controls.Progressbar
         public void Decrement(int value)
         {
             if (currvalue > minimum)
-                currvalue -= value;
+                currvalue = Math.Max(currvalue - value, minimum);
             else
                 currvalue = minimum;
 
@@ -510,7 +510,7 @@ namespace Dalvorio.Controls.Progressbar
             // Width * currvalue is computed in long so a wide control with a large value cannot
             // overflow int. Example: Width 150, value 33, range 0..100 gives 49, which the next
             // step rounds up to 50.
-            int barlen = (int)((long)Width * currvalue / ((long)maximum - minimum));
+            int barlen = (int)((long)Width * ((long)currvalue - minimum) / ((long)maximum - minimum));
 
             if (barlen == 0)
                 return;
