@@ -507,7 +507,7 @@ namespace Dalvorio.Controls.TextBox
 					if(selectionLength >= 0)
 					{
 						base.Text = Text.Substring(0, selectionStart) + newString + Text.Substring(selectionEnd, Text.Length - selectionEnd);
-						selectionStart -= selectionLength;
+						selectionStart += newString.Length;
 					}
 					else
 					{
@@ -538,10 +538,14 @@ namespace Dalvorio.Controls.TextBox
 						int calcSelStart = selectionStart;
 						base.Text = Text.Substring(0, selectionEnd) + Text.Substring(selectionStart, Text.Length - selectionStart);
 						// base.Text was just assigned, and its handlers could move selectionStart;
-						// the caret is moved to the left end only when it is unchanged.
+						// the caret is moved to the left end, taken from the saved value when it moved.
 						if(calcSelStart == selectionStart)
 						{
 							selectionStart += selectionLength;
+						}
+						else
+						{
+							selectionStart = selectionEnd;
 						}
 					}
 					selectionLength = 0;
@@ -729,27 +733,30 @@ namespace Dalvorio.Controls.TextBox
 					{
 						// Copy, cut and select all are enabled only when there is text; delete
 						// only with a selection.
-						if(base.Text.Length == 0)
+						if(mitCopy != null)
 						{
-							mitCopy.Enabled = false;
-							mitCut.Enabled = false;
-							mitSelectAll.Enabled = false;
+							if(base.Text.Length == 0)
+							{
+								mitCopy.Enabled = false;
+								mitCut.Enabled = false;
+								mitSelectAll.Enabled = false;
+							}
+							else
+							{
+								mitCopy.Enabled = true;
+								mitCut.Enabled = true;
+								mitSelectAll.Enabled = true;
+							}
+							if(selectionLength == 0)
+							{
+								mitDelete.Enabled = false;
+							}
+							else
+							{
+								mitDelete.Enabled = true;
+							}
+							mitSonderzeichen.Enabled = true;
 						}
-						else
-						{
-							mitCopy.Enabled = true;
-							mitCut.Enabled = true;
-							mitSelectAll.Enabled = true;
-						}
-						if(selectionLength == 0)
-						{
-							mitDelete.Enabled = false;
-						}
-						else
-						{
-							mitDelete.Enabled = true;
-						}
-						mitSonderzeichen.Enabled = true;
 						base.ContextMenu.Show(this, new Point(e.X, e.Y));
 					}
 				}
