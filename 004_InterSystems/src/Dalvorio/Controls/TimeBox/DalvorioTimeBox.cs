@@ -218,7 +218,7 @@ namespace Dalvorio.Controls.TimeBox
 						bool isNegative = false;
 						int days = 0;
 						int hour = int.Parse(txtHour.Text.Trim());
-						if (hour < 0)
+						if (hour < 0 || txtHour.TextUnmasked.Trim().StartsWith("-"))
 						{
 							isNegative = true;
 							hour = Math.Abs(hour);
@@ -276,7 +276,7 @@ namespace Dalvorio.Controls.TimeBox
 						// Hours are written as truncated TotalHours, so days fold into the hour
 						// field and the sign stays here. Example: -1:30 gives TotalHours -1.5,
 						// written as "-01". Abs(-30) gives "30" for the minutes.
-						txtHour.Text = ((int)value.TotalHours).ToString(NumberFormatHour);
+						txtHour.Text = (value < TimeSpan.Zero && (int)value.TotalHours == 0 ? "-" : "") + ((int)value.TotalHours).ToString(NumberFormatHour);
 						hourModifyed = false;
 
 						txtMinute.FillWithValidNumber = true;
@@ -758,7 +758,7 @@ namespace Dalvorio.Controls.TimeBox
 			{
 				// In clock mode a first digit above 2 is already a complete hour, so the next key
 				// is rejected. Example: after "3" no hour 30..39 can follow.
-				if (System.Convert.ToInt32(txtHour.Text.Trim()) > 2 && this.ClockModus)
+				if (!Char.IsControl(e.KeyChar) && System.Convert.ToInt32(txtHour.Text.Trim()) > 2 && this.ClockModus)
 				{
 					e.Handled = true;
 				}
