@@ -282,6 +282,9 @@ namespace Dalvorio.Controls.Utils
 				{
 					if (ctrlList.Contains(ctrl))
 					{
+						int idx = ctrlList.IndexOf(ctrl);
+						if (activeControl == idx) activeControl = -1; else if (activeControl > idx) activeControl--;
+						if (prevControl == idx) prevControl = -1; else if (prevControl > idx) prevControl--;
 						ctrlList.Remove(ctrl);						
 						// A new delegate with the same target and method compares equal, so this
 						// unhooks the handler added in AddControl.
