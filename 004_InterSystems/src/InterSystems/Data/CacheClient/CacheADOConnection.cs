@@ -684,6 +684,11 @@ namespace InterSystems.Data.CacheClient
 						outMessage.wire.set_Renamed(remove[i]);
 					}
 					outMessage.send(messageCount.Count);
+
+					for (int i = 0; i < j; i++)
+					{
+						cachedPrepares.Remove(remove[i]);
+					}
 				}
 			}
 		}
