@@ -90,7 +90,7 @@ public CacheCommand()
 	}
 
 internal CacheCommand(CacheADOConnection conn, int rst, int rsc, String agk) : this((String)null, conn) {
-	initCommand(rst, rsc, null);
+	initCommand(rst, rsc, agk);
 }
 
 internal void initCommand(int rst, int rsc, String agk) {
@@ -2944,7 +2944,7 @@ internal bool RecoverFromConnection()
 		DisposeDeadDataReader();	// If the object is there, but not alive
 
 		// If the reader was closed - ensure we are in a recovered state.
-		return (ConnectionState.Closed != cmdState);
+		return (ConnectionState.Closed == cmdState);
 	}
 
 /// <summary>
