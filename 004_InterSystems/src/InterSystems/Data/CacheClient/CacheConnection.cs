@@ -753,6 +753,8 @@ public sealed class CacheConnection : CacheADOConnection
             // carries common data.
             cache.EnqueueClose(oref);
         }
+        else
+            MsgDecRefCnt(oref);
         // Without the cache useCache=false forces an immediate sync round trip.
         if (!useCache)
             MsgSync();
@@ -1419,6 +1421,10 @@ public sealed class CacheConnection : CacheADOConnection
             CacheListOfObjects l = coln as CacheListOfObjects;
             l.GetAllObjects(reader);
         }
+        else if (coln is CacheArrayOfObjects)
+            (coln as CacheArrayOfObjects).GetAllObjects(reader);
+        else if (coln is CacheRelationshipObject)
+            (coln as CacheRelationshipObject).GetAllObjects(reader);
         
         GetCommon();
     }
