@@ -528,13 +528,15 @@ namespace InterSystems.Data.CacheClient
 			}
 			if (cacheResultSetOref != null) 
 			{
-				command.outMessage.wire.writeHeader(command.serverCursorNumber, CacheADOConnection.GET_CACHE_RESULT_SET_OBJECT); 
-				command.outMessage.wire.set_Renamed(cacheResultSetOref);
-				command.outMessage.wire.set_Renamed(CacheDataReader.GET_RESULT_SET_OBJECT_CLOSE);
-				command.outMessage.send(command.Connection.messageCount.Count);
-				return;
+				lock (command.Connection.messageCount) 
+				{
+					command.outMessage.wire.writeHeader(command.serverCursorNumber, CacheADOConnection.GET_CACHE_RESULT_SET_OBJECT); 
+					command.outMessage.wire.set_Renamed(cacheResultSetOref);
+					command.outMessage.wire.set_Renamed(CacheDataReader.GET_RESULT_SET_OBJECT_CLOSE);
+					command.outMessage.send(command.Connection.messageCount.Count);
+				}
 			}
-			if (command.Connection.isOwner(command.serverCursorNumber, command)) 
+			else if (command.Connection.isOwner(command.serverCursorNumber, command)) 
 			{
 				// 1003 is the forward-only result set type. A forward-only cursor whose rows were
 				// all fetched needs no CLOSE_CURSOR message; any other cursor is closed
@@ -1110,7 +1112,7 @@ namespace InterSystems.Data.CacheClient
 			if (_noMoreResults)
 				return null;
 
-			// The table is built once per reader and reused. Dispose clears it.
+			// The table is built once per result set and reused. NextResult and Dispose clear it.
 			if (schemaTable != null)
 				return schemaTable;
 
@@ -1361,7 +1363,10 @@ namespace InterSystems.Data.CacheClient
 		{
 			// Clears row and column state before the command moves to the next result.
 			// getFieldCount then resets currentColumn to the new column count.
+			int affected = recordAffected;
 			init();
+			recordAffected = affected;
+			schemaTable = null;
 			bool more = command.getMoreResults(1);
 			this.getFieldCount();
 			return more;
@@ -1452,7 +1457,7 @@ namespace InterSystems.Data.CacheClient
 			get 
 			{
 				int cols = command.columns.Count;
-				checkAndPosition(cols);
+				checkAndPosition(cols - 1);
 				command.inMessage.wire.resetRow();
 				object sub = command.inMessage.wire.getSubList(cols);
 				return sub;
