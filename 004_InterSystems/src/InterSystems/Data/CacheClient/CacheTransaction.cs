@@ -123,6 +123,7 @@ namespace InterSystems.Data.CacheClient
 				{
 					throw new CacheException(new CacheError("This version of Cache does not support Savepoints", "00001"), connection, ex);
 				}
+				throw;
 			}
 		}
 		protected override DbConnection DbConnection
@@ -165,6 +166,7 @@ namespace InterSystems.Data.CacheClient
 				{
 					throw new CacheException(new CacheError("This version of Cache does not support Savepoints", "00001"), connection);
 				}
+				throw;
 			}
 		}
 		static bool IsValidSavePointName(string name)
