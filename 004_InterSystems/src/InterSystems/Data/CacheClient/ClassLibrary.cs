@@ -519,10 +519,9 @@ namespace InterSystems.Data.CacheClient
 
             if (_keywords.TryGetValue(keyword, out index))
             {
-                // A recognised alias always returns true, even when the value is unset, in which
-                // case GetAt gives the base indexer's result for a missing key.
-                value = GetAt(index);
-                return true;
+                // A recognised alias is looked up under the enum member's name, and returns false
+                // when no value is stored there.
+                return base.TryGetValue(((Keywords)index).ToString(), out value);
             }
             else return base.TryGetValue(keyword, out value);
         }
