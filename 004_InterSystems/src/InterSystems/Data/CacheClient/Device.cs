@@ -154,14 +154,13 @@ namespace InterSystems.Data.CacheClient
 						}
 					}
 					// we want to authenticate as client to the server, checking its certificate against the host name we connect to.
-					sslStream.AuthenticateAsClient(connectionParams.host, certColl,System.Security.Authentication.SslProtocols.Default, false);
+					sslStream.AuthenticateAsClient(connectionParams.host, certColl,System.Security.Authentication.SslProtocols.Tls | System.Security.Authentication.SslProtocols.Tls11 | System.Security.Authentication.SslProtocols.Tls12, false);
 					store.Close();
 				}
 				catch (System.Security.Authentication.AuthenticationException e)
 				{
-					// On a TLS handshake failure, the socket is closed and the constructor returns
-					// early, so ipLocalEndPoint, startTime and the socket options are never set on
-					// this device.
+					// On a TLS handshake failure, the socket is closed and the exception is passed
+					// on to the caller, so no half-configured device is returned.
 					System.Console.WriteLine ("Exception: {0}", e.Message);
 					if (e.InnerException != null)
 					{
@@ -169,7 +168,7 @@ namespace InterSystems.Data.CacheClient
 					}
 					System.Console.WriteLine ("Authentication failed - closing the connection.");
 					socket.Close();
-					return;
+					throw;
 				}
 			}
             // Only reached after a successful connect and, for TLS, a successful handshake.
