@@ -660,7 +660,10 @@ namespace InterSystems.Data.CacheClient.Gateway {
 				}
             processReturns(method.ReturnType, ret, parameters, args, false);
          } else {
-            args = this.unmarshalParameters(cardinality, parameters);
+            Type[] overloadParameterTypes;
+            args = (parameters != null) ? this.unmarshalParameters(cardinality, parameters)
+               : this.unmarshalOverloadParameters(cardinality, out overloadParameterTypes);
+            parameters = method.GetParameters();
 
             // get the out references
             
@@ -1944,8 +1947,8 @@ namespace InterSystems.Data.CacheClient.Gateway {
             connection.outMessage.send(CONNECT);
             connection.inMessage.readHeader();
             oref = connection.inMessage.wire.getString();
-            orefRegistry.Add(oref, obj);
-            orefToClassMap.Add(oref, dotNetType);
+            orefRegistry[oref] = obj;
+            orefToClassMap[oref] = dotNetType;
             return oref;
         }
 
