@@ -97,8 +97,12 @@ namespace InterSystems.Data.CacheClient.Gateway
 			for (int i = 0; i < iFaces.Length; i++)
 			{
 				System.String iFaceName = iFaces[i].FullName;
-				if (!gateway.exclude(iFaceName) && !iFaces[i].IsGenericType && iFaces[i].IsPublic && generate(iFaceName))
-					interfacesList.Add(iFaceName);
+				if (!gateway.exclude(iFaceName) && !iFaces[i].IsGenericType && iFaces[i].IsPublic)
+				{
+					generate(iFaceName);
+					if (gateway.alreadyGenerated.ContainsKey(iFaceName))
+						interfacesList.Add(iFaceName);
+				}
 			}
 			
 			// find the shortename for the class: (not it's cache representation)
@@ -453,13 +457,13 @@ namespace InterSystems.Data.CacheClient.Gateway
 									System.String cType = constant.FieldType.FullName;
 									if (cacheClassDef != null)
 									{
-										if (cType.Equals("int") || cType.Equals("short"))
+										if (cType.Equals("System.Int32") || cType.Equals("System.Int16"))
 										{
 											classGenerator.createParameter(cacheClassDef, constName, System.Int32.Parse(constValue));
 										}
-										else if (cType.Equals("boolean"))
+										else if (cType.Equals("System.Boolean"))
 										{
-											if (constValue.Equals("true"))
+											if (constValue.Equals("True"))
 											{
 												classGenerator.createParameter(cacheClassDef, constName, true);
 											}
