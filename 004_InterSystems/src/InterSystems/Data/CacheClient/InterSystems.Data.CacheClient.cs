@@ -284,7 +284,7 @@ namespace InterSystems.Data.CacheClient
                     for (Int32 x=0;x<items.Count;x++)
                     {
                         CacheParameter p = (CacheParameter) items[x];
-                        if (p.m_mode!= PARAM_MODE.REPLACED_LITERAL || p.m_mode!=PARAM_MODE.ID || p.m_mode !=PARAM_MODE.NULL)                      
+                        if (p.m_mode!= PARAM_MODE.REPLACED_LITERAL && p.m_mode!=PARAM_MODE.ID && p.m_mode !=PARAM_MODE.NULL)                      
                             p.m_parseradded=false;
                     }
                 }
@@ -504,8 +504,9 @@ namespace InterSystems.Data.CacheClient
                 ((CacheParameter)value).Parent = this;
                 // The user index is turned into an internal position, so the new parameter goes
                 // just before the user parameter that held that index. Parser-added entries before
-                // that position stay where they are.
-                ArrayList().Insert(getInternalIndex (index), value);
+                // that position stay where they are. An index equal to Count appends.
+                int internalindex = (index == Count) ? ArrayList().Count : getInternalIndex (index);
+                ArrayList().Insert(internalindex, value);
             }
 
             /// <summary>
