@@ -44,7 +44,7 @@ namespace InterSystems.Data.CacheClient
     internal LogHelper(CacheADOConnection conn, string inText)
     {
       // Logging is skipped when there is no log file; lfs stays null then, so Dispose on this
-      // instance would throw.
+      // instance writes nothing.
       if (conn != null && conn.ConnectionParams != null && conn.ConnectionParams.logFile != null)
       {
         MethodBase mb = (new StackTrace(1)).GetFrame(0).GetMethod();
@@ -84,7 +84,8 @@ namespace InterSystems.Data.CacheClient
     {
       // Meant to run from a using block, so the exit line is written even when the call throws;
       // logs an empty return text unless ReturnText was set.
-      lfs.logApi(exitfunction, function, retText);
+      if (lfs != null)
+        lfs.logApi(exitfunction, function, retText);
     }
 
     /// <summary>
