@@ -99,10 +99,10 @@ namespace InterSystems.Data.CacheClient
         return loopBackAddress;
       }
 
-      // Each local address is compared against the start of connectIP over its own full length. A
-      // target that begins with one of this machine's addresses is therefore treated as local.
+      // Each local address is compared against the whole of connectIP. Only a target equal to one
+      // of this machine's addresses is treated as local.
       for (int i = 0; i < ipAddressArray.Length; i++) {
-        if (0 == String.Compare(ipAddressArray[i], 0, connectIP, 0, ipAddressArray[i].Length)) {
+        if (String.Equals(ipAddressArray[i], connectIP)) {
       		 return loopBackAddress;
       		}
       }
