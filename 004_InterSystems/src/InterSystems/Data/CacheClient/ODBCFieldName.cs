@@ -98,9 +98,10 @@ namespace InterSystems.Data.CacheClient {
 						}
 					}
 				}
-				// The whole queue is replaced, so dead devices are dropped without being dequeued
-				// one by one.
-				idlePool = alivePool;
+				// Only the devices that answered are put back, so dead devices are dropped.
+				while (alivePool.Count != 0) {
+					idlePool.Enqueue(alivePool.Dequeue());
+				}
 			}
 		}
 
@@ -261,8 +262,9 @@ namespace InterSystems.Data.CacheClient {
 			lock (inUsePool.SyncRoot) {
 				while (inUsePool.Count != 0) {
 					try {
-						((Device)inUsePool[0]).Close();
+						Device dev = (Device)inUsePool[0];
 						inUsePool.RemoveAt(0);
+						dev.Close();
 					} catch (Exception) {
 					}
 				}
