@@ -158,16 +158,21 @@ namespace InterSystems.Data.CacheClient.ObjBind.IO
 		}
 
 		/// <summary>
-		/// Checks only buf.Length against size, not against offset plus size. A single Stream.Read
-		/// may return fewer bytes than were asked for, and that also throws.
+		/// Checks only buf.Length against size, not against offset plus size. Reads until size
+		/// bytes have arrived; the stream ending first throws.
 		/// </summary>
 		protected void Read(byte[] buf, int offset, int size)
 		{
 			if (buf.Length < size)
 				throw new MsgIOException("the buffer is too small");
-			int res = input.Read(buf, offset, size);
-			if (res < size)
-				throw new UnexpectedEOFException ();
+			int total = 0;
+			while (total < size)
+			{
+				int res = input.Read(buf, offset + total, size - total);
+				if (res <= 0)
+					throw new UnexpectedEOFException ();
+				total += res;
+			}
 		}
 
 		protected void Read(byte[] buf, int size)
