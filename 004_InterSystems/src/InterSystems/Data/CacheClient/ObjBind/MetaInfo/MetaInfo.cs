@@ -959,7 +959,7 @@ namespace InterSystems.Data.CacheClient.ObjBind.MetaInfo {
     
     internal void InitTypeInfo(SrvTypeId m_client_type, meta_coln_type_id m_coln, SrvTypeId m_coln_elem_client_type) {
 			TypeId = GetTypeId(m_client_type);
-			if (TypeId != ClientTypeId.tVoid)
+			if (TypeId != ClientTypeId.tObject && TypeId != ClientTypeId.tVoid)
 			 return;
 			
     	if (m_client_type == SrvTypeId.tBINARYSTREAM) {
