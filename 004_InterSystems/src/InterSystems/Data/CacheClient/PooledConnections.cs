@@ -56,6 +56,8 @@ namespace InterSystems.Data.CacheClient
 		private int connHandle;
 		private string jobID;
 		private static Hashtable logFileNames = new Hashtable();
+		private static Hashtable logFileRefs = new Hashtable();
+		private string logPath;
 		private static string ls = Environment.NewLine;
 		private static string tab = "\t";
 		private bool writelog = true;
@@ -124,11 +126,14 @@ namespace InterSystems.Data.CacheClient
 					dumpHeader();
 
 					logFileNames.Add(path, outStreamWriter);
+					logFileRefs[path] = 0;
 				}
 				else 
 				{
 					outStreamWriter = (StreamWriter)logFileNames[path];
 				}
+				logFileRefs[path] = (int)logFileRefs[path] + 1;
+				logPath = path;
 			}//lock
 		}
 		/// <summary>
@@ -366,11 +371,23 @@ namespace InterSystems.Data.CacheClient
 
 		internal void close() 
 		{
-			// Removing the shared entry and closing the writer affects every other LogFileStream
-			// opened on the same path.
-			logFileNames.Remove(Name);
-			outStreamWriter.Close();
-			outStreamWriter.Dispose();
+			// The shared entry is removed and the writer closed only when the last LogFileStream
+			// opened on the same path closes.
+			lock(logFileNames)
+			{
+				int refs = (int)logFileRefs[logPath] - 1;
+				if (refs == 0)
+				{
+					logFileNames.Remove(logPath);
+					logFileRefs.Remove(logPath);
+					outStreamWriter.Close();
+					outStreamWriter.Dispose();
+				}
+				else
+				{
+					logFileRefs[logPath] = refs;
+				}
+			}
 			outStreamWriter = null;
 			writelog = false;
 		}
