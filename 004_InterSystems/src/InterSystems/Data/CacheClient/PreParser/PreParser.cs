@@ -1,6 +1,7 @@
 using System;
 using System.Text;
 using System.Collections;
+using System.Globalization;
 
 namespace InterSystems.Data.CacheClient.PreParser
 {
@@ -414,20 +415,20 @@ namespace InterSystems.Data.CacheClient.PreParser
 										{
 										p_eStmtType = STMT_TYPE.STREAMS_ON;
 										}
-									else if (tokens.MoveNext() && tokens.Current.UpperEquals("0"))
+									else if (tokens.Current.UpperEquals("0"))
 										{
 										p_eStmtType = STMT_TYPE.STREAMS_OFF;
 										}
 									}
 								} // SET BLOB_SUPPORT
-							else if (tokens.MoveNext() && tokens.Current.UpperEquals("SYNCHRONOUS_COMMIT")
+							else if (tokens.Current.UpperEquals("SYNCHRONOUS_COMMIT")
 								&& tokens.MoveNext() && tokens.Current.UpperEquals("="))
 								{
 								if (tokens.MoveNext() && tokens.Current.UpperEquals("1"))
 									{
 									p_eStmtType = STMT_TYPE.SYNC_COMMIT;
 									}
-								else if (tokens.MoveNext() && tokens.Current.UpperEquals("0"))
+								else if (tokens.Current.UpperEquals("0"))
 									{
 									p_eStmtType = STMT_TYPE.ASYNC_COMMIT;
 									}
@@ -763,6 +764,14 @@ namespace InterSystems.Data.CacheClient.PreParser
 					// parameter list.
 					p_SB.Append(token.Lexeme); // Space separation allows comments between CALL and procedure name
 
+					if (!tokens.Clone().MoveNext())
+						{
+						if (bHasReturn && p_Parameters.Count == 0)
+							p_Parameters.Insert(0, new CacheParameter(PARAM_MODE.RETURN_VALUE));
+						p_eStmtType = bHasReturn ? STMT_TYPE.CALL_HAS_RETURN_VALUE : STMT_TYPE.CALL;
+						fCallOK = true;
+						}
+
 					if (tokens.MoveNext())					
 						{
 						token = tokens.Current;
@@ -835,11 +844,11 @@ namespace InterSystems.Data.CacheClient.PreParser
 											{
 											Token Prev = stackTokenPos.Current;
 											// A value after an operator token is bound with the
-											// operator's lexeme, not its own.
+											// operator's lexeme in front of its own.
 											if (Prev.TokenType == TOKEN.OP)
 												{
-												DynamicVariable(bBoundParms, new Token(TOKEN.CONSTANT, Prev.Lexeme), ref nOrdinal, p_Parameters);
-												token.TokenType = TOKEN.QUESTION_MARK;
+												token.Lexeme = Prev.Lexeme + token.Lexeme;
+												DynamicVariable(bBoundParms, token, ref nOrdinal, p_Parameters);
 												ePreviousTokenType = TOKEN.QUESTION_MARK;
 												break;
 												}
@@ -850,6 +859,7 @@ namespace InterSystems.Data.CacheClient.PreParser
 
 									case TOKEN.NULL:
 										Null(bBoundParms, token, ref nOrdinal, p_Parameters);
+										ePreviousTokenType = TOKEN.QUESTION_MARK;
 										break;
 
 									case TOKEN.CLOSE_PAREN:
@@ -1076,7 +1086,7 @@ namespace InterSystems.Data.CacheClient.PreParser
 					    {
 					    // Exponent forms are normalized through double with the current culture;
 					    // if parsing fails the text is kept.
-					    oParmValue = Convert.ToDouble(p_Token.Lexeme.ToLower()).ToString();
+					    oParmValue = Convert.ToDouble(p_Token.Lexeme.ToLower(), CultureInfo.InvariantCulture).ToString(CultureInfo.InvariantCulture);
 					    } 
 					  catch (Exception) 
 					    {
