@@ -66,12 +66,12 @@ namespace InterSystems.Data.CacheClient.PreParser
 		}
 
     /// <summary>
-    /// Only the lexeme is upper-cased, using the current culture, so p_str must already be upper
+    /// Only the lexeme is upper-cased, using the invariant culture, so p_str must already be upper
     /// case. A lexeme "select" matches "SELECT" but not "Select".
     /// </summary>
     internal bool UpperEquals (string p_str)
     {
-      return m_strLexeme.ToUpper() == p_str;
+      return m_strLexeme.ToUpperInvariant() == p_str;
     }
   }
 }
