@@ -1467,11 +1467,11 @@ namespace InterSystems.Data.CacheClient
 			}
 			if (m_aData[m_pos] == ITEM_POSINT)
 			{
-				return new byte[] { ListUtil.dblbyte(0, grabPosLong(m_pos, m_len)) };
+				return new byte[] { ListUtil.dblbyte(0, grabPosLong(m_pos + 1, m_len)) };
 			}
 			if (m_aData[m_pos] == ITEM_NEGINT)
 			{
-				return new byte[] { ListUtil.dblbyte(0, grabNegLong(m_pos, m_len)) };
+				return new byte[] { ListUtil.dblbyte(0, grabNegLong(m_pos + 1, m_len)) };
 			}
 			if (m_aData[m_pos] != ITEM_ASCII)
 			{
@@ -1535,7 +1535,7 @@ namespace InterSystems.Data.CacheClient
 						// Probably there is no way parm.Size can be greater than
 						// Length of string as server sends just the length of the string.
 						// So send atmost return the received length of string
-						if (!parm._userSpecifiedSize && (parm.Size > m_len))
+						if (!parm._userSpecifiedSize || (parm.Size > m_len))
 						{
 							return grabUnicode();
 						}
@@ -3180,6 +3180,10 @@ namespace InterSystems.Data.CacheClient
 					int l = (object)inStream is CacheInputStream ?
 							   ((CacheInputStream)(object)inStream).read(m_aData, offset, len) :
 							   inStream.Read(m_aData, offset, len);
+					if (l <= 0)
+					{
+						throw new System.IO.EndOfStreamException();
+					}
 					offset += l;
 					len -= l;
 				}
@@ -3744,8 +3748,9 @@ namespace InterSystems.Data.CacheClient
 
 		protected internal virtual SysList cloneMe()
 		{
-			SysList s = new SysList(cnInfo);
-			s = this;
+			SysList s = new SysList(true, this);
+			s.m_iLastIndex = m_iLastIndex;
+			s.m_iLastOffset = m_iLastOffset;
 			return s;
 		}
 
