@@ -61,6 +61,8 @@ namespace InterSystems.Data.CacheClient
                 try 
                 {
                     int byteCount = connection.device.inputStream.Read(header, 0, 14);
+                    for (int got = byteCount; byteCount > 0 && got < 14; got += byteCount)
+                        byteCount = connection.device.inputStream.Read(header, got, 14 - got);
                     if(byteCount == 0) 
                     {
                         connection.Close(false);    // leave the connection open since it will
@@ -265,6 +267,8 @@ namespace InterSystems.Data.CacheClient
 				while (len > 0) 
 				{
 					int read = connection.device.inputStream.Read(ucs2, where, len);
+					if (read == 0)
+						throw new IOException("Server closed communication device");
 					where += read;
 					len   -= read;
 				}
