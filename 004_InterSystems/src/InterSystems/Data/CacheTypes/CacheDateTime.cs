@@ -366,7 +366,8 @@ namespace InterSystems.Data.CacheTypes
           throw new System.InvalidOperationException();
         }
         //num of whole days since Jan 1 1900
-        return (this.m_value.Ticks - m_BaseDate.Ticks) / CacheTicksPerDay;
+        long t_diff = this.m_value.Ticks - m_BaseDate.Ticks;
+        return (t_diff >= 0 ? t_diff : t_diff - CacheTicksPerDay + 1) / CacheTicksPerDay;
       }
     }
 
@@ -851,7 +852,7 @@ namespace InterSystems.Data.CacheTypes
       }
       // A month, day or hour beyond DateTime's range throws here. m_defined is only set
       // afterwards, so a failed parse never marks the value defined.
-      m_value = new DateTime(year, month, day, hour, mins, sec, msec);
+      m_value = new DateTime(year, month, day, hour, mins, sec).AddTicks(msec * CacheTicksPerMillisecond);
       m_defined = true;
     }
 
@@ -877,7 +878,7 @@ namespace InterSystems.Data.CacheTypes
         return;
       }
       // The format must stay readable by Init, which expects exactly this layout.
-      writer.PutNext(this.m_value.ToString(zobjvalFormat));
+      writer.PutNext(this.m_value.ToString(zobjvalFormat, CultureInfo.InvariantCulture));
     }
     #endregion
     #endregion
