@@ -356,7 +356,7 @@ namespace InterSystems.Data.CacheTypes
 			// A null argument has no runtime type, so the declared argType picks the overload;
 			// value types cannot be null here and raise an internal exception.
 			if ( arg == null ) {
-				if ( argType == typeof ( ICacheObject ) )
+				if ( typeof ( ICacheObject ).IsAssignableFrom ( argType ) )
 					Add ( (ICacheObject) arg, conn, argType, byRef );
 				else if ( argType == typeof ( byte [] ) )
 					Add ( (byte []) arg, byRef );
