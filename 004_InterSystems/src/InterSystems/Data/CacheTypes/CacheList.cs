@@ -794,9 +794,9 @@ namespace InterSystems.Data.CacheTypes
 		if (coln[idx] == null)
 		{
 		    long? oref;
-		    readerClasses.GetCurrent(out oref);
+		    readerOrefs.GetCurrent(out oref);
 		    string cls;		
-		    readerOrefs.GetCurrent(out cls);
+		    readerClasses.GetCurrent(out cls);
 		    if (oref != null)
 		    {
 			ICacheObject obj = conn.AddProxyObj(oref.Value, cls,
