@@ -212,8 +212,11 @@ namespace InterSystems.Data.CacheTypes
 			ICacheObject val = GetAtImpl(key);
 			if (val == null)
 				return null;
-			// the GetAtImpl()'s temporary object is only closed in remove
-			return Remove(val);
+			// the GetAtImpl()'s temporary object is closed in remove when cached, else here
+			byte[] removed = Remove(val);
+			if (clientColn == null)
+				val.Close();
+			return removed;
 		}
 		
 		public CacheStatus AddObjectId(string objId)
@@ -334,6 +337,8 @@ namespace InterSystems.Data.CacheTypes
 				// The entry leaves the dictionary before the child is closed, so a callback from
 				// Close that reaches this collection no longer finds it.
 				clientColn.Remove(kvp.Key);
+				if (kvp.Value == null)
+					continue;
 				// In cached mode the dictionary is keyed by the server key, not the oref, so the
 				// owner registration made with GetClientKey must be removed under that same oref
 				// string.
