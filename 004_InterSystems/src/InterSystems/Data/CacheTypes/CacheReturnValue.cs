@@ -292,11 +292,19 @@ namespace InterSystems.Data.CacheTypes
             CacheBinaryArgument temp = (CacheBinaryArgument)obj;
             if (myVal == null)
                 return (temp.Value == null);
-            // Equals on an array compares references, so two separate arrays with the same bytes
-            // count as unequal here.
-            return myVal.Equals(temp.Value);
+            // Compares the bytes, so two separate arrays with the same bytes count as equal here.
+            return SameBytes(myVal, temp.Value);
         }
         throw invalidComparisonException;
+    }
+    private static bool SameBytes(byte[] a, byte[] b)
+    {
+        if (b == null || a.Length != b.Length)
+            return false;
+        for (int i = 0; i < a.Length; i++)
+            if (a[i] != b[i])
+                return false;
+        return true;
     }
     internal override bool EqualsToReturnValue(CacheReturnValue val)
     {
@@ -308,7 +316,7 @@ namespace InterSystems.Data.CacheTypes
         CacheBinaryReturnValue temp = (CacheBinaryReturnValue)val;
         if (myVal == null)
           return (temp.myVal == null);
-        // Reference comparison of the two arrays, as in EqualsToArgument.
+        // Reference comparison of the two arrays.
         return myVal.Equals(temp.myVal);
       }
       throw invalidComparisonException;
