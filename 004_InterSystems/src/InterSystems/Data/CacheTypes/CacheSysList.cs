@@ -248,7 +248,7 @@ namespace InterSystems.Data.CacheTypes
 			}
 
 			PutElemInfo(SysListType.ASCII, val.ByteSize);
-			Write(val.buffer, val.ByteSize);
+			if (val.buffer != null) Write(val.buffer, val.ByteSize);
 
 			count++;
 		}
@@ -329,8 +329,8 @@ namespace InterSystems.Data.CacheTypes
 			} else {
 				int [] valBits = Decimal.GetBits((Decimal) val);
 
-				// Mantissas wider than 64 bits do not fit the integer form and fall back to text.
-				if (valBits[2] != 0) {
+				// Mantissas wider than 63 bits do not fit the integer form and fall back to text.
+				if (valBits[2] != 0 || valBits[1] < 0) {
 					Add(((Decimal) val).ToString(MsgIOCmn.SrvNumFormatInfo));
 					return;
 				}
@@ -460,6 +460,7 @@ namespace InterSystems.Data.CacheTypes
 		#region ICloneable Members
 
 		public object Clone() {
+			if (buffer == null) return new CacheSysList(SrvEncoding, SrvIsUnicode, SrvCLEDouble);
 			return new CacheSysList(SrvEncoding, SrvIsUnicode, SrvCLEDouble, buffer, byteSize);
 		}
 
