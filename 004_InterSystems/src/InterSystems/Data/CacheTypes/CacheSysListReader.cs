@@ -236,12 +236,14 @@ namespace InterSystems.Data.CacheTypes
 			if (neg)
 				mantissa = -mantissa;
 			// Only non-positive exponents map to a valid decimal scale from 0 to 28. For example,
-			// an exponent of -2 with a mantissa of 12345 gives 123.45. A positive exponent wraps
-			// to a large byte, and the decimal constructor rejects it.
-			byte scale = (byte) -exponent;
+			// an exponent of -2 with a mantissa of 12345 gives 123.45. A positive exponent uses
+			// scale 0, and the value is then multiplied by ten that many times.
+			byte scale = (byte) (exponent < 0 ? -exponent : 0);
 
 			// Only 64 mantissa bits are used, so the hi word is always 0.
 			val = new decimal(/* lo */ (Int32) (mantissa & 0xFFFFFFFF), /* mid */ (Int32) ((mantissa>>32) & 0xFFFFFFFF), /* hi */ 0, neg, scale);
+			for (int e = 0; e < exponent; ++e)
+				val *= 10m;
 		}
 
 		private void Get(out string val)
