@@ -297,15 +297,15 @@ namespace InterSystems.Data.CacheTypes
 		}
 
 		/// <summary>
-		/// Whole days since 1/1/1900; integer division rounds toward zero, so a time of day before
-		/// 1900 still counts toward day 0.
+		/// Whole days since 1/1/1900, counted from midnight of the date, so a time of day before
+		/// 1900 counts toward that earlier day.
 		/// </summary>
 		public long DayTicks
 		{	get
 			{	if (!m_defined)
 					throw new InvalidOperationException();
 
-				return (m_value.Ticks - m_BaseDate.Ticks) / CacheTicksPerDay;
+				return (m_value.Date.Ticks - m_BaseDate.Ticks) / CacheTicksPerDay;
 			}
 		}
 
