@@ -92,10 +92,12 @@ namespace TelteRia
             }
             catch (Exception e)
             {
-                // Any load failure is only logged. The document and stream are released and left
-                // null.
+                // Any load failure is only logged. The document and stream are released and, as
+                // for a missing file, an empty workbook is opened instead.
                 Debug.WriteLine(e);
                 CloseFile();
+                Open(false);
+                return;
             }
 
             // An empty sheet name keeps the default first sheet.
