@@ -58,9 +58,9 @@ namespace DalvorioUpdateClient
                 case stateOfControls.NormalMode:
                     gridRecovery.Enabled = true;
 
-                    // With no backups listed, the button stays disabled, so a recovery cannot
+                    // Until a backup is selected, the button stays disabled, so a recovery cannot
                     // start without a selection.
-                    if (gridRecovery.RecordCount == 0)
+                    if (gridRecovery.RecordCount == 0 || selectedFileName == string.Empty)
                     {
                         btnExecuteRecovery.Enabled = false;
                     }
@@ -194,6 +194,7 @@ namespace DalvorioUpdateClient
             // selected this stays empty.
             lblRecoveryVersion.Text = gridRecovery.CurrentRow.Cells["colName"].Text + " " + gridRecovery.CurrentRow.Cells["colVersion"].Text;
             selectedFileName = gridRecovery.CurrentRow.Cells["fileName"].Text;
+            state(currentState);
         }
 
         private void btnExecuteRecovery_Click(object sender, EventArgs e)
@@ -201,32 +202,46 @@ namespace DalvorioUpdateClient
             // Returns true when no process named "Dalvorio" is found, so the restore only proceeds
             // while the program is closed; otherwise the user is asked to close it and the form
             // returns to normal mode.
+            try
+            {
             if (checkDalvoRioRunning())
             {
                 state(stateOfControls.RecoveryMode);
 
                 // The database is dismounted before its files are deleted and overwritten, and
-                // mounted again only after the archive has been unpacked, so the database never
-                // sees a half-restored set of files.
+                // mounted again after the archive has been unpacked or a step has failed.
                 SYS.Database.DismountDatabase(dbCache.GetConnectionSYS, InfoUtils.DatabaseRoutinePath);
-
-                this.lblStatus.Text = "Status: Lösche Daten";
-                Thread thrDeleteFiles = new Thread(removeFiles);
-                thrDeleteFiles.Start();
-                // Blocks the click handler until the worker thread ends while DoEvents keeps the
-                // form painting; the steps stay strictly sequential because each one depends on
-                // the previous step's output.
-                while (thrDeleteFiles.IsAlive)
+                try
                 {
-                    Application.DoEvents();
+                    this.lblStatus.Text = "Status: Lösche Daten";
+                    Exception deleteError = null;
+                    Thread thrDeleteFiles = new Thread(delegate()
+                    {
+                        try { removeFiles(); }
+                        catch (Exception ex) { deleteError = ex; }
+                    });
+                    thrDeleteFiles.Start();
+                    // Blocks the click handler until the worker thread ends while DoEvents keeps the
+                    // form painting; the steps stay strictly sequential because each one depends on
+                    // the previous step's output.
+                    while (thrDeleteFiles.IsAlive)
+                    {
+                        Application.DoEvents();
+                    }
+                    if (deleteError != null)
+                    {
+                        throw deleteError;
+                    }
+
+                    this.lblStatus.Text = "Status: Wiederherstellen";
+                    // Runs on the UI thread; its progress handler calls DoEvents itself, so the form
+                    // keeps repainting during unpacking.
+                    copyFilesBack();
                 }
-
-                this.lblStatus.Text = "Status: Wiederherstellen";
-                // Runs on the UI thread; its progress handler calls DoEvents itself, so the form
-                // keeps repainting during unpacking.
-                copyFilesBack();
-
-                SYS.Database.MountDatabase(dbCache.GetConnectionSYS, InfoUtils.DatabaseRoutinePath);
+                finally
+                {
+                    SYS.Database.MountDatabase(dbCache.GetConnectionSYS, InfoUtils.DatabaseRoutinePath);
+                }
 
                 this.lblStatus.Text = "Status: Importiere .gof";
                 Thread thrImportGofFile = new Thread(importGofFile);
@@ -248,7 +263,11 @@ namespace DalvorioUpdateClient
             {
                 MessageBox.Show("Bitte Schliessen Sie das Programm");
             }
-            state(stateOfControls.NormalMode);
+            }
+            finally
+            {
+                state(stateOfControls.NormalMode);
+            }
         }
 
         private void zip_UncompressingFile(object sender, ZipFileEventArgs e)
