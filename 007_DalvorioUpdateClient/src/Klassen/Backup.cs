@@ -37,7 +37,7 @@ namespace DalvorioUpdateClient.Klassen
                 String backupName = InfoUtils.GetLocalAppName + "_" +
                                     InfoUtils.GetLocalAppVersion + "_";
 
-                backupName += DateTime.Today.ToShortDateString() +
+                backupName += DateTime.Today.ToShortDateString().Replace('/', '-') +
                               "_Backup.zip";
 
                 backup.CreateZipFile(new FileInfo(
@@ -72,6 +72,7 @@ namespace DalvorioUpdateClient.Klassen
                             {
                                 backupSuccess = false;
                                 ErrorCases.ErrorMessage(ErrorCases.ErrorType.BACKUP_ERR_CREATE, ex.ToString());
+                                SYS.Database.MountDatabase(dbConnection.GetConnectionSYS, InfoUtils.DatabaseRoutinePath);
                                 return;
                             }
 
@@ -87,10 +88,16 @@ namespace DalvorioUpdateClient.Klassen
                 else
                 {
                     SYS.Database.DismountDatabase(dbConnection.GetConnectionSYS, InfoUtils.DatabaseRoutinePath);
-                    backup.AddFileToZip(new DirectoryInfo(InfoUtils.DatabasePath), "*.*",
-                                        new DirectoryInfo(
-                                            InfoUtils.DalvorioPath), true);
-                    SYS.Database.MountDatabase(dbConnection.GetConnectionSYS, InfoUtils.DatabaseRoutinePath);
+                    try
+                    {
+                        backup.AddFileToZip(new DirectoryInfo(InfoUtils.DatabasePath), "*.*",
+                                            new DirectoryInfo(
+                                                InfoUtils.DalvorioPath), true);
+                    }
+                    finally
+                    {
+                        SYS.Database.MountDatabase(dbConnection.GetConnectionSYS, InfoUtils.DatabaseRoutinePath);
+                    }
                 }
 
                 cleanFiles();
@@ -107,7 +114,10 @@ namespace DalvorioUpdateClient.Klassen
                 msgLog.Error(ex.ToString());
                 BackupSuccess = false;
             }
-            backup.CloseZipFile();
+            finally
+            {
+                backup.CloseZipFile();
+            }
         }
 
         private void exportGof()
