@@ -147,14 +147,14 @@ namespace DalvorioUpdateClient.Klassen
 
         private String getCustomConnectionStrign()
         {
-            customConnectionString = "Server=" + Settings.Default.ConnectAddress +
+            String customString = "Server=" + Settings.Default.ConnectAddress +
                                      ";Port=" + Settings.Default.ConnectPort +
                                      ";Namespace=" + Settings.Default.ConnectNamespace +
                                      ";Password=" + Settings.Default.ConnectPassword +";" +
                                      "User ID=" + Settings.Default.ConnectUsername;
 
 
-            return customConnectionString;
+            return customString;
         }
 
         #endregion
@@ -241,7 +241,7 @@ namespace DalvorioUpdateClient.Klassen
         public String UseCustomConnectionString
         {
             set { customConnectionString = value; }
-            get { return getCustomConnectionStrign(); }
+            get { return String.IsNullOrEmpty(customConnectionString) ? getCustomConnectionStrign() : customConnectionString; }
         }
 
         public Boolean IsConnected
