@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.IO;
 using System.Net;
 using System.Windows.Forms;
@@ -11,6 +12,7 @@ namespace DalvorioUpdateClient.Klassen
         private Log msgLog;
 
         private Boolean downloadSuccess;
+        private Boolean downloadCompleted;
 
 
         public Download(IUpdateWindow frm, Log pLog)
@@ -33,18 +35,22 @@ namespace DalvorioUpdateClient.Klassen
 
                 webClient.DownloadProgressChanged +=
                     webClientDownloadProgressChangedEvent;
+                webClient.DownloadFileCompleted +=
+                    webClientDownloadFileCompletedEvent;
+                DownloadSuccess = true;
                 webClient.DownloadFileAsync(new Uri(InfoUtils.DownloadFolder),
                                             InfoUtils.DownloadFile);
-                DownloadSuccess = true;
             }
             catch (Exception ex)
             {
                 DownloadSuccess = false;
+                downloadCompleted = true;
                 ErrorCases.ErrorMessage(ErrorCases.ErrorType.UPDATE_ERR_DOWNLOAD, ex.ToString());
                 msgLog.Error(ex.ToString());
             }
 
-            while (webClient.IsBusy)
+            // IsBusy ends before the completion handler runs, so the loop waits for the handler.
+            while (!downloadCompleted)
             {
                 Application.DoEvents();
             }
@@ -64,6 +70,20 @@ namespace DalvorioUpdateClient.Klassen
         private void webClientDownloadProgressChangedEvent(object sender, DownloadProgressChangedEventArgs e)
         {
             frm.UpdateEntryList("Herunterladen... " + e.ProgressPercentage + "%");
+        }
+
+        private void webClientDownloadFileCompletedEvent(object sender, AsyncCompletedEventArgs e)
+        {
+            if (e.Error != null || e.Cancelled)
+            {
+                DownloadSuccess = false;
+                if (e.Error != null)
+                {
+                    ErrorCases.ErrorMessage(ErrorCases.ErrorType.UPDATE_ERR_DOWNLOAD, e.Error.ToString());
+                    msgLog.Error(e.Error.ToString());
+                }
+            }
+            downloadCompleted = true;
         }
         #endregion
     }
