@@ -147,9 +147,9 @@ namespace EvdaLio
                 catch (Exception err)
                 {
                     Debug.WriteLine(err);
-                    // If opening fails, CloseFile is called on whatever workbook is currently
-                    // held. Execution then still continues to the Activate call below.
-                    CloseFile();
+                    // If opening fails, the error is passed on to the caller and the workbook
+                    // currently held is left as it is.
+                    throw;
                 }
                 workbook.Activate();
 
@@ -233,8 +233,12 @@ namespace EvdaLio
             object routeDoc = false;
             object filename = String.Empty;
 
-            // Closes without saving changes. The workbook field is not cleared or released here.
-            workbook.Close(saveChanges, filename, routeDoc);
+            // Closes without saving changes. The workbook field is cleared here.
+            if (workbook != null)
+            {
+                workbook.Close(saveChanges, filename, routeDoc);
+                workbook = null;
+            }
         }
 
         public void Quit()
@@ -383,8 +387,15 @@ namespace EvdaLio
             // Darstellung muss angepaßt werden, da es ansonsten Fehler geben kann
             string bereich = this.getRangeName(1, lineNum, anzSpalten, lineNum);
             Excel.Range zeileRange = worksheet.get_Range(bereich, System.Type.Missing);
-            object[,] temp2 = (object[,])zeileRange.Value2;
+            object werte = zeileRange.Value2;
+            object[,] temp2 = werte as object[,];
             System.Runtime.InteropServices.Marshal.ReleaseComObject(zeileRange);
+            if (temp2 == null)
+            {
+                // Eine einzelne Zelle liefert einen Einzelwert statt eines Arrays.
+                temp[0] = werte;
+                return temp;
+            }
             
             for (int i = 1; i <= anzSpalten; i++)
             {
