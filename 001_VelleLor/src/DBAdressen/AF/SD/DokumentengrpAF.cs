@@ -96,7 +96,7 @@ namespace DBAdressen.AF.SD
 				CacheMethodSignature __MethodSignature = conn.GetMtdSignature();
 				try { 
 					// A boolean result read back as a nullable integer, so callers receive a long.
-					__MethodSignature.SetReturnType(conn, ClientTypeId.tBool);
+					__MethodSignature.SetReturnType(conn, ClientTypeId.tInt);
 					__MethodSignature.Add(isclass, false);
 					RunClassMethodS(conn, ServerClassName, "%IsA", __MethodSignature);
 					return ((CacheIntReturnValue) __MethodSignature.ReturnValue).Value;
