@@ -99,7 +99,7 @@ namespace DBAdressen.AF.SD
 				try { 
 					// Boolean on the server, delivered through the integer return value as a
 					// nullable long.
-					__MethodSignature.SetReturnType(conn, ClientTypeId.tBool);
+					__MethodSignature.SetReturnType(conn, ClientTypeId.tInt);
 					__MethodSignature.Add(isclass, false);
 					RunClassMethodS(conn, ServerClassName, "%IsA", __MethodSignature);
 					return ((CacheIntReturnValue) __MethodSignature.ReturnValue).Value;
