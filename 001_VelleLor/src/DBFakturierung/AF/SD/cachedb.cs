@@ -118,9 +118,9 @@ public class BestellartAF : CacheObject
 			CacheMethodSignature mtdsig = conn.GetMtdSignature();
 			try
 			{
-				// The %IsA result is requested as a boolean but read back through an integer
+				// The %IsA result is requested and read back as an integer
 				// return value, so callers receive a nullable Int64 rather than a bool.
-				mtdsig.SetReturnType(conn, ClientTypeId.tBool);
+				mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 				mtdsig.Add(isclass, false);
 				RunClassMethodS(conn, ServerClassName, "%IsA", mtdsig);
 
@@ -297,7 +297,7 @@ public class ChauffeurAF : CacheObject
 			CacheMethodSignature mtdsig = conn.GetMtdSignature();
 			try
 			{
-				mtdsig.SetReturnType(conn, ClientTypeId.tBool);
+				mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 				mtdsig.Add(isclass, false);
 				RunClassMethodS(conn, ServerClassName, "%IsA", mtdsig);
 
@@ -451,7 +451,7 @@ public class DrucktypAF : CacheObject
 			CacheMethodSignature mtdsig = conn.GetMtdSignature();
 			try
 			{
-				mtdsig.SetReturnType(conn, ClientTypeId.tBool);
+				mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 				mtdsig.Add(isclass, false);
 				RunClassMethodS(conn, ServerClassName, "%IsA", mtdsig);
 
@@ -604,7 +604,7 @@ public class FormSpezTextAF : CacheObject
 			CacheMethodSignature mtdsig = conn.GetMtdSignature();
 			try
 			{
-				mtdsig.SetReturnType(conn, ClientTypeId.tBool);
+				mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 				mtdsig.Add(isclass, false);
 				RunClassMethodS(conn, ServerClassName, "%IsA", mtdsig);
 
@@ -750,7 +750,7 @@ public class FormularAF : CacheObject
 			CacheMethodSignature mtdsig = conn.GetMtdSignature();
 			try
 			{
-				mtdsig.SetReturnType(conn, ClientTypeId.tBool);
+				mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 				mtdsig.Add(isclass, false);
 				RunClassMethodS(conn, ServerClassName, "%IsA", mtdsig);
 
