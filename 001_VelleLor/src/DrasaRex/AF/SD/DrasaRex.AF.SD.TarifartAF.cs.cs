@@ -97,7 +97,7 @@ namespace DrasaRex.AF.SD
                 CacheMethodSignature mtdsig = conn.GetMtdSignature();
                 try
                 {
-                        mtdsig.SetReturnType(conn,ClientTypeId.tBool);
+                        mtdsig.SetReturnType(conn,ClientTypeId.tInt);
                         mtdsig.Add(isclass, false);
                         RunClassMethodS(conn, ServerClassName, "%IsA", mtdsig);
                         // The boolean result arrives through the integer return value.
