@@ -97,10 +97,10 @@ namespace DrasaRex.AF.SD
                 CacheMethodSignature mtdsig = conn.GetMtdSignature();
                 try
                 {
-                        mtdsig.SetReturnType(conn,ClientTypeId.tBool);
+                        mtdsig.SetReturnType(conn,ClientTypeId.tInt);
                         mtdsig.Add(isclass, false);
                         RunClassMethodS(conn, ServerClassName, "%IsA", mtdsig);
-                        // tBool is read back as an integer, giving a nullable long.
+                        // The result is read back as an integer, giving a nullable long.
                         return ((CacheIntReturnValue) mtdsig.ReturnValue).Value;
                 }
                 finally
