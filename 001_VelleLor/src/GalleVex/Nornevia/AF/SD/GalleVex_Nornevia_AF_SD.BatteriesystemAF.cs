@@ -124,7 +124,7 @@ namespace GalleVex.Nornevia.AF.SD
                     // The server returns a boolean, but the value is read back as
                     // CacheIntReturnValue, so callers get a nullable long (nonzero for true)
                     // rather than a bool.
-                    sig.SetReturnType(conn, ClientTypeId.tBool);
+                    sig.SetReturnType(conn, ClientTypeId.tInt);
                     sig.Add(isclass, false);
                     RunClassMethodS(conn, ServerClassName, "%IsA", sig);
                     return ((CacheIntReturnValue)sig.ReturnValue).Value;
