@@ -117,7 +117,7 @@ namespace GalleVex.Nornevia.AF.SD
                 {
                     // A boolean result is read through CacheIntReturnValue, so callers receive a
                     // nullable long where nonzero means true.
-                    sig.SetReturnType(conn, ClientTypeId.tBool);
+                    sig.SetReturnType(conn, ClientTypeId.tInt);
                     sig.Add(isclass, false);
                     RunClassMethodS(conn, ServerClassName, "%IsA", sig);
                     return ((CacheIntReturnValue)sig.ReturnValue).Value;
