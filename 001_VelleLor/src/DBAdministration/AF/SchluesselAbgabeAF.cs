@@ -169,8 +169,8 @@ ms.Add(
         public static InterSystems.Data.CacheClient.CacheCommand ListeDruck(CacheConnection conn)
         {
             // Returns an unexecuted command bound to conn. The caller runs it and disposes of it.
-            // The single ? placeholder must be supplied when the command is run.
-            CacheCommand cmd = new CacheCommand("{ call DBAdministration_AF.SchluesselAbgabeAF_ListeDruck(?)}", conn);
+            // The query takes no parameters.
+            CacheCommand cmd = new CacheCommand("{ call DBAdministration_AF.SchluesselAbgabeAF_ListeDruck}", conn);
             return cmd;
         }
 
@@ -187,7 +187,7 @@ ms.Add(
         {
             // ListeGesamt has CONTAINID = 1 on the server, so its rows include the object ID.
             // ListeDruck has CONTAINID = 0 and returns only the ROWSPEC columns.
-            CacheCommand cmd = new CacheCommand("{ call DBAdministration_AF.SchluesselAbgabeAF_ListeGesamt(?)}", conn);
+            CacheCommand cmd = new CacheCommand("{ call DBAdministration_AF.SchluesselAbgabeAF_ListeGesamt}", conn);
             return cmd;
         }
 
