@@ -171,7 +171,7 @@ ms.Add(
             // The ListeDruck rows here start with an ID:%Integer column, unlike the
             // SchluesselAbgabeAF query of the same name. The command is returned unexecuted, and
             // the caller owns and disposes of it.
-            CacheCommand cmd = new CacheCommand("{ call DBAdministration_AF.SchluesselverzeichnisAF_ListeDruck(?)}", conn);
+            CacheCommand cmd = new CacheCommand("{ call DBAdministration_AF.SchluesselverzeichnisAF_ListeDruck}", conn);
             return cmd;
         }
 
@@ -186,9 +186,8 @@ ms.Add(
         /// 
         public static InterSystems.Data.CacheClient.CacheCommand ListeGesamt(CacheConnection conn)
         {
-            // CONTAINID = 1, so the rows carry the object ID. The ? parameter has to be bound
-            // before the command runs.
-            CacheCommand cmd = new CacheCommand("{ call DBAdministration_AF.SchluesselverzeichnisAF_ListeGesamt(?)}", conn);
+            // CONTAINID = 1, so the rows carry the object ID. The query takes no parameters.
+            CacheCommand cmd = new CacheCommand("{ call DBAdministration_AF.SchluesselverzeichnisAF_ListeGesamt}", conn);
             return cmd;
         }
 
