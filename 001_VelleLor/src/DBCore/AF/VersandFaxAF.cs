@@ -175,9 +175,8 @@ namespace DBCore.AF
       public static CacheCommand ListeDelete(CacheConnection conn)
       {
          // The command is only created here, not executed, and the caller owns and disposes it.
-         // The single placeholder has no parameter added here, although the query declares no IN
-         // arguments.
-         CacheCommand cmd = new CacheCommand("{ call DBCore_AF.VersandFaxAF_ListeDelete(?)}", (CacheADOConnection)conn);
+         // The query declares no IN arguments, so the call text has no placeholder.
+         CacheCommand cmd = new CacheCommand("{ call DBCore_AF.VersandFaxAF_ListeDelete}", (CacheADOConnection)conn);
          return cmd;
       }
 
@@ -216,7 +215,7 @@ namespace DBCore.AF
       public static CacheCommand ListePendente(CacheConnection conn)
       {
          // Built the same way as ListeDelete: the caller executes the command and disposes it.
-         CacheCommand cmd = new CacheCommand("{ call DBCore_AF.VersandFaxAF_ListePendente(?)}", (CacheADOConnection)conn);
+         CacheCommand cmd = new CacheCommand("{ call DBCore_AF.VersandFaxAF_ListePendente}", (CacheADOConnection)conn);
          return cmd;
       }
 
