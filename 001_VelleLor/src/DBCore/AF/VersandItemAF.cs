@@ -163,9 +163,9 @@ namespace DBCore.AF
       /// </remarks>
       public static CacheCommand ListeGesamt(CacheConnection conn)
       {
-         // Only creates the command; the caller executes it and disposes it. The placeholder gets
-         // no parameter here.
-         CacheCommand cmd = new CacheCommand("{ call DBCore_AF.VersandItemAF_ListeGesamt(?)}", (CacheADOConnection)conn);
+         // Only creates the command; the caller executes it and disposes it. The query takes no
+         // parameters.
+         CacheCommand cmd = new CacheCommand("{ call DBCore_AF.VersandItemAF_ListeGesamt}", (CacheADOConnection)conn);
          return cmd;
       }
 
