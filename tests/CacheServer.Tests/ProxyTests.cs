@@ -112,5 +112,15 @@ namespace CacheServer.Tests
 				Assert.AreEqual("3", Rollenvergabe.GetZuweisungsId(conn, "2", "1"));
 			}
 		}
+
+		[TestMethod]
+		public void AnAFClassTellsWhetherItIsOfAClass()
+		{
+			using (CacheConnection conn = Open())
+			{
+				Assert.AreEqual(1L, DBAdressen.AF.SD.BriefanredeAF.SysIsA(conn, "DBAdressen.AF.SD.BriefanredeAF"));
+				Assert.AreEqual(0L, DBAdressen.AF.SD.BriefanredeAF.SysIsA(conn, "DBCore.Benutzer"));
+			}
+		}
 	}
 }
