@@ -88,7 +88,10 @@ namespace TelriLix.Host.Waagen
                     if (w != null && w.Connected)//Waage ist mit der Session verbunden
                         return true;                        
                     else//Verbindung wird nochmal probiert
+                    {
+                        w.Disconnect();
                         sessionKvp.Value.Remove(w);
+                    }
                         
                 }
                 
