@@ -5,6 +5,7 @@ using System.IO;
 using System.Text;
 using Microsoft.VisualStudio.TestTools.UnitTesting;
 using TelriLix.Host.Waagen;
+using TelriLix.Host.Waagen.Data;
 using TelriLix.Host.Waagen.Services;
 
 namespace TelriLix.Host.Tests
@@ -82,6 +83,26 @@ namespace TelriLix.Host.Tests
 			Assert.AreEqual(ErrorCodes.NICHT_VERFUEGBAR, svc.FreeWaage(k));
 			Assert.AreEqual(ErrorCodes.NICHT_VERFUEGBAR, svc.GewichtLesenStillstand(k).Fehlercode);
 			Assert.AreEqual(ErrorCodes.KEINFEHLER, svc.FreeWaage(Use("support", "support", "1")));
+		}
+
+		[TestMethod]
+		public void A_scale_in_use_is_not_taken_over_when_another_scale_of_its_session_timed_out()
+		{
+			TerminalWaage w1 = TerminalWaage.CreateInstance("1");
+			Assert.IsTrue(WaagenMgr.Instance.AddTerminalWaage("A", w1));
+			Assert.IsTrue(WaagenMgr.Instance.AddTerminalWaage("A", TerminalWaage.CreateInstance("2")));
+			w1.LastUsed = DateTime.Now.AddMinutes(-11);
+			try
+			{
+				Assert.IsFalse(WaagenMgr.Instance.AddTerminalWaage("B", TerminalWaage.CreateInstance("2")));
+				Assert.IsTrue(w1.Connected);
+			}
+			finally
+			{
+				WaagenMgr.Instance.FreeTerminalWaage("A");
+				WaagenMgr.Instance.FreeTerminalWaage("A");
+				WaagenMgr.Instance.FreeTerminalWaage("B");
+			}
 		}
 
 		[TestMethod]
