@@ -23,6 +23,9 @@ namespace TelriLix.Host.Tests
 		/// <summary>Port of the stand-in scale terminal, written into the terminal records (see WaagenTests).</summary>
 		public static int WaagePort;
 
+		/// <summary>Port of terminal record 3, where a test serves the terminal itself (see WaagenTests).</summary>
+		public static int TestTerminalPort;
+
 		[AssemblyInitialize]
 		public static void Start(TestContext context)
 		{
@@ -32,9 +35,14 @@ namespace TelriLix.Host.Tests
 			TcpListener free = new TcpListener(IPAddress.Loopback, 0);
 			free.Start();
 			WaagePort = ((IPEndPoint)free.LocalEndpoint).Port;
+			TcpListener free2 = new TcpListener(IPAddress.Loopback, 0);
+			free2.Start();
+			TestTerminalPort = ((IPEndPoint)free2.LocalEndpoint).Port;
 			free.Stop();
+			free2.Stop();
 			string waage = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "waage.sql");
-			File.WriteAllText(waage, "UPDATE \"DBCore.EinstIndWaage\" SET \"Port\" = " + WaagePort + ";\n");
+			File.WriteAllText(waage, "UPDATE \"DBCore.EinstIndWaage\" SET \"Port\" = " + WaagePort + ";\n"
+				+ "INSERT INTO \"DBCore.EinstIndWaage\" (\"ID\", \"IP\", \"Mandant\", \"Port\", \"SubWaagenNr\", \"WaageNr\") VALUES (3, '127.0.0.1', '2', " + TestTerminalPort + ", 3, 3);\n");
 			int port;
 			server = CacheServerProcess.Run(out port, "", CacheServerProcess.DataFile("telrilix.sql"), waage);
 			Connection.Instance.ConnectionString = "Server=127.0.0.1; Port=" + port + "; Namespace=DALVORIO; User ID=_SYSTEM; Password=SYS";

@@ -2,7 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using System.Net;
+using System.Net.Sockets;
 using System.Text;
+using System.Threading.Tasks;
 using Microsoft.VisualStudio.TestTools.UnitTesting;
 using TelriLix.Host.Waagen;
 using TelriLix.Host.Waagen.Data;
@@ -102,6 +105,31 @@ namespace TelriLix.Host.Tests
 				WaagenMgr.Instance.FreeTerminalWaage("A");
 				WaagenMgr.Instance.FreeTerminalWaage("A");
 				WaagenMgr.Instance.FreeTerminalWaage("B");
+			}
+		}
+
+		[TestMethod]
+		public void A_terminal_that_closes_without_answering_gives_no_weight_instead_of_hanging()
+		{
+			// Terminal record 3: this terminal reads the command and closes the connection.
+			TcpListener listener = new TcpListener(IPAddress.Loopback, StandIn.TestTerminalPort);
+			listener.Start();
+			try
+			{
+				Task.Run(() =>
+				{
+					using (TcpClient c = listener.AcceptTcpClient())
+						c.GetStream().Read(new byte[64], 0, 64);
+				});
+				string k = Use("amuster", "geheim", "3");
+				Task<ReturnGewichtLesen> t = Task.Run(() => svc.GewichtLesenStillstand(k));
+				Assert.IsTrue(t.Wait(10000), "no answer");
+				Assert.AreEqual(ErrorCodes.NICHT_VERFUEGBAR, t.Result.Fehlercode);
+				svc.FreeWaage(k);
+			}
+			finally
+			{
+				listener.Stop();
 			}
 		}
 
