@@ -226,7 +226,7 @@ namespace Dalvorio.Basic.Util
             bool retVal = true;
             try
             {
-                var configName = string.Empty;
+                var configName = exeConfigName;
                 if (exeConfigName.EndsWith(".config"))
                 {
                     configName = exeConfigName.Replace(".config", string.Empty);
