@@ -165,7 +165,7 @@ namespace Dalvorio.Basic.Util
             object retVal = null;
             try
             {
-                using (Stream str = new FileStream(path, FileMode.Open))
+                using (Stream str = new FileStream(path, FileMode.Open, FileAccess.Read))
                 {
                     using (var cstr = new CryptoStream(str, key.CreateDecryptor(key.Key, key.IV), CryptoStreamMode.Read))
                     {
