@@ -1,4 +1,7 @@
 using System;
+using System.Data;
+using System.Globalization;
+using System.Threading;
 using Dalvorio.Basic.Util;
 using InterSystems.Data.CacheTypes;
 using Microsoft.VisualStudio.TestTools.UnitTesting;
@@ -65,6 +68,59 @@ namespace Dalvorio.Tests
 			Assert.AreEqual(new TimeSpan(14, 30, 15), CacheUtils.GetCacheTime(new TimeSpan(14, 30, 15)).Value.TimeOfDay);
 			Assert.AreEqual(CacheTime.MinValue.Value, CacheUtils.GetCacheTime(new TimeSpan(25, 0, 0)).Value);
 			Assert.AreEqual(CacheTime.MinValue.Value, CacheUtils.GetCacheTime(new TimeSpan(0, -1, 0)).Value);
+		}
+
+		[TestMethod]
+		public void GroupByFiltersOnSecondsAndDecimalsInGermanCulture()
+		{
+			CultureInfo old = Thread.CurrentThread.CurrentCulture;
+			Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+			try
+			{
+				DataTable table = Buchungen();
+				DataTable result = CacheUtils.GROUPBY(table, new[] { table.Columns["Zeit"], table.Columns["Preis"] }, new DataColumn[0],
+					new[] { "SUM(Menge)" }, new[] { "Summe" }, new[] { typeof(int) });
+				Assert.AreEqual(2, result.Rows.Count);
+				Assert.AreEqual(5, result.Rows[0]["Summe"]);
+				Assert.AreEqual(7, result.Rows[1]["Summe"]);
+			}
+			finally
+			{
+				Thread.CurrentThread.CurrentCulture = old;
+			}
+		}
+
+		[TestMethod]
+		public void CalcByFiltersOnDatesAndDecimalsInGermanCulture()
+		{
+			CultureInfo old = Thread.CurrentThread.CurrentCulture;
+			Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+			try
+			{
+				DataTable table = Buchungen();
+				CacheUtils.CALCBY(table, new[] { table.Columns["Zeit"], table.Columns["Preis"] },
+					new[] { "SUM(Menge)" }, new[] { "Summe" }, new[] { typeof(int) });
+				Assert.AreEqual(5, table.Rows[0]["Summe"]);
+				Assert.AreEqual(5, table.Rows[1]["Summe"]);
+				Assert.AreEqual(7, table.Rows[2]["Summe"]);
+			}
+			finally
+			{
+				Thread.CurrentThread.CurrentCulture = old;
+			}
+		}
+
+		private static DataTable Buchungen()
+		{
+			DataTable table = new DataTable("Buchung");
+			table.Columns.Add("Zeit", typeof(DateTime));
+			table.Columns.Add("Preis", typeof(decimal));
+			table.Columns.Add("Menge", typeof(int));
+			DateTime zeit = new DateTime(2024, 3, 15, 10, 30, 15);
+			table.Rows.Add(zeit, 1.5m, 2);
+			table.Rows.Add(zeit, 1.5m, 3);
+			table.Rows.Add(zeit.AddSeconds(20), 2.5m, 7);
+			return table;
 		}
 	}
 }
