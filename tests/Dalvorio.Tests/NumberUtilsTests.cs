@@ -58,6 +58,13 @@ namespace Dalvorio.Tests
 		}
 
 		[TestMethod]
+		public void UidWithoutCheckDigitIsNotValidAndFormatsAsGiven()
+		{
+			Assert.IsFalse(NumberUtils.ValidateUID("CHE-116.281.71"));
+			Assert.AreEqual("CHE-116.281.71", NumberUtils.FormatUID("CHE11628171"));
+		}
+
+		[TestMethod]
 		public void AhvNumberCheckDigitIsEan13()
 		{
 			Assert.IsTrue(NumberUtils.ValidateSozialversicherungsnr("756.1234.5678.97"));
