@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using Dalvorio.Basic.Util;
 using Microsoft.VisualStudio.TestTools.UnitTesting;
 
@@ -24,6 +25,34 @@ namespace Dalvorio.Tests
 		public void Md5HashesUtf16TextAsDashedHex()
 		{
 			Assert.AreEqual("0D-C6-A5-56-7A-2B-F6-A6-FB-B7-61-3F-EE-4E-5C-35", StringUtils.CreateMD5Hash("Passwort"));
+		}
+
+		[TestMethod]
+		public void CompareStringsSortsNumbersByValue()
+		{
+			List<string> werte = new List<string> { "A12", "A2", "A", "A1" };
+			werte.Sort(StringUtils.CompareStrings);
+			CollectionAssert.AreEqual(new[] { "A", "A1", "A2", "A12" }, werte);
+		}
+
+		[TestMethod]
+		public void GetLinesKeepsEveryCharacterAndEmptyLines()
+		{
+			CollectionAssert.AreEqual(new[] { "abcde", "fghij" }, StringUtils.GetLines("abcdefghij", 5));
+			CollectionAssert.AreEqual(new[] { "abc", "", "def" }, StringUtils.GetLines("abc\n\ndef", 10));
+		}
+
+		[TestMethod]
+		public void EvaluateExpressionCalculatesFromLeftToRight()
+		{
+			Assert.AreEqual(5m, StringUtils.EvaluateExpression("10-3-2"));
+			Assert.AreEqual(5m, StringUtils.EvaluateExpression("100/10/2"));
+		}
+
+		[TestMethod]
+		public void StandardizedPhoneDropsDashes()
+		{
+			Assert.AreEqual("044 123 45 67", StringUtils.GetStandardizedPhone("044-123-45-67", true, string.Empty));
 		}
 	}
 }
