@@ -70,5 +70,42 @@ namespace CacheServer.Tests
 				Assert.AreEqual(2, Convert.ToInt32(ok.ExecuteScalar()));
 			}
 		}
+
+		private static string MandantName(CacheConnection conn)
+		{
+			CacheObject m = (CacheObject)conn.OpenProxyObj("DBCore.Mandant", "2", null);
+			CacheMethodSignature sig = conn.GetMtdSignature();
+			try
+			{
+				sig.SetReturnType(conn, ClientTypeId.tString);
+				m.GetProperty("Name", sig);
+				return ((CacheStringReturnValue)sig.ReturnValue).Value;
+			}
+			finally
+			{
+				sig.Clear();
+				m.Close();
+			}
+		}
+
+		[TestMethod]
+		public void AnObjectClosedWithoutObjectBufferingIsReleasedOnTheServer()
+		{
+			using (CacheConnection conn = new CacheConnection(StandIn.ConnectionString()))
+			{
+				conn.Open(false);
+				Assert.AreEqual("Beispiel GmbH", MandantName(conn));
+				new CacheCommand("UPDATE \"DBCore.Mandant\" SET \"Name\" = 'Beispiel AG' WHERE ID = 2", conn).ExecuteNonQuery();
+				try
+				{
+					// opened again after the close, the object is loaded anew
+					Assert.AreEqual("Beispiel AG", MandantName(conn));
+				}
+				finally
+				{
+					new CacheCommand("UPDATE \"DBCore.Mandant\" SET \"Name\" = 'Beispiel GmbH' WHERE ID = 2", conn).ExecuteNonQuery();
+				}
+			}
+		}
 	}
 }
