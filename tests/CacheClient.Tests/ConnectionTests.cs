@@ -307,5 +307,31 @@ namespace CacheClient.Tests
 				Assert.AreEqual(4.04m, version);
 			}
 		}
+
+		[TestMethod, Timeout(20000)]
+		public void AConnectionKeepsLoggingWhenAnotherOneOnTheSameLogFileStops()
+		{
+			string log = Path.GetTempFileName();
+			try
+			{
+				using (ScriptedServer server = new ScriptedServer(Answer))
+				{
+					string cs = "Server=127.0.0.1; Port=" + server.Port + "; Namespace=USER; User ID=u; Password=p; Pooling=false";
+					CacheConnection first = new CacheConnection(cs);
+					CacheConnection second = new CacheConnection(cs);
+					first.LogFile = log;
+					second.LogFile = log;
+					first.LogFile = null;
+					second.Open();
+					second.Close();
+					Assert.IsNull(server.Failure);
+				}
+				StringAssert.Contains(File.ReadAllText(log), "useCache: True");
+			}
+			finally
+			{
+				File.Delete(log);
+			}
+		}
 	}
 }
