@@ -257,7 +257,7 @@ namespace InterSystems.Data.CacheClient.PreParser
 						TOKEN eTokenType = TOKEN.ID;
 
 						strIdentifier = m_Scanner.Identifier();
-						strKeyword = strIdentifier.ToUpper();
+						strKeyword = strIdentifier.ToUpperInvariant();
 
 						if (s_KeywordTable.ContainsKey(strKeyword))
 							eTokenType = (TOKEN)s_KeywordTable[strKeyword];
@@ -601,7 +601,7 @@ namespace InterSystems.Data.CacheClient.PreParser
 											nextToken.MovePrevious();
 											if (tokens.Current != null && 
 												   (TOKEN.DATATYPE == nextToken.Current.TokenType 
-												 || s_replaceparm.IndexOf(nextToken.Current.Lexeme.ToUpper()) > 0))
+												 || s_replaceparm.IndexOf(nextToken.Current.Lexeme.ToUpperInvariant()) > 0))
 												{
 												tokens.MoveNext();
 												break;
