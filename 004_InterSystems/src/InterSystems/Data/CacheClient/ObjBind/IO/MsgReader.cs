@@ -147,14 +147,13 @@ namespace InterSystems.Data.CacheClient.ObjBind.IO
 		}
 
 		/// <summary>
-		/// Reads into the shared conversion buffer; fewer bytes than size means the stream ended
-		/// inside an element.
+		/// Reads into the shared conversion buffer until size bytes have arrived; the stream
+		/// ending first means it ended inside an element.
 		/// </summary>
 		protected void Read(int size)
 		{
-			int res = convBuf.Read(input, size);
-			if (res < size)
-				throw new UnexpectedEOFException ();
+			convBuf.Expand(size);
+			Read(convBuf.Value, 0, size);
 		}
 
 		/// <summary>
