@@ -290,7 +290,10 @@ namespace InterSystems.Data.CacheClient
 				wire.resetRead();
 				while(highBit != 0) 
 				{
-					if(connection.device.inputStream.Read(header, 0, 14) == 0)
+					int byteCount = connection.device.inputStream.Read(header, 0, 14);
+					for (int got = byteCount; byteCount > 0 && got < 14; got += byteCount)
+						byteCount = connection.device.inputStream.Read(header, got, 14 - got);
+					if(byteCount == 0)
 						throw new System.Exception("Server closed communication device");
 		
 					messageLength = SysList.read4ByteInt(header, 0);
