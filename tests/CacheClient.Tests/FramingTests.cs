@@ -56,5 +56,18 @@ namespace CacheClient.Tests
 			Assert.AreEqual(7, v);
 			Assert.IsTrue(input.EOF);
 		}
+
+		[TestMethod, Timeout(20000)]
+		public void AReplyWhoseHeaderArrivesInPiecesIsReadWhole()
+		{
+			using (ScriptedServer server = new ScriptedServer(ConnectionTests.Answer))
+			{
+				server.Piece = 5;
+				CacheConnection conn = new CacheConnection("Server=127.0.0.1; Port=" + server.Port + "; Namespace=USER; User ID=u; Password=p; Pooling=false");
+				conn.Open();
+				Assert.AreEqual(4711L, conn.CacheJobNumber);
+				Assert.IsNull(server.Failure);
+			}
+		}
 	}
 }

@@ -38,6 +38,8 @@ namespace CacheClient.Tests
 		private readonly Func<Request, byte[]> handler;
 		public readonly List<Request> Requests = new List<Request>();
 		public Exception Failure;
+		/// <summary>When set, each reply goes out in pieces of this many bytes, a short pause apart.</summary>
+		public int Piece;
 
 		public ScriptedServer(Func<Request, byte[]> handler)
 		{
@@ -91,8 +93,12 @@ namespace CacheClient.Tests
 						req.Body = body.ToArray();
 						lock (Requests) Requests.Add(req);
 						byte[] reply = handler(req);
-						if (reply != null)
-							s.Write(reply, 0, reply.Length);
+						for (int at = 0; reply != null && at < reply.Length; at += Piece > 0 ? Piece : reply.Length)
+						{
+							if (at > 0)
+								Thread.Sleep(20);
+							s.Write(reply, at, Math.Min(Piece > 0 ? Piece : reply.Length, reply.Length - at));
+						}
 					}
 				}
 			}
