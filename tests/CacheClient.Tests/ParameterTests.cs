@@ -1,6 +1,8 @@
 using System;
+using System.Collections;
 using Microsoft.VisualStudio.TestTools.UnitTesting;
 using InterSystems.Data.CacheClient;
+using InterSystems.Data.CacheClient.PreParser;
 
 namespace CacheClient.Tests
 {
@@ -22,6 +24,27 @@ namespace CacheClient.Tests
 			Assert.IsFalse(string.IsNullOrEmpty(positional.ParameterName));
 			Assert.AreEqual(1, cmd.Parameters.IndexOf(positional.ParameterName));
 			Assert.ThrowsException<ArgumentException>(() => cmd.Parameters.Add("name", 1));
+		}
+
+		/// <summary>The statement text the preparser sends, and its parameters as mode:value.</summary>
+		private static string PreParse(string sql, out STMT_TYPE type)
+		{
+			ArrayList pars = new ArrayList();
+			int count;
+			string text = new PreParser().PreParse(sql, pars, out count, out type);
+			foreach (CacheParameter p in pars)
+				text += " " + p.Mode + ":" + p.Value;
+			return text;
+		}
+
+		[TestMethod]
+		public void CallArgumentsAreBoundInTheirOrderWithTheirValues()
+		{
+			STMT_TYPE type;
+			Assert.AreEqual("Sample.Calc NULL: REPLACED_LITERAL:2 REPLACED_LITERAL:-5", PreParse("CALL Sample.Calc(NULL, 2, -5)", out type));
+			Assert.AreEqual(STMT_TYPE.CALL, type);
+			Assert.AreEqual("Sample.Calc", PreParse("CALL Sample.Calc", out type));
+			Assert.AreEqual(STMT_TYPE.CALL, type);
 		}
 	}
 }
