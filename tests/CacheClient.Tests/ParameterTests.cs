@@ -1,5 +1,7 @@
 using System;
 using System.Collections;
+using System.Globalization;
+using System.Threading;
 using Microsoft.VisualStudio.TestTools.UnitTesting;
 using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheClient.PreParser;
@@ -45,6 +47,23 @@ namespace CacheClient.Tests
 			Assert.AreEqual(STMT_TYPE.CALL, type);
 			Assert.AreEqual("Sample.Calc", PreParse("CALL Sample.Calc", out type));
 			Assert.AreEqual(STMT_TYPE.CALL, type);
+		}
+
+		[TestMethod]
+		public void AnExponentLiteralKeepsItsValueUnderAGermanCulture()
+		{
+			CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+			Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+			try
+			{
+				STMT_TYPE type;
+				Assert.AreEqual("SELECT Name FROM Person WHERE Age > :%qpar(1) REPLACED_LITERAL:1500",
+					PreParse("SELECT Name FROM Person WHERE Age > 1.5E3", out type));
+			}
+			finally
+			{
+				Thread.CurrentThread.CurrentCulture = culture;
+			}
 		}
 	}
 }
