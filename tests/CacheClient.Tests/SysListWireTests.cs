@@ -118,5 +118,15 @@ namespace CacheClient.Tests
 			r.GetNext(out s); Assert.AreEqual("7", s);
 			r.GetNext(out s); Assert.AreEqual("-2.5", s);
 		}
+
+		[TestMethod]
+		public void AUnicodeOutputValueIsReadWholeWhenTheUserSetNoSize()
+		{
+			ConnectionInformation info = new ConnectionInformation();
+			info.isUnicodeServer = true;
+			SysList l = new SysList(info);
+			l.set_Renamed("Z\u00fcrich");
+			Assert.AreEqual("Z\u00fcrich", new SysList(l.Data, l.Length, info).getString(new CacheParameter()));
+		}
 	}
 }
