@@ -69,5 +69,23 @@ namespace CacheClient.Tests
 				Assert.IsNull(server.Failure);
 			}
 		}
+
+		[TestMethod, Timeout(20000)]
+		public void AReplyCutShortByTheServerClosingFailsTheCall()
+		{
+			ScriptedServer server = null;
+			using (server = new ScriptedServer(req => {
+				byte[] reply = ConnectionTests.Answer(req);
+				if (req.Code != "CN")
+					return reply;
+				server.CloseAfterReply = true;
+				Array.Resize(ref reply, reply.Length - 5);
+				return reply;
+			}))
+			{
+				CacheConnection conn = new CacheConnection("Server=127.0.0.1; Port=" + server.Port + "; Namespace=USER; User ID=u; Password=p; Pooling=false");
+				Assert.ThrowsException<CacheException>(() => conn.Open());
+			}
+		}
 	}
 }

@@ -40,6 +40,8 @@ namespace CacheClient.Tests
 		public Exception Failure;
 		/// <summary>When set, each reply goes out in pieces of this many bytes, a short pause apart.</summary>
 		public int Piece;
+		/// <summary>When set, the peer closes the connection after its next reply.</summary>
+		public bool CloseAfterReply;
 
 		public ScriptedServer(Func<Request, byte[]> handler)
 		{
@@ -99,6 +101,8 @@ namespace CacheClient.Tests
 								Thread.Sleep(20);
 							s.Write(reply, at, Math.Min(Piece > 0 ? Piece : reply.Length, reply.Length - at));
 						}
+						if (CloseAfterReply)
+							break;
 					}
 				}
 			}
