@@ -119,5 +119,23 @@ namespace DalvorioUpdateClient.Tests
             Assert.AreEqual(2L, mandanten());
             Assert.IsFalse(File.Exists(Path.Combine(dir, "Globals.gof")));
         }
+
+        [TestMethod, Timeout(60000)]
+        public void RecoveryOfABrokenBackupMountsTheDatabaseAgainAndReturnsToNormalMode()
+        {
+            File.WriteAllText(Path.Combine(InfoUtils.BackupPath, "Dalvorio_2.2.0.0_01.03.2024_Backup.zip"), "abgebrochen");
+
+            using (FrmRecovery frm = new FrmRecovery(log, cacheDB))
+            {
+                frm.Show();
+                Button recovery = (Button)frm.Controls.Find("btnExecuteRecovery", true)[0];
+                Assert.ThrowsException<InvalidDataException>(() => recovery.PerformClick());
+                Assert.IsTrue(recovery.Enabled);
+            }
+
+            // The routine database (the server's schema ro) is mounted again.
+            using (CacheCommand cmd = new CacheCommand("SELECT COUNT(*) FROM ro.sqlite_master", cacheDB.GetConnection))
+                Assert.AreEqual(0L, Convert.ToInt64(cmd.ExecuteScalar()));
+        }
     }
 }
