@@ -1288,7 +1288,7 @@ namespace InterSystems.Data.CacheClient
 					setNull();
 				}
 
-				stuffAscii(dt.ToString("yyyy-MM-dd"));
+				stuffAscii(dt.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture));
 			}
 		}
 
@@ -1300,7 +1300,7 @@ namespace InterSystems.Data.CacheClient
 				{
 					setNull();
 				}
-				stuffAscii(dt.ToString("HH:mm:ss"));
+				stuffAscii(dt.ToString("HH:mm:ss", CultureInfo.InvariantCulture));
 			}
 		}
 
@@ -1320,11 +1320,11 @@ namespace InterSystems.Data.CacheClient
 				// If milli seconds is 0 just send the bare TimeStamp
 				if (dt.Millisecond == 0)
 				{
-					stuffAscii(dt.ToString("yyyy-MM-dd HH:mm:ss"));
+					stuffAscii(dt.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture));
 				}
 				else
 				{
-					stuffAscii(dt.ToString("yyyy-MM-dd HH:mm:ss.fffffff"));
+					stuffAscii(dt.ToString("yyyy-MM-dd HH:mm:ss.fffffff", CultureInfo.InvariantCulture));
 				}
 			}
 		}
@@ -2810,7 +2810,7 @@ namespace InterSystems.Data.CacheClient
 				}
 				if (value_Renamed is DateTime)
 				{
-					return set_Renamed(((DateTime)value_Renamed).ToString("yyyy-MM-dd HH:mm:ss.fffffff"));
+					return set_Renamed(((DateTime)value_Renamed).ToString("yyyy-MM-dd HH:mm:ss.fffffff", CultureInfo.InvariantCulture));
 				}
 				if (whatever is int)
 				{
