@@ -57,8 +57,7 @@ namespace Dalvorio.Basic.Util
 			// An empty timeString makes DateTime.Parse throw a FormatException, so a missing root,
 			// sibling or "ts" attribute still ends in an exception here, after the load error has
 			// been logged.
-			DateTime now = System.DateTime.Parse(timeString);
-			return now;
+			return System.DateTime.Parse(timeString);
 		}
 
 		public static string GetEntryString(object readerEntry)
@@ -128,7 +127,7 @@ namespace Dalvorio.Basic.Util
 			}
 			else
 			{
-				num = (long) 0;
+				num = 0;
 			}
 			return num;
 		}
@@ -161,10 +160,9 @@ namespace Dalvorio.Basic.Util
 			DateTime time;			
 			if (readerEntry != null && readerEntry != System.DBNull.Value)
 			{
-				CacheDateTime minValue;
 				// Values at or below CacheDateTime.MinValue count as unset and map to
 				// DateTime.MinValue, so callers test against a single sentinel.
-				if ((DateTime) readerEntry > (minValue = CacheDateTime.MinValue).Value)
+				if ((DateTime) readerEntry > CacheDateTime.MinValue.Value)
 				{
 					time = (DateTime) readerEntry;
 				}
@@ -220,7 +218,7 @@ namespace Dalvorio.Basic.Util
 				{
 					// A double outside the decimal range or a NaN makes this conversion throw
 					// OverflowException.
-					num = (decimal) ((double) ((double) readerEntry));
+					num = (decimal) ((double) readerEntry);
 				}
 				else if (readerEntry is short)
 				{
@@ -296,7 +294,7 @@ namespace Dalvorio.Basic.Util
 		public static decimal GetDecimalField(decimal? field)
 		{
 			decimal num;
-			if (field != null && field != null)
+			if (field != null)
 			{
 				num = field.Value;
 			}
@@ -309,8 +307,7 @@ namespace Dalvorio.Basic.Util
 
 		public static bool GetBoolField(this bool? field)
 		{
-			bool flag = GetBoolField (field, false);
-			return flag;
+			return GetBoolField (field, false);
 		}
 
 		public static bool GetBoolField(bool? field, bool defaultForNull)
@@ -346,9 +343,7 @@ namespace Dalvorio.Basic.Util
 			DateTime time;
 			if (field.HasValue)
 			{
-				CacheDateTime minValue;
-				DateTime time1 = field.Value;
-				if (time1 > (minValue = CacheDateTime.MinValue).Value)
+				if (field.Value > CacheDateTime.MinValue.Value)
 				{
 					time = field.Value;
 				}
@@ -370,11 +365,7 @@ namespace Dalvorio.Basic.Util
 			if (field.HasValue)
 			{
 				time = field.Value;
-				int hour = time.Hour;
-				time = field.Value;
-				int minute = time.Minute;
-				time = field.Value;
-				MinValue = new TimeSpan (hour, minute, time.Second);
+				MinValue = new TimeSpan (time.Hour, time.Minute, time.Second);
 			}
 			else
 			{
@@ -434,11 +425,9 @@ namespace Dalvorio.Basic.Util
 		public static DateTime GetDateTimeField(DateTime? field)
 		{
 			DateTime now;
-			if (field != null && field != null)
+			if (field != null)
 			{
-				CacheDateTime minValue;
-				DateTime time = field.Value;
-				if (time > (minValue = CacheDateTime.MinValue).Value)
+				if (field.Value > CacheDateTime.MinValue.Value)
 				{
 					now = field.Value;
 				}
@@ -931,8 +920,7 @@ namespace Dalvorio.Basic.Util
 
 		public static System.DateTime ToCacheValideDate(DateTime date)
 		{
-			DateTime result = DateUtils.ToCacheValideDate (date);
-			return result;
+			return DateUtils.ToCacheValideDate (date);
 		}
 	}
 }
