@@ -19,9 +19,9 @@ namespace Dalvorio.Basic.Util
 
 			// The stream is closed only when parsing succeeds; an exception from the overload
 			// skips Close.
-			DateTime now = GetXmlTimeStamp(inputStream);
+			DateTime timeStamp = GetXmlTimeStamp(inputStream);
 			inputStream.Close();
-			return now;
+			return timeStamp;
 		}
 
 		public static System.DateTime GetXmlTimeStamp(System.IO.Stream stream)
@@ -361,33 +361,33 @@ namespace Dalvorio.Basic.Util
 		public static TimeSpan GetTimeField(CacheTime field)
 		{
 			DateTime time;
-			TimeSpan MinValue;
+			TimeSpan result;
 			if (field.HasValue)
 			{
 				time = field.Value;
-				MinValue = new TimeSpan (time.Hour, time.Minute, time.Second);
+				result = new TimeSpan (time.Hour, time.Minute, time.Second);
 			}
 			else
 			{
-				MinValue = System.TimeSpan.MinValue;
+				result = System.TimeSpan.MinValue;
 			}
-			return MinValue;
+			return result;
 		}
 
 		public static TimeSpan GetTimeField(long? sekunden)
 		{
-			TimeSpan MinValue;
+			TimeSpan result;
 			if (sekunden != null)
 			{
 				// Only the seconds are given, so 3725 becomes 01:02:05; the int cast wraps for
 				// values above int.MaxValue.
-				MinValue = new TimeSpan (0, 0, (int) sekunden.Value);
+				result = new TimeSpan (0, 0, (int) sekunden.Value);
 			}
 			else
 			{
-				MinValue = System.TimeSpan.MinValue;
+				result = System.TimeSpan.MinValue;
 			}
-			return MinValue;
+			return result;
 		}
 
 		public static CacheTime GetCacheTime(TimeSpan ts)
@@ -424,23 +424,23 @@ namespace Dalvorio.Basic.Util
 
 		public static DateTime GetDateTimeField(DateTime? field)
 		{
-			DateTime now;
+			DateTime time;
 			if (field != null)
 			{
 				if (field.Value > CacheDateTime.MinValue.Value)
 				{
-					now = field.Value;
+					time = field.Value;
 				}
 				else
 				{
-					now = System.DateTime.MinValue;
+					time = System.DateTime.MinValue;
 				}
 			}
 			else
 			{
-				now = System.DateTime.MinValue;
+				time = System.DateTime.MinValue;
 			}
-			return now;
+			return time;
 		}
 
 		/// <summary>
