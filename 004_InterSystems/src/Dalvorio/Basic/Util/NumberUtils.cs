@@ -112,9 +112,7 @@ namespace Dalvorio.Basic.Util
 		public static bool IsNumeric(string s)
 		{
 			decimal result;
-			bool num = Decimal.TryParse(s, System.Globalization.NumberStyles.Number, System.Globalization.NumberFormatInfo.CurrentInfo, out result);
-			bool retval = num;
-			return retval;
+			return Decimal.TryParse(s, System.Globalization.NumberStyles.Number, System.Globalization.NumberFormatInfo.CurrentInfo, out result);
 		}
 		
 		/// <summary>

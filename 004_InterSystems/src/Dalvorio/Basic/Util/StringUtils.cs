@@ -691,8 +691,7 @@ namespace Dalvorio.Basic.Util
 		/// <returns></returns>
 		public static string GetStandardizedPhone(string phoneNumber)
 		{
-			string local = GetStandardizedPhone(phoneNumber, false, string.Empty);
-			return local;
+			return GetStandardizedPhone(phoneNumber, false, string.Empty);
 		}
 
 		public static string GetStandardizedPhone(string phoneNumber, bool addSpaces, string addCountryCode)
