@@ -277,30 +277,30 @@ namespace FenneTec.Masks
             // and the x64 runtime only on a 64-bit system.
             if (Properties.Settings.Default.CacheVersion.Equals("x64"))
             {
-                vc_x86 = Path.Combine(cacheFolder, "vc_red.msi");
-                vc_x64 = Path.Combine(cacheFolder, "x86\\vc_redx86.msi");
-
-                info.FileName = "msiexec.exe";
-                info.Arguments = "/i \"" + vc_x64 + "\"";
-                waitForProcess(Process.Start(info).Id);
+                vc_x64 = Path.Combine(cacheFolder, "vc_red.msi");
+                vc_x86 = Path.Combine(cacheFolder, "x86\\vc_redx86.msi");
 
                 info.FileName = "msiexec.exe";
                 info.Arguments = "/i \"" + vc_x86 + "\"";
                 waitForProcess(Process.Start(info).Id);
-            }
-            else 
-            {
-                vc_x64 = Path.Combine(cacheFolder, "vc_red.msi");
-                vc_x86 = Path.Combine(cacheFolder, "x64\\vc_redx64.msi");
 
                 info.FileName = "msiexec.exe";
                 info.Arguments = "/i \"" + vc_x64 + "\"";
+                waitForProcess(Process.Start(info).Id);
+            }
+            else 
+            {
+                vc_x86 = Path.Combine(cacheFolder, "vc_red.msi");
+                vc_x64 = Path.Combine(cacheFolder, "x64\\vc_redx64.msi");
+
+                info.FileName = "msiexec.exe";
+                info.Arguments = "/i \"" + vc_x86 + "\"";
                 waitForProcess(Process.Start(info).Id);
 
                 if (FenneTec.Klassen.InfoUtils.Is64Bit)
                 {
                     info.FileName = "msiexec.exe";
-                    info.Arguments = "/i \"" + vc_x86 + "\"";
+                    info.Arguments = "/i \"" + vc_x64 + "\"";
                     waitForProcess(Process.Start(info).Id);
                 }
             }
