@@ -101,7 +101,7 @@ namespace Dalvorio.Basic.Util
             ErrorCode code = ErrorCode.NoError;
 
             // Gültige Länge:
-            if (eanCode.ToString().Length != 8)
+            if (eanCode.ToString().Length != LENGTH_EAN8_WITH_VALIDATIONNR)
             {
                 code = ErrorCode.Length;
             }
