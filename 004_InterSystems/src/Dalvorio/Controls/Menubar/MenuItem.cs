@@ -301,7 +301,7 @@ namespace Dalvorio.Controls.Menubar
 				// submenu-arrow room, the extra label padding, and the shortcut a second time.
 				e.ItemWidth = (int)e.Graphics.MeasureString(Text, this.font).Width;
 
-				if ((int) this.Shortcut != 0)
+				if (this.Shortcut != Shortcut.None)
 				{
 					// Add width of shortcut string
 					e.ItemWidth += (int)e.Graphics.MeasureString(ShortcutString, this.font).Width;
@@ -334,7 +334,7 @@ namespace Dalvorio.Controls.Menubar
 					// measured, so a long label can spill into the main text.
 					e.ItemWidth += DalvorioShortcutPadding;
 				}
-				if ((int) this.Shortcut != 0)
+				if (this.Shortcut != Shortcut.None)
 				{
 					e.ItemWidth += StringUtils.MeasureDisplayStringWidth(
 						e.Graphics,
@@ -536,11 +536,11 @@ namespace Dalvorio.Controls.Menubar
 
 				// draw right text
 				format.Alignment = StringAlignment.Far;
-				if ((int)this.Shortcut != 0 && Enabled)
+				if (this.Shortcut != Shortcut.None && Enabled)
 			{
 				e.Graphics.DrawString(ShortcutString, font, enabled, r, format);
 			}
-			else if ((int)this.Shortcut != 0 && !Enabled)
+			else if (this.Shortcut != Shortcut.None && !Enabled)
 			{
 				e.Graphics.DrawString(ShortcutString, font, disabled, r, format);
 			}

@@ -415,7 +415,7 @@ namespace Dalvorio.Controls.Utils
 			
 			else
 				throw new ArgumentOutOfRangeException("idx", 
-					(object)idx, 
+					idx, 
 					"Der Wert muss zwischen 0 und "+ctrlList.Count.ToString("")+" liegen!");
 
 			
