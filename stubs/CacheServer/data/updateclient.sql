@@ -1,5 +1,5 @@
--- Data file of the stand-in database server (stubs/CacheServer) for DalvorioUpdateClient
--- (issue 12): the logins of its two connections (the program's namespace and %SYS), the
+-- Data file of the stand-in database server (stubs/CacheServer) for DalvorioUpdateClient:
+-- the logins of its two connections (the program's namespace and %SYS), the
 -- program's data and the server methods of its backup and restore steps.
 -- Format: see stubs/CacheServer/Database.cs. One database serves every namespace.
 --
