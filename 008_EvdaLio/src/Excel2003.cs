@@ -191,9 +191,9 @@ namespace EvdaLio
             object missing = Missing.Value;
             object filename = strFileName;
             object fileFormat = 1;
-            object writeResPwd = false;
-            object backup = false;
-            object accessMode = false;
+            object readOnlyRecommended = false;
+            object addToMru = false;
+            object local = false;
 
             // Druckbereich, Druckkopf anpassen.
             string namePrint = this.GetNameValue("Print_Area", false);
@@ -221,9 +221,9 @@ namespace EvdaLio
             {
                 workbook.SaveAs(filename,
                                 fileFormat, Missing.Value, Missing.Value,
-                                writeResPwd, missing,
+                                readOnlyRecommended, missing,
                                 Excel.XlSaveAsAccessMode.xlNoChange,
-                                missing, backup, missing, missing, accessMode);
+                                missing, addToMru, missing, missing, local);
             }
         }
 

@@ -190,8 +190,8 @@ namespace EvdaLio
         public void ReplaceText(string search, string text)
         {
             object FindText = search;
-            object ReplaceAll = true;
-            object Replace = true; //MatchCase = true;
+            object Forward = true;
+            object MatchCase = true;
             // Selecting the whole document makes Find search the entire text. After a successful
             // search the Selection moves onto the match.
             wordAppl.ActiveDocument.Select();
@@ -202,12 +202,12 @@ namespace EvdaLio
             //call the execute method
             object[] arr = {
 		              		FindText,			//FindText
-		              		Replace,			//MatchCase
+		              		MatchCase,			//MatchCase
 		              		oMissing,			//MatchWholeWord
 		              		oMissing,			//MatchWildcards
 		              		oMissing,			//MatchSoundsLike
 		              		oMissing,			//MatchAllWordForms
-		              		ReplaceAll,			//Forward
+		              		Forward,			//Forward
 		              		oMissing,			//Wrap
 		              		oMissing,			//Format
 		              		text,				//ReplaceWith
@@ -503,8 +503,8 @@ namespace EvdaLio
         public string CreateTable(string bookmark, int rows, int colums)
         {
             object currentText = bookmark;
+            object forward = true;
             object matchCase = true;
-            object replace = true;
 			
             wordAppl.ActiveDocument.Select();
             object findObject = wordAppl.Selection.Find;
@@ -513,12 +513,12 @@ namespace EvdaLio
 
             object[] arr = {
 		              		currentText,		//FindText
-		              		replace,			//MatchCase
+		              		matchCase,			//MatchCase
 		              		oMissing,			//MatchWholeWord
 		              		oMissing,			//MatchWildcards
 		              		oMissing,			//MatchSoundsLike
 		              		oMissing,			//MatchAllWordForms
-		              		matchCase,			//Forward
+		              		forward,			//Forward
 		              		oMissing,			//Wrap
 		              		oMissing,			//Format
 		              		oMissing,			//ReplaceWith
