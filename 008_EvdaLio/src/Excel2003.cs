@@ -123,8 +123,7 @@ namespace EvdaLio
             {
                 this.createExcelInstance();
 
-                object fileName      = strFileName;
-                object updateLinks   = (int)0;
+                object updateLinks   = 0;
                 object readOnly      = false;
                 object Format        = oMissing;
                 object Password      = oMissing;
@@ -142,7 +141,7 @@ namespace EvdaLio
                 {
                     // The file is opened with link updating set to 0, IgnoreReadOnly true,
                     // Editable true and AddToMru false.
-                    workbook = excelAppl.Workbooks.Open(((string)(fileName)), updateLinks, readOnly, Format, Password, WriteResPassword, IgnoreReadOnly, Origin, Delimiter, Editable, notify, Converter, AddToMru, Local, CorruptLoad);
+                    workbook = excelAppl.Workbooks.Open(strFileName, updateLinks, readOnly, Format, Password, WriteResPassword, IgnoreReadOnly, Origin, Delimiter, Editable, notify, Converter, AddToMru, Local, CorruptLoad);
                 }
                 catch (Exception err)
                 {
