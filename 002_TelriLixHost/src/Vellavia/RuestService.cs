@@ -204,7 +204,7 @@ namespace TelriLix.Host.Vellavia
 			result.Oid = string.Empty;
 			if (nr == 0) return result;
 
-			result.Oid = CacheUtils.GetStringField(DBCore.Mitarbeiter.GetIdByNr(Connection.Instance.Conn, mandantOid, (long)nr));
+			result.Oid = CacheUtils.GetStringField(DBCore.Mitarbeiter.GetIdByNr(Connection.Instance.Conn, mandantOid, nr));
 			using (DBCore.Mitarbeiter ruester = DBCore.Mitarbeiter.OpenId(Connection.Instance.Conn, result.Oid))
 			{
 				if (ruester != null)
@@ -223,7 +223,7 @@ namespace TelriLix.Host.Vellavia
 			result.Oid = string.Empty;
 			if (geraetNr == 0) return result;
 
-			result.Oid = CacheUtils.GetStringField(DBCore.Mitarbeiter.GetIdByGeraeteNr(Connection.Instance.Conn, mandantOid, (long)geraetNr));
+			result.Oid = CacheUtils.GetStringField(DBCore.Mitarbeiter.GetIdByGeraeteNr(Connection.Instance.Conn, mandantOid, geraetNr));
 			using (DBCore.Mitarbeiter ruester = DBCore.Mitarbeiter.OpenId(Connection.Instance.Conn, result.Oid))
 			{
 				if (ruester != null)

@@ -449,7 +449,7 @@ namespace TelriLix.Host.Waagen
                         // directly to TastenCodes.
                         char c = Helper.Enc.GetString(answer, 3, 1).ToCharArray().First();
                         
-                        ret.Tastencode = (TastenCodes)((int)c);
+                        ret.Tastencode = (TastenCodes)c;
                     }                    
                 }
                 catch (Exception ex) 
