@@ -206,15 +206,15 @@ namespace DalvorioUpdateClient.Klassen
 
         private void zipBackup_ProgressChanged(object sender, ZipFileEventArgs e)
         {
-            double temp = Convert.ToDouble(e.FileBytesDone) / 1048576.0;
-            double tempMax = Convert.ToDouble(e.FileTotalBytes) / 1048576.0;
+            double mbDone = Convert.ToDouble(e.FileBytesDone) / 1048576.0;
+            double mbTotal = Convert.ToDouble(e.FileTotalBytes) / 1048576.0;
             if (e.FileNumber % 5 == 0 || e.FileName.Equals("CACHE.DAT"))
             {
-                if (tempMax < 1)
+                if (mbTotal < 1)
                     frm.UpdateEntryList("Erstelle Backup: " + e.FileName);
                 else
-                    frm.UpdateEntryList("Erstelle Backup: " + e.FileName + " " + (int) (temp) + " / " +
-                              (int) tempMax + " MB");
+                    frm.UpdateEntryList("Erstelle Backup: " + e.FileName + " " + (int) (mbDone) + " / " +
+                              (int) mbTotal + " MB");
             }
         }
 

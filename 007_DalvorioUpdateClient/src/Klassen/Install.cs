@@ -81,9 +81,9 @@ namespace DalvorioUpdateClient.Klassen
 
         private void zipFile_UncompressProgress(object sender, ZipFileEventArgs e)
         {
-            var temp = (100.00 / e.TotalFileCount) * e.FileNumber;
+            var percent = (100.00 / e.TotalFileCount) * e.FileNumber;
             frm.UpdateEntryList("Installiere " + InfoUtils.GetNewAppName + " "
-                                + InfoUtils.GetNewVersion + "  " + (int)temp + "%");
+                                + InfoUtils.GetNewVersion + "  " + (int)percent + "%");
         }
 
         #endregion
