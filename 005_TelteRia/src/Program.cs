@@ -4,11 +4,11 @@ namespace TelteRia
     {
         static void Main(string[] args)
         {
-            Excel temp = new Excel();
+            Excel excel = new Excel();
             // If this file does not exist, an empty workbook is used instead.
-            temp.Open(@"D:\test.xlsx", false);
-            temp.WriteCell("B2", "Hi Du");
-            temp.CopyRow(2,3);
+            excel.Open(@"D:\test.xlsx", false);
+            excel.WriteCell("B2", "Hi Du");
+            excel.CopyRow(2,3);
 
             object[,] data = new object[3, 3];
             data[0, 0] = "a";
@@ -20,8 +20,8 @@ namespace TelteRia
             data[2, 1] = 3.333;
             // The 3x3 block starts at row 3, column 4 and so fills D3:F5. "=45*45" becomes a
             // formula, and unset entries are passed as null.
-            temp.BulkWrite(3, 4, data);
-            temp.SaveAs(@"D:\test2.xlsx");
+            excel.BulkWrite(3, 4, data);
+            excel.SaveAs(@"D:\test2.xlsx");
         }
     }
 }

@@ -158,9 +158,9 @@ namespace TelriLix.Host.Waagen
 
                    this.answer.AddRange(bytes.Take(bytesread));
 
-                   byte[] tmp = this.answer.ToArray();
+                   byte[] answerBytes = this.answer.ToArray();
 
-                   if (bytesread == 0 || this.enc.GetString(tmp, 0, tmp.Length).Contains("\r\n"))
+                   if (bytesread == 0 || this.enc.GetString(answerBytes, 0, answerBytes.Length).Contains("\r\n"))
                    {
                        // letztes Byte im Stream gefunden
                        if (readResult)

@@ -114,7 +114,7 @@ namespace TelriLix.Host.LohnSync.Services
                 return null;
             if (data.Positions == null)
                 return null;
-            Dictionary<int, int> tmp = new Dictionary<int, int>();
+            Dictionary<int, int> auftragsnummern = new Dictionary<int, int>();
             foreach (Einsatzpos pos in data.Positions)
             {
                 using (EinsatzPos einsatzpos = new EinsatzPos(Connection.Instance.Conn))
@@ -145,8 +145,8 @@ namespace TelriLix.Host.LohnSync.Services
                     {
                         // If the same client number comes twice only the first saved mapping is
                         // kept, though both positions are saved.
-                        if (!tmp.ContainsKey(pos.Auftragsnummer))
-                            tmp.Add(pos.Auftragsnummer, CacheUtils.GetIntField(einsatzpos.Auftragsnummer));                       
+                        if (!auftragsnummern.ContainsKey(pos.Auftragsnummer))
+                            auftragsnummern.Add(pos.Auftragsnummer, CacheUtils.GetIntField(einsatzpos.Auftragsnummer));                       
                     }
                     else
                     {
@@ -154,7 +154,7 @@ namespace TelriLix.Host.LohnSync.Services
                     }
                 }
             }
-            return tmp;
+            return auftragsnummern;
         }
     }
 }
