@@ -105,8 +105,7 @@ namespace TelriLix.Host.LohnSync
         {
             if (sessions.ContainsKey(sessionKey))
             {
-                SessionContext tmp = sessions[sessionKey];
-                return tmp.MandantId;
+                return sessions[sessionKey].MandantId;
             }
 
             return string.Empty;
