@@ -33,13 +33,13 @@ namespace CacheClient.Tests
 				{
 					byte[] b = new byte[4 + 9];
 					b[0] = 48;
-					Body(l => l.set_Renamed("LATIN1")).CopyTo(b, 4);
+					Body(l => l.Set("LATIN1")).CopyTo(b, 4);
 					return ScriptedServer.Frame(req.Count, 0, 0, b);
 				}
 				case "CN":
 					return ScriptedServer.Frame(req.Count, 0, 0, Body(l => {
-						l.set_Renamed("Test server Version 2011.1.2.701");
-						l.set_Renamed(1); l.set_Renamed(0); l.set_Renamed(0); l.set_Renamed("4711"); l.set_Renamed(0); }));
+						l.Set("Test server Version 2011.1.2.701");
+						l.Set(1); l.Set(0); l.Set(0); l.Set("4711"); l.Set(0); }));
 				case "DQ":
 				{
 					SysList w = new SysList(req.Body, req.Body.Length, new ConnectionInformation());
@@ -54,14 +54,14 @@ namespace CacheClient.Tests
 					LastArgument = pars == 1 ? w.getString() : null;
 					// first reply: one column, one parameter
 					byte[] meta = ScriptedServer.Frame(req.Count, req.Id, 0, Body(l => {
-						l.set_Renamed(1);
-						l.set_Renamed("Name"); l.set_Renamed((int)CacheDbType.VarChar); l.set_Renamed(50); l.set_Renamed(0); l.set_Renamed(1);
-						l.set_Renamed("Name"); l.set_Renamed("Person"); l.set_Renamed("Sample"); l.set_Renamed("");
-						l.set_Renamed(new string('\0', 12));
-						l.set_Renamed(1);
-						l.set_Renamed((int)CacheDbType.Int); l.set_Renamed(10); l.set_Renamed(0); l.set_Renamed(1); }));
+						l.Set(1);
+						l.Set("Name"); l.Set((int)CacheDbType.VarChar); l.Set(50); l.Set(0); l.Set(1);
+						l.Set("Name"); l.Set("Person"); l.Set("Sample"); l.Set("");
+						l.Set(new string('\0', 12));
+						l.Set(1);
+						l.Set((int)CacheDbType.Int); l.Set(10); l.Set(0); l.Set(1); }));
 					// second reply: the rows, all of them (SQLCODE 100)
-					byte[] rows = ScriptedServer.Frame(req.Count, req.Id, 100, Body(l => { l.set_Renamed("Ann"); l.set_Renamed("Bob"); }));
+					byte[] rows = ScriptedServer.Frame(req.Count, req.Id, 100, Body(l => { l.Set("Ann"); l.Set("Bob"); }));
 					byte[] both = new byte[meta.Length + rows.Length];
 					meta.CopyTo(both, 0);
 					rows.CopyTo(both, meta.Length);
@@ -78,18 +78,18 @@ namespace CacheClient.Tests
 					for (int i = 0; i < pars; i++) LastArgument += w.getString() + ";";
 					// metadata: columns (count 1: odd, no return value), then the two parameters
 					byte[] meta = ScriptedServer.Frame(req.Count, req.Id, 0, Body(l => {
-						l.set_Renamed(1);
-						l.set_Renamed(1);
-						l.set_Renamed("Ohrmarke"); l.set_Renamed((int)CacheDbType.VarChar); l.set_Renamed(20); l.set_Renamed(0); l.set_Renamed(1);
-						l.set_Renamed("Ohrmarke"); l.set_Renamed("AkPos"); l.set_Renamed("AF"); l.set_Renamed(""); l.set_Renamed(new string('\0', 12));
-						l.set_Renamed(2);
+						l.Set(1);
+						l.Set(1);
+						l.Set("Ohrmarke"); l.Set((int)CacheDbType.VarChar); l.Set(20); l.Set(0); l.Set(1);
+						l.Set("Ohrmarke"); l.Set("AkPos"); l.Set("AF"); l.Set(""); l.Set(new string('\0', 12));
+						l.Set(2);
 						for (int i = 1; i <= 2; i++)
 						{
-							l.set_Renamed((int)CacheDbType.VarChar); l.set_Renamed(50); l.set_Renamed(0); l.set_Renamed(1);
-							l.set_Renamed("p" + i); l.set_Renamed(1);
+							l.Set((int)CacheDbType.VarChar); l.Set(50); l.Set(0); l.Set(1);
+							l.Set("p" + i); l.Set(1);
 						}
 					}));
-					byte[] rows = ScriptedServer.Frame(req.Count, req.Id, 100, Body(l => { l.set_Renamed("CH1"); l.set_Renamed("CH2"); l.set_Renamed("CH3"); }));
+					byte[] rows = ScriptedServer.Frame(req.Count, req.Id, 100, Body(l => { l.Set("CH1"); l.Set("CH2"); l.Set("CH3"); }));
 					byte[] both = new byte[meta.Length + rows.Length];
 					meta.CopyTo(both, 0);
 					rows.CopyTo(both, meta.Length);

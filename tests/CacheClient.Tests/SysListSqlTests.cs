@@ -15,7 +15,7 @@ namespace CacheClient.Tests
 		{
 			SysList l = new SysList(new ConnectionInformation());
 			foreach (byte[] item in items)
-				l.set_Renamed(item);
+				l.Set(item);
 			return new SysList(l.Data, l.Length, new ConnectionInformation());
 		}
 

@@ -125,7 +125,7 @@ namespace CacheClient.Tests
 			ConnectionInformation info = new ConnectionInformation();
 			info.isUnicodeServer = true;
 			SysList l = new SysList(info);
-			l.set_Renamed("Z\u00fcrich");
+			l.Set("Z\u00fcrich");
 			Assert.AreEqual("Z\u00fcrich", new SysList(l.Data, l.Length, info).getString(new CacheParameter()));
 		}
 	}

@@ -677,11 +677,11 @@ namespace InterSystems.Data.CacheClient
 				lock (messageCount)
 				{
 					outMessage.wire.writeHeader(CacheADOConnection.UPDATE_CACHE);
-					outMessage.wire.set_Renamed(j);
+					outMessage.wire.Set(j);
 
 					for (int i = 0; i < j; i++)
 					{
-						outMessage.wire.set_Renamed(remove[i]);
+						outMessage.wire.Set(remove[i]);
 					}
 					outMessage.send(messageCount.Count);
 
@@ -709,14 +709,14 @@ namespace InterSystems.Data.CacheClient
 					lock (messageCount)
 					{
 						outMessage.wire.writeHeader(CacheADOConnection.UPDATE_CACHE);
-						outMessage.wire.set_Renamed(cachedPrepares.Count);
+						outMessage.wire.Set(cachedPrepares.Count);
 
 						System.Collections.IEnumerator enumerate = cachedPrepares.Keys.GetEnumerator();
 						while (enumerate.MoveNext())
 						{
 							CachedPrepare c = (CachedPrepare)cachedPrepares[enumerate.Current];
 
-							outMessage.wire.set_Renamed(c.serverCursorNumber);
+							outMessage.wire.Set(c.serverCursorNumber);
 						}
 
 						outMessage.send(messageCount.Count);
@@ -735,7 +735,7 @@ namespace InterSystems.Data.CacheClient
         lock (messageCount)
         {
             outMessage.wire.writeHeader(type);
-            outMessage.wire.set_Renamed(tid);
+            outMessage.wire.Set(tid);
             outMessage.send(messageCount.Count);
             return inMessage.readHeader(0, 0, 0);
         }
@@ -827,7 +827,7 @@ namespace InterSystems.Data.CacheClient
 			lock (this.messageCount)
 			{
 				outMessage.wire.writeHeader(GET_SERVER_ERROR);
-				outMessage.wire.set_Renamed(rc);
+				outMessage.wire.Set(rc);
 				outMessage.send(messageCount.Count);
 				int message = inMessage.readHeader(0, 0, 0);
 				if (message != 0)
@@ -1050,8 +1050,8 @@ namespace InterSystems.Data.CacheClient
 					{
 
 						outMessage.wire.writeHeader(RESET_CONNECTION);
-						outMessage.wire.set_Renamed(1); // tell server that this implements the new protocol
-						outMessage.wire.set_Renamed(0); //clear stored error codes as well
+						outMessage.wire.Set(1); // tell server that this implements the new protocol
+						outMessage.wire.Set(0); //clear stored error codes as well
 
 						try
 						{
@@ -1263,40 +1263,40 @@ namespace InterSystems.Data.CacheClient
 				{
 					stmt.serverCursorNumber = ++nextServerCursorNumber;
 					stmt.outMessage.wire.writeHeader(stmt.serverCursorNumber, kind);
-					stmt.outMessage.wire.set_Renamed(1);
+					stmt.outMessage.wire.Set(1);
 					if (p4 != null)
 					{
-						stmt.outMessage.wire.set_Renamed(4);
+						stmt.outMessage.wire.Set(4);
 					}
 					else if (p3 != null)
 					{
-						stmt.outMessage.wire.set_Renamed(3);
+						stmt.outMessage.wire.Set(3);
 					}
 					else if (p2 != null)
 					{
-						stmt.outMessage.wire.set_Renamed(2);
+						stmt.outMessage.wire.Set(2);
 					}
 					else if (p1 != null)
 					{
-						stmt.outMessage.wire.set_Renamed(1);
+						stmt.outMessage.wire.Set(1);
 					}
 					else
 					{
-						stmt.outMessage.wire.set_Renamed(0);
+						stmt.outMessage.wire.Set(0);
 					}
 
 					if (p1 != null)
 					{
-						stmt.outMessage.wire.set_Renamed(p1);
+						stmt.outMessage.wire.Set(p1);
 						if (p2 != null)
 						{
-							stmt.outMessage.wire.set_Renamed(p2);
+							stmt.outMessage.wire.Set(p2);
 							if (p3 != null)
 							{
-								stmt.outMessage.wire.set_Renamed(p3);
+								stmt.outMessage.wire.Set(p3);
 								if (p4 != null)
 								{
-									stmt.outMessage.wire.set_Renamed(p4);
+									stmt.outMessage.wire.Set(p4);
 								}
 							}
 						}
@@ -1330,8 +1330,8 @@ namespace InterSystems.Data.CacheClient
 					stmt.serverCursorNumber = ++nextServerCursorNumber;
 
 					stmt.outMessage.wire.writeHeader(stmt.serverCursorNumber, CacheADOConnection.GET_CACHE_RESULT_SET_OBJECT);
-					stmt.outMessage.wire.set_Renamed(oref);
-					stmt.outMessage.wire.set_Renamed(0);
+					stmt.outMessage.wire.Set(oref);
+					stmt.outMessage.wire.Set(0);
 
 					stmt.outMessage.send(messageCount.Count);
 					
@@ -1627,35 +1627,35 @@ namespace InterSystems.Data.CacheClient
 				ConnectionInfo.serverLocale = readServerEncoding();
 
 				outMessage.wire.writeHeader(CacheADOConnection.CONNECT);
-				outMessage.wire.set_Renamed(connectionParams.Namespace);
+				outMessage.wire.Set(connectionParams.Namespace);
 
 				if (ConnectionInfo.isUnicodeServer)
 				{
-					outMessage.wire.set_Renamed(encodew(ref connectionParams.user));
-					outMessage.wire.set_Renamed(encodew(ref connectionParams.password));
+					outMessage.wire.Set(encodew(ref connectionParams.user));
+					outMessage.wire.Set(encodew(ref connectionParams.password));
 				}
 				else
 				{
-					outMessage.wire.set_Renamed(encode(connectionParams.user.Length, ConnectionInfo.serverLocale.GetBytes(connectionParams.user)));
-					outMessage.wire.set_Renamed(encode(connectionParams.password.Length, ConnectionInfo.serverLocale.GetBytes(connectionParams.password)));
+					outMessage.wire.Set(encode(connectionParams.user.Length, ConnectionInfo.serverLocale.GetBytes(connectionParams.user)));
+					outMessage.wire.Set(encode(connectionParams.password.Length, ConnectionInfo.serverLocale.GetBytes(connectionParams.password)));
 				}
 
-				outMessage.wire.set_Renamed(MachineInfo.UserName);
-				outMessage.wire.set_Renamed(MachineInfo.MachineName);
-				outMessage.wire.set_Renamed(MachineInfo.ExeName);
-				outMessage.wire.set_Renamed(MachineInfo.OSInfo);
-				outMessage.wire.set_Renamed(device.GetLicenseIP);
+				outMessage.wire.Set(MachineInfo.UserName);
+				outMessage.wire.Set(MachineInfo.MachineName);
+				outMessage.wire.Set(MachineInfo.ExeName);
+				outMessage.wire.Set(MachineInfo.OSInfo);
+				outMessage.wire.Set(device.GetLicenseIP);
 
-				outMessage.wire.set_Renamed(connectionParams.eventClass);
+				outMessage.wire.Set(connectionParams.eventClass);
 				if (autoCommit)
 				{
-					outMessage.wire.set_Renamed(1);
+					outMessage.wire.Set(1);
 				}
 				else
 				{
-					outMessage.wire.set_Renamed(2);
+					outMessage.wire.Set(2);
 				}
-				outMessage.wire.set_Renamed(0);
+				outMessage.wire.Set(0);
 				outMessage.send(messageCount.Count);
 
 				inMessage.readHeader(0, 0, 0);

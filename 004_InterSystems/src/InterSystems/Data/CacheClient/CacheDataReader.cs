@@ -248,8 +248,8 @@ namespace InterSystems.Data.CacheClient
 						else 
 						{
 							command.outMessage.wire.writeHeader(command.serverCursorNumber, CacheADOConnection.GET_CACHE_RESULT_SET_OBJECT); 
-							command.outMessage.wire.set_Renamed(cacheResultSetOref);
-							command.outMessage.wire.set_Renamed(CacheDataReader.GET_RESULT_SET_OBJECT_MORE_DATA);
+							command.outMessage.wire.Set(cacheResultSetOref);
+							command.outMessage.wire.Set(CacheDataReader.GET_RESULT_SET_OBJECT_MORE_DATA);
 						}
 					}
 					command.outMessage.send(command.Connection.messageCount.Count);
@@ -531,8 +531,8 @@ namespace InterSystems.Data.CacheClient
 				lock (command.Connection.messageCount) 
 				{
 					command.outMessage.wire.writeHeader(command.serverCursorNumber, CacheADOConnection.GET_CACHE_RESULT_SET_OBJECT); 
-					command.outMessage.wire.set_Renamed(cacheResultSetOref);
-					command.outMessage.wire.set_Renamed(CacheDataReader.GET_RESULT_SET_OBJECT_CLOSE);
+					command.outMessage.wire.Set(cacheResultSetOref);
+					command.outMessage.wire.Set(CacheDataReader.GET_RESULT_SET_OBJECT_CLOSE);
 					command.outMessage.send(command.Connection.messageCount.Count);
 				}
 			}

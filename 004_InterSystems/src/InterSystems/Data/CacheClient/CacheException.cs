@@ -186,7 +186,7 @@ namespace InterSystems.Data.CacheClient {
 				// interleaving with other traffic on the same connection.
 				lock (connection.messageCount) {
 				  outMessage.wire.writeHeader(cursorNumber, CacheADOConnection.OPEN_STREAM);
-				  outMessage.wire.set_Renamed(streamOID); 
+				  outMessage.wire.Set(streamOID); 
 				  outMessage.send(connection.messageCount.Count); 
 
 				  // Reply code 403 marks a null stream on the server; size -1 is what makes Null
@@ -223,7 +223,7 @@ namespace InterSystems.Data.CacheClient {
 				  outMessage.wire.writeHeader(cursorNumber, CacheADOConnection.RETRIEVE_STREAM);
 				  outMessage.wire.setParameter(streamHandle); 
 				  // Zero asks for the whole stream, as the trailing note says.
-				  outMessage.wire.set_Renamed(0); // Return entire stream.
+				  outMessage.wire.Set(0); // Return entire stream.
 				  outMessage.send(connection.messageCount.Count); 
 
 				  if (inMessage.readHeader(cursorNumber, 0, 403) == 403) {
@@ -263,8 +263,8 @@ namespace InterSystems.Data.CacheClient {
 				{
 					outMessage.wire.writeHeader(cursorNumber, CacheADOConnection.STREAM_GET_BYTES); 
 					outMessage.wire.setParameter(streamHandle);
-					outMessage.wire.set_Renamed(pos);
-					outMessage.wire.set_Renamed(len); 
+					outMessage.wire.Set(pos);
+					outMessage.wire.Set(len); 
 					outMessage.send(connection.messageCount.Count);
 
 					// read message from server: pos, data
@@ -289,8 +289,8 @@ namespace InterSystems.Data.CacheClient {
 					// send message to server: pos, handle, length
 					outMessage.wire.writeHeader(cursorNumber, CacheADOConnection.STREAM_GET_POSITION);
 					outMessage.wire.setParameter(streamHandle);
-					outMessage.wire.set_Renamed(start);
-					outMessage.wire.set_Renamed(pattern);
+					outMessage.wire.Set(start);
+					outMessage.wire.Set(pattern);
 					outMessage.send(connection.messageCount.Count); 
 
 					// read message from server: pos
@@ -320,7 +320,7 @@ namespace InterSystems.Data.CacheClient {
 			// send message to server: pos, handle, length
 			outMessage.wire.writeHeader(cursorNumber, CacheADOConnection.READ_STREAM);
 			outMessage.wire.setParameter(streamHandle); 
-			outMessage.wire.set_Renamed(len); 
+			outMessage.wire.Set(len); 
 			outMessage.send(connection.messageCount.Count);
 
 			// read message from  server: data
@@ -364,7 +364,7 @@ namespace InterSystems.Data.CacheClient {
 			// send message to server: pos, handle, length
 			outMessage.wire.writeHeader(cursorNumber, CacheADOConnection.READ_STREAM);
 			outMessage.wire.setParameter(streamHandle); 
-			outMessage.wire.set_Renamed(len); 
+			outMessage.wire.Set(len); 
 			outMessage.send(connection.messageCount.Count);
 
 			// read message from  server: data

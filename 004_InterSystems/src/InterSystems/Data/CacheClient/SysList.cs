@@ -391,7 +391,7 @@ namespace InterSystems.Data.CacheClient
 			Array.Copy(lst.m_aData, 0, m_aData, i + 1, len);
 		}
 
-		protected internal virtual SysList set_Renamed(byte[] b)
+		protected internal virtual SysList Set(byte[] b)
 		{
 			lock (this)
 			{
@@ -681,7 +681,7 @@ namespace InterSystems.Data.CacheClient
 			m_aData[i] = ITEM_DOUBLE;
 		}
 
-		protected internal virtual SysList set_Renamed(decimal value_Renamed)
+		protected internal virtual SysList Set(decimal value_Renamed)
 		{
 			lock (this)
 			{
@@ -707,7 +707,7 @@ namespace InterSystems.Data.CacheClient
 				// but required to accomodate xDBC/old protocol.
 				if (cnInfo.protocolVersion <= ConnectionInformation.PROTOCOL_VERSION_10)
 				{
-					set_Renamed(text);
+					Set(text);
 					return;
 				}
 				int len = text.Length;
@@ -978,7 +978,7 @@ namespace InterSystems.Data.CacheClient
 				}
 				if (value_Renamed is bool)
 				{
-					set_Renamed((bool) value_Renamed);
+					Set((bool) value_Renamed);
 				}
 				else if (value_Renamed is DateTime)
 				{
@@ -992,7 +992,7 @@ namespace InterSystems.Data.CacheClient
 				}
 				else if (value_Renamed is byte[])
 				{
-					set_Renamed((byte[]) value_Renamed);
+					Set((byte[]) value_Renamed);
 				}
 				else if (value_Renamed is long)
 				{
@@ -1008,12 +1008,12 @@ namespace InterSystems.Data.CacheClient
 				}
 				else if (value_Renamed is decimal)
 				{
-					set_Renamed((decimal) value_Renamed);
+					Set((decimal) value_Renamed);
 				}
 				else if (value_Renamed is byte)
 				{
 					byte b = (byte) value_Renamed;
-					set_Renamed((int) b);
+					Set((int) b);
 				}
 				else if (value_Renamed is short)
 				{
@@ -1029,11 +1029,11 @@ namespace InterSystems.Data.CacheClient
 				}
 				else if (value_Renamed is char)
 				{
-					set_Renamed(value_Renamed.ToString());
+					Set(value_Renamed.ToString());
 				}
 				else if (value_Renamed is SysList)
 				{
-					set_Renamed((SysList) value_Renamed);
+					Set((SysList) value_Renamed);
 				}
 				else
 				{
@@ -1266,7 +1266,7 @@ namespace InterSystems.Data.CacheClient
 				}
 				else
 				{
-					set_Renamed(value_Renamed);
+					Set(value_Renamed);
 				}
 			}
 		}
@@ -1275,7 +1275,7 @@ namespace InterSystems.Data.CacheClient
 		{
 			lock (this)
 			{
-				set_Renamed(value_Renamed);
+				Set(value_Renamed);
 			}
 		}
 
@@ -1340,7 +1340,7 @@ namespace InterSystems.Data.CacheClient
 				}
 				else
 				{
-					set_Renamed(value_Renamed);
+					Set(value_Renamed);
 				}
 			}
 		}
@@ -2454,7 +2454,7 @@ namespace InterSystems.Data.CacheClient
 		}
 
 
-		protected internal virtual SysList set_Renamed(SysList value_Renamed)
+		protected internal virtual SysList Set(SysList value_Renamed)
 		{
 			lock (this)
 			{
@@ -2463,7 +2463,7 @@ namespace InterSystems.Data.CacheClient
 			}
 		}
 
-		protected internal virtual SysList set_Renamed(int value_Renamed)
+		protected internal virtual SysList Set(int value_Renamed)
 		{
 			lock (this)
 			{
@@ -2479,7 +2479,7 @@ namespace InterSystems.Data.CacheClient
 			}
 		}
 
-		protected internal virtual SysList set_Renamed(long value_Renamed)
+		protected internal virtual SysList Set(long value_Renamed)
 		{
 			lock (this)
 			{
@@ -2496,7 +2496,7 @@ namespace InterSystems.Data.CacheClient
 		}
 
 
-		protected internal virtual SysList set_Renamed(double value_Renamed)
+		protected internal virtual SysList Set(double value_Renamed)
 		{
 			lock (this)
 			{
@@ -2517,7 +2517,7 @@ namespace InterSystems.Data.CacheClient
 		/// <summary>
 		/// Write the string to the list.
 		/// </summary>
-		protected internal virtual SysList set_Renamed(string s)
+		protected internal virtual SysList Set(string s)
 		{
 			lock (this)
 			{
@@ -2547,7 +2547,7 @@ namespace InterSystems.Data.CacheClient
 		}
 
 
-		protected internal virtual SysList set_Renamed(bool b)
+		protected internal virtual SysList Set(bool b)
 		{
 			lock (this)
 			{
@@ -2810,7 +2810,7 @@ namespace InterSystems.Data.CacheClient
 				}
 				if (value_Renamed is DateTime)
 				{
-					return set_Renamed(((DateTime)value_Renamed).ToString("yyyy-MM-dd HH:mm:ss.fffffff", CultureInfo.InvariantCulture));
+					return Set(((DateTime)value_Renamed).ToString("yyyy-MM-dd HH:mm:ss.fffffff", CultureInfo.InvariantCulture));
 				}
 				if (whatever is int)
 				{
@@ -2842,7 +2842,7 @@ namespace InterSystems.Data.CacheClient
 		{
 			lock (this)
 			{
-				set_Renamed(Convert.ToDouble(value_Renamed));
+				Set(Convert.ToDouble(value_Renamed));
 			}
 		}
 
@@ -3523,7 +3523,7 @@ namespace InterSystems.Data.CacheClient
 
 				if (streamoref != null)
 				{
-					set_Renamed(streamoref);
+					Set(streamoref);
 				}
 				try
 				{
@@ -3557,7 +3557,7 @@ namespace InterSystems.Data.CacheClient
 
 				if (streamoref != null)
 				{
-					set_Renamed(streamoref);
+					Set(streamoref);
 				}
 
 				try

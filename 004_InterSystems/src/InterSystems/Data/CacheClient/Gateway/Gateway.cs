@@ -313,8 +313,8 @@ namespace InterSystems.Data.CacheClient.Gateway {
             }
             connection.IsGateway = true;
             connection.outMessage.wire.writeHeader(MESSAGE_CONNECT);
-            connection.outMessage.wire.set_Renamed(gatewayProtocolVersion);
-            connection.outMessage.wire.set_Renamed(connection.ConnectionInfo.protocolVersion);
+            connection.outMessage.wire.Set(gatewayProtocolVersion);
+            connection.outMessage.wire.Set(connection.ConnectionInfo.protocolVersion);
             connection.outMessage.send(CONNECT);
             if (connection.ConnectionParams.logFile != null) {
                connection.ConnectionParams.logFile.logApi(" << CONNECT");
@@ -428,7 +428,7 @@ namespace InterSystems.Data.CacheClient.Gateway {
                         list = assem.GetExportedTypes();
                     }
                     connection.outMessage.wire.writeHeader(MESSAGE_GET_AVAILABLE_CLASSES);
-                    connection.outMessage.wire.set_Renamed(list.Length);
+                    connection.outMessage.wire.Set(list.Length);
                     for (int i = 0; i < list.Length; i++) {
                         connection.outMessage.wire.setString(list[i].FullName);
                     }
@@ -1196,7 +1196,7 @@ namespace InterSystems.Data.CacheClient.Gateway {
          
          if (ret == null) {
             wire.setString("%ListOfDataTypes");
-            wire.set_Renamed(-1); // send null pointer
+            wire.Set(-1); // send null pointer
             return;
          }
 
@@ -1220,7 +1220,7 @@ namespace InterSystems.Data.CacheClient.Gateway {
             } else {
                wire.setString("%ListOfDataTypes");
             }
-            wire.set_Renamed(length);
+            wire.Set(length);
          }
 
          if (dotNetType.Equals("System.String") || dotNetType.Equals("string")) {
@@ -1229,7 +1229,7 @@ namespace InterSystems.Data.CacheClient.Gateway {
             }
          } else if (dotNetType.Equals("int")) {
             for (int i = 0; i < length; i++) {
-               wire.set_Renamed(((int[]) ret)[i]);
+               wire.Set(((int[]) ret)[i]);
             }
          } else if (dotNetType.Equals("System.Int32")) {
             for (int i = 0; i < length; i++) {
@@ -1237,7 +1237,7 @@ namespace InterSystems.Data.CacheClient.Gateway {
             }
          } else if (dotNetType.Equals("double")) {
             for (int i = 0; i < length; i++) {
-               wire.set_Renamed(((double[])ret)[i]);
+               wire.Set(((double[])ret)[i]);
             }
          } else if (dotNetType.Equals("System.Double")) {
             for (int i = 0; i < length; i++) {
@@ -1245,7 +1245,7 @@ namespace InterSystems.Data.CacheClient.Gateway {
             }
          } else if (dotNetType.Equals("float")) {
             for (int i = 0; i < length; i++) {
-               wire.set_Renamed((double)((float[])ret)[i]);
+               wire.Set((double)((float[])ret)[i]);
             }
          } else if (dotNetType.Equals("System.Single")) {
             for (int i = 0; i < length; i++) {
@@ -1253,7 +1253,7 @@ namespace InterSystems.Data.CacheClient.Gateway {
             }
          } else if (dotNetType.Equals("bool")) {
             for (int i = 0; i < length; i++) {
-               wire.set_Renamed(((bool[])ret)[i]);
+               wire.Set(((bool[])ret)[i]);
             }
          } else if (dotNetType.Equals("System.Boolean")) {
             for (int i = 0; i < length; i++) {
@@ -1261,7 +1261,7 @@ namespace InterSystems.Data.CacheClient.Gateway {
             }
          } else if (dotNetType.Equals("long")) {
             for (int i = 0; i < length; i++) {
-               wire.set_Renamed(((long[])ret)[i]);
+               wire.Set(((long[])ret)[i]);
             }
          } else if (dotNetType.Equals("System.Int64")) {
             for (int i = 0; i < length; i++) {
@@ -1269,7 +1269,7 @@ namespace InterSystems.Data.CacheClient.Gateway {
             }
          } else if (dotNetType.Equals("short")) {
             for (int i = 0; i < length; i++) {
-               wire.set_Renamed((int)((short[])ret)[i]);
+               wire.Set((int)((short[])ret)[i]);
             }
          } else if (dotNetType.Equals("System.Int16")) {
             for (int i = 0; i < length; i++) {
@@ -1287,7 +1287,7 @@ namespace InterSystems.Data.CacheClient.Gateway {
         } else if (!TypeMap.isDotNetDataType(dotNetType)) {
             string[] orefs = getOrefs(dotNetType, ret, length);
             wire.setString("%ListOfObjects");
-            wire.set_Renamed(length);
+            wire.Set(length);
             for (int i = 0; i < length; i++) {
                wire.setString(orefs[i]);
             }
@@ -1476,7 +1476,7 @@ namespace InterSystems.Data.CacheClient.Gateway {
          }
 
          connection.outMessage.wire.writeHeader(MESSAGE_DOTNET_OBJECT_CREATED);
-         connection.outMessage.wire.set_Renamed(unregisteredOrefs.Count);
+         connection.outMessage.wire.Set(unregisteredOrefs.Count);
 
          Type typeInMessage = dotNetType;
          if (dotNetType.HasElementType) {
@@ -1525,7 +1525,7 @@ namespace InterSystems.Data.CacheClient.Gateway {
          }
 
          connection.outMessage.wire.writeHeader(MESSAGE_DOTNET_OBJECT_CREATED);
-         connection.outMessage.wire.set_Renamed(unregisteredOrefs.Count);
+         connection.outMessage.wire.Set(unregisteredOrefs.Count);
 
          string dotNetName = TypeMap.getCacheClassName(dotNetType);
          if (convertToUpper) {
@@ -1558,7 +1558,7 @@ namespace InterSystems.Data.CacheClient.Gateway {
          }
 
          connection.outMessage.wire.writeHeader(MESSAGE_DOTNET_OBJECT_CREATED);
-         connection.outMessage.wire.set_Renamed(1);
+         connection.outMessage.wire.Set(1);
 
          string dotNetName = TypeMap.getCacheClassName(dotNetType);
          if (convertToUpper) {
@@ -1837,11 +1837,11 @@ namespace InterSystems.Data.CacheClient.Gateway {
                 this.connection.outMessage.wire.setString(javaName);
                 this.connection.outMessage.wire.setString(cosName);
                 if (text.Length < 16000) {
-                    this.connection.outMessage.wire.set_Renamed(1);
+                    this.connection.outMessage.wire.Set(1);
                     this.connection.outMessage.wire.setString(text);
                 } else {
                     int numberOfFullLines = text.Length / 16000;
-                    this.connection.outMessage.wire.set_Renamed(numberOfFullLines + 1);
+                    this.connection.outMessage.wire.Set(numberOfFullLines + 1);
                     while (text.Length > 16000) {
                         this.connection.outMessage.wire.setString(text.Substring(0, 16000));
                         text = text.Substring(16000);
@@ -1873,7 +1873,7 @@ namespace InterSystems.Data.CacheClient.Gateway {
                 ArrayList fieldlist = getAllFields(obj.GetType());
                 SysList buffer = new SysList(this.connection.inMessage.connection.ConnectionInfo);
                 buffer.writeHeader(Gateway.MESSAGE_FETCH_OBJECT);
-                buffer.set_Renamed(fieldlist.Count);
+                buffer.Set(fieldlist.Count);
                 for (int i = 0; i < fieldlist.Count; i++) {
                     FieldInfo field = (FieldInfo)fieldlist[i];
                     buffer.setString(field.Name);
@@ -1918,19 +1918,19 @@ namespace InterSystems.Data.CacheClient.Gateway {
 
         private void marshalField(SysList wire, object value) {
             if (value == null) {
-                wire.set_Renamed(0);
+                wire.Set(0);
                 wire.setNull();
             } else if (value.GetType().IsArray) {
-                wire.set_Renamed(2);
+                wire.Set(2);
                 marshalArray(wire, value, value.GetType().FullName);
             } else {
                 string name = value.GetType().FullName;
                 if (TypeMap.isDotNetDataType(name)) {
-                    wire.set_Renamed(0);
+                    wire.Set(0);
                     wire.setParameter(value);
                 } else {
                     string oref = getOrefShort(value.GetType().FullName, value);
-                    wire.set_Renamed(1);
+                    wire.Set(1);
                     wire.setString(oref);
                 }
             }
@@ -1942,7 +1942,7 @@ namespace InterSystems.Data.CacheClient.Gateway {
                 return oref;
             }
             connection.outMessage.wire.writeHeader(MESSAGE_DOTNET_OBJECT_CREATED);
-            connection.outMessage.wire.set_Renamed(1);
+            connection.outMessage.wire.Set(1);
             connection.outMessage.wire.setString(TypeMap.getCacheClassName(dotNetType));
             connection.outMessage.send(CONNECT);
             connection.inMessage.readHeader();

@@ -681,7 +681,7 @@ namespace InterSystems.Data.CacheClient.PreParser
 
 			// Parameter info is written for every statement type; the loop stops once
 			// p_nParameterCount placeholders have been recorded.
-			ParamInfo.set_Renamed(p_nParameterCount);
+			ParamInfo.Set(p_nParameterCount);
 			tokens.Reset();
 			nOrdinal = 1;
 			while (tokens.MoveNext())
@@ -691,10 +691,10 @@ namespace InterSystems.Data.CacheClient.PreParser
 					// 99 marks a placeholder made from a literal or NULL, 63 one the user wrote as
 					// "?".
 					if (tokens.Current.m_replaced)
-						ParamInfo.set_Renamed(99);
+						ParamInfo.Set(99);
 					else
-						ParamInfo.set_Renamed(63);
-					ParamInfo.set_Renamed((int)tokens.Current.m_format);
+						ParamInfo.Set(63);
+					ParamInfo.Set((int)tokens.Current.m_format);
 
 					if (nOrdinal++ == p_nParameterCount)
 						break;
