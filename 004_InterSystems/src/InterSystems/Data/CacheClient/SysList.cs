@@ -481,38 +481,38 @@ namespace InterSystems.Data.CacheClient
 		/// the missing high bytes with 0xFF. -1 has no payload at all, and -200 is the single byte
 		/// 0x38.
 		/// </summary>
-		private void stuffNegInt(int value_Renamed)
+		private void stuffNegInt(int value)
 		{
 			int i = m_iLastOffset;
-			if (value_Renamed < -65536)
+			if (value < -65536)
 			{
-				if (value_Renamed < -16777216)
+				if (value < -16777216)
 				{
 					i = makeItem(i, 5);
-					m_aData[i + 4] = (byte)((int)((uint)value_Renamed >> 24));
+					m_aData[i + 4] = (byte)((int)((uint)value >> 24));
 				}
 				else
 				{
 					i = makeItem(i, 4);
 				}
-				m_aData[i + 3] = (byte)((int)((uint)value_Renamed >> 16));
-				m_aData[i + 2] = (byte)((int)((uint)value_Renamed >> 8));
-				m_aData[i + 1] = (byte)value_Renamed;
+				m_aData[i + 3] = (byte)((int)((uint)value >> 16));
+				m_aData[i + 2] = (byte)((int)((uint)value >> 8));
+				m_aData[i + 1] = (byte)value;
 			}
 			else
 			{
-				if (value_Renamed < -256)
+				if (value < -256)
 				{
 					i = makeItem(i, 3);
-					m_aData[i + 2] = (byte)((int)((uint)value_Renamed >> 8));
-					m_aData[i + 1] = (byte)value_Renamed;
+					m_aData[i + 2] = (byte)((int)((uint)value >> 8));
+					m_aData[i + 1] = (byte)value;
 				}
 				else
 				{
-					if (value_Renamed != -1)
+					if (value != -1)
 					{
 						i = makeItem(i, 2);
-						m_aData[i + 1] = (byte)value_Renamed;
+						m_aData[i + 1] = (byte)value;
 					}
 					else
 					{
@@ -528,38 +528,38 @@ namespace InterSystems.Data.CacheClient
 		/// Non-negative ints are sent as the fewest little-endian bytes. 0 has no payload, 255 is
 		/// one byte, and 65536 is three bytes.
 		/// </summary>
-		private void stuffPosInt(int value_Renamed)
+		private void stuffPosInt(int value)
 		{
 			int i = m_iLastOffset;
-			if (value_Renamed > 65535)
+			if (value > 65535)
 			{
-				if (value_Renamed > 16777215)
+				if (value > 16777215)
 				{
 					i = makeItem(i, 5);
-					m_aData[i + 4] = (byte)((int)((uint)value_Renamed >> 24));
+					m_aData[i + 4] = (byte)((int)((uint)value >> 24));
 				}
 				else
 				{
 					i = makeItem(i, 4);
 				}
-				m_aData[i + 3] = (byte)((int)((uint)value_Renamed >> 16));
-				m_aData[i + 2] = (byte)((int)((uint)value_Renamed >> 8));
-				m_aData[i + 1] = (byte)value_Renamed;
+				m_aData[i + 3] = (byte)((int)((uint)value >> 16));
+				m_aData[i + 2] = (byte)((int)((uint)value >> 8));
+				m_aData[i + 1] = (byte)value;
 			}
 			else
 			{
-				if (value_Renamed > 255)
+				if (value > 255)
 				{
 					i = makeItem(i, 3);
-					m_aData[i + 2] = (byte)((int)((uint)value_Renamed >> 8));
-					m_aData[i + 1] = (byte)value_Renamed;
+					m_aData[i + 2] = (byte)((int)((uint)value >> 8));
+					m_aData[i + 1] = (byte)value;
 				}
 				else
 				{
-					if (value_Renamed != 0)
+					if (value != 0)
 					{
 						i = makeItem(i, 2);
-						m_aData[i + 1] = (byte)value_Renamed;
+						m_aData[i + 1] = (byte)value;
 					}
 					else
 					{
@@ -575,90 +575,90 @@ namespace InterSystems.Data.CacheClient
 		/// Picks the byte count for a non-negative long from fixed thresholds. 300 needs 2 bytes
 		/// and 2^32 needs 5. 0 writes only the type byte.
 		/// </summary>
-		private void stuffPosLong(long value_Renamed)
+		private void stuffPosLong(long value)
 		{
 			int i = m_iLastOffset;
-			int len = (value_Renamed > 4294967295L ? (value_Renamed > 281474976710655L ?
-				(value_Renamed > 72057594037927935L ? 8 : 7) : (value_Renamed > 1099511627775L ? 6 : 5)) :
-				(value_Renamed > 65535L ? (value_Renamed > 16777215L ? 4 : 3) :
-				(value_Renamed > 255L ? 2 : (value_Renamed > 0L ? 1 : 0))));
+			int len = (value > 4294967295L ? (value > 281474976710655L ?
+				(value > 72057594037927935L ? 8 : 7) : (value > 1099511627775L ? 6 : 5)) :
+				(value > 65535L ? (value > 16777215L ? 4 : 3) :
+				(value > 255L ? 2 : (value > 0L ? 1 : 0))));
 			i = makeItem(i, len + 1);
 			if (len >= 8)
 			{
-				m_aData[i + 8] = (byte)((long)((ulong)value_Renamed >> 56));
+				m_aData[i + 8] = (byte)((long)((ulong)value >> 56));
 			}
 			if (len >= 7)
 			{
-				m_aData[i + 7] = (byte)((long)((ulong)value_Renamed >> 48));
+				m_aData[i + 7] = (byte)((long)((ulong)value >> 48));
 			}
 			if (len >= 6)
 			{
-				m_aData[i + 6] = (byte)((long)((ulong)value_Renamed >> 40));
+				m_aData[i + 6] = (byte)((long)((ulong)value >> 40));
 			}
 			if (len >= 5)
 			{
-				m_aData[i + 5] = (byte)((long)((ulong)value_Renamed >> 32));
+				m_aData[i + 5] = (byte)((long)((ulong)value >> 32));
 			}
 			if (len >= 4)
 			{
-				m_aData[i + 4] = (byte)((long)((ulong)value_Renamed >> 24));
+				m_aData[i + 4] = (byte)((long)((ulong)value >> 24));
 			}
 			if (len >= 3)
 			{
-				m_aData[i + 3] = (byte)((long)((ulong)value_Renamed >> 16));
+				m_aData[i + 3] = (byte)((long)((ulong)value >> 16));
 			}
 			if (len >= 2)
 			{
-				m_aData[i + 2] = (byte)((long)((ulong)value_Renamed >> 8));
+				m_aData[i + 2] = (byte)((long)((ulong)value >> 8));
 			}
 			if (len >= 1)
 			{
-				m_aData[i + 1] = (byte)value_Renamed;
+				m_aData[i + 1] = (byte)value;
 			}
 
 			m_aData[i] = ITEM_POSINT;
 		}
 
 
-		private void stuffNegLong(long value_Renamed)
+		private void stuffNegLong(long value)
 		{
 			int i = m_iLastOffset;
-			int len = (value_Renamed < -4294967296L ? (value_Renamed < -281474976710656L ?
-				(value_Renamed < -72057594037927936L ? 8 : 7) : (value_Renamed < -1099511627776L ? 6 : 5)) :
-				(value_Renamed < -65536L ? (value_Renamed < -1048576L ? 4 : 3) :
-				(value_Renamed < -256L ? 2 : (value_Renamed < -1L ? 1 : 0))));
+			int len = (value < -4294967296L ? (value < -281474976710656L ?
+				(value < -72057594037927936L ? 8 : 7) : (value < -1099511627776L ? 6 : 5)) :
+				(value < -65536L ? (value < -1048576L ? 4 : 3) :
+				(value < -256L ? 2 : (value < -1L ? 1 : 0))));
 			i = makeItem(i, len + 1);
 			if (len >= 8)
 			{
-				m_aData[i + 8] = (byte)((long)((ulong)value_Renamed >> 56));
+				m_aData[i + 8] = (byte)((long)((ulong)value >> 56));
 			}
 			if (len >= 7)
 			{
-				m_aData[i + 7] = (byte)((long)((ulong)value_Renamed >> 48));
+				m_aData[i + 7] = (byte)((long)((ulong)value >> 48));
 			}
 			if (len >= 6)
 			{
-				m_aData[i + 6] = (byte)((long)((ulong)value_Renamed >> 40));
+				m_aData[i + 6] = (byte)((long)((ulong)value >> 40));
 			}
 			if (len >= 5)
 			{
-				m_aData[i + 5] = (byte)((long)((ulong)value_Renamed >> 32));
+				m_aData[i + 5] = (byte)((long)((ulong)value >> 32));
 			}
 			if (len >= 4)
 			{
-				m_aData[i + 4] = (byte)((long)((ulong)value_Renamed >> 24));
+				m_aData[i + 4] = (byte)((long)((ulong)value >> 24));
 			}
 			if (len >= 3)
 			{
-				m_aData[i + 3] = (byte)((long)((ulong)value_Renamed >> 16));
+				m_aData[i + 3] = (byte)((long)((ulong)value >> 16));
 			}
 			if (len >= 2)
 			{
-				m_aData[i + 2] = (byte)((long)((ulong)value_Renamed >> 8));
+				m_aData[i + 2] = (byte)((long)((ulong)value >> 8));
 			}
 			if (len >= 1)
 			{
-				m_aData[i + 1] = (byte)value_Renamed;
+				m_aData[i + 1] = (byte)value;
 			}
 
 			m_aData[i] = ITEM_NEGINT;
@@ -681,11 +681,11 @@ namespace InterSystems.Data.CacheClient
 			m_aData[i] = ITEM_DOUBLE;
 		}
 
-		protected internal virtual SysList Set(decimal value_Renamed)
+		protected internal virtual SysList Set(decimal value)
 		{
 			lock (this)
 			{
-				if (value_Renamed == new decimal(0))
+				if (value == new decimal(0))
 				{
 					setNull();
 					return this;
@@ -896,29 +896,29 @@ namespace InterSystems.Data.CacheClient
 		/// Method to write output/input parameter to list. This should be used to write input parameter
 		/// list only
 		/// </summary>
-		/// <param name="value_Renamed"></param>
-		protected internal virtual void setParameter(object value_Renamed)
+		/// <param name="value"></param>
+		protected internal virtual void setParameter(object value)
 		{
 			// A null reference and DBNull are both written as the 2-byte null item.
 			lock (this)
 			{
 				// Can not special case undefined values because default
 				// values for parameters are set as undefined.
-				if (value_Renamed == null)
+				if (value == null)
 				{
 					setNull();
 					return;
 				}
-				if (value_Renamed.Equals(System.DBNull.Value))
+				if (value.Equals(System.DBNull.Value))
 				{
 					setNull();
 					return;
 				}
-				if (value_Renamed is string)
+				if (value is string)
 				{
 					// An empty string is sent as one NUL byte so the server sees an empty string
 					// rather than a null. getString maps that form back to String.Empty.
-					if (((string)value_Renamed).Length == 0)
+					if (((string)value).Length == 0)
 					{
 						char[] c1 = { '\x0000' };
 						char[] c = c1;
@@ -928,17 +928,17 @@ namespace InterSystems.Data.CacheClient
 
 					if (cnInfo.isUnicodeServer)
 					{
-						stuffUnicode((string) value_Renamed);
+						stuffUnicode((string) value);
 					}
 					else
 					{
-						stuffAscii((string) value_Renamed);
+						stuffAscii((string) value);
 					}
 					return;
 				}
-				if (value_Renamed is int)
+				if (value is int)
 				{
-					int i = (int) value_Renamed;
+					int i = (int) value;
 					if (i < 0)
 					{
 						stuffNegInt(i);
@@ -949,54 +949,54 @@ namespace InterSystems.Data.CacheClient
 					}
 					return;
 				}
-				if (value_Renamed is double)
+				if (value is double)
 				{
 					// Above protocol 38 a double goes as the 8-byte binary form. Below that it
 					// goes as invariant-culture text such as "1.5".
 					if (cnInfo.protocolVersion > 38)
 					{
-						stuffDouble((double)value_Renamed);
+						stuffDouble((double)value);
 					}
 					else
 					{
-						stuffAscii(Convert.ToString((double) value_Renamed,
+						stuffAscii(Convert.ToString((double) value,
 													NumberFormatInfo.InvariantInfo));
 					}
 					return;
 				}
-				if (value_Renamed is float)
+				if (value is float)
 				{
-					stuffAscii(Convert.ToString((float) (value_Renamed),
+					stuffAscii(Convert.ToString((float) (value),
 												NumberFormatInfo.InvariantInfo));
 					return;
 				}
-				if (value_Renamed is decimal)
+				if (value is decimal)
 				{
-					stuffAscii(Convert.ToString((decimal) value_Renamed,
+					stuffAscii(Convert.ToString((decimal) value,
 												NumberFormatInfo.InvariantInfo));
 					return;
 				}
-				if (value_Renamed is bool)
+				if (value is bool)
 				{
-					Set((bool) value_Renamed);
+					Set((bool) value);
 				}
-				else if (value_Renamed is DateTime)
+				else if (value is DateTime)
 				{
-					setTimestamp((DateTime) value_Renamed);
+					setTimestamp((DateTime) value);
 				}
-				else if (value_Renamed is TimeSpan)
+				else if (value is TimeSpan)
 				{
-					TimeSpan ts = (TimeSpan) value_Renamed;
+					TimeSpan ts = (TimeSpan) value;
 					// Only hours, minutes and seconds are sent, in the form "HH:mm:ss".
 					stuffAscii(ts.Hours.ToString("00") + ":" + ts.Minutes.ToString("00") + ":" + ts.Seconds.ToString("00"));
 				}
-				else if (value_Renamed is byte[])
+				else if (value is byte[])
 				{
-					Set((byte[]) value_Renamed);
+					Set((byte[]) value);
 				}
-				else if (value_Renamed is long)
+				else if (value is long)
 				{
-					long l = (long) value_Renamed;
+					long l = (long) value;
 					if (l < 0)
 					{
 						stuffNegLong(l);
@@ -1006,18 +1006,18 @@ namespace InterSystems.Data.CacheClient
 						stuffPosLong(l);
 					}
 				}
-				else if (value_Renamed is decimal)
+				else if (value is decimal)
 				{
-					Set((decimal) value_Renamed);
+					Set((decimal) value);
 				}
-				else if (value_Renamed is byte)
+				else if (value is byte)
 				{
-					byte b = (byte) value_Renamed;
+					byte b = (byte) value;
 					Set((int) b);
 				}
-				else if (value_Renamed is short)
+				else if (value is short)
 				{
-					short s = (short) value_Renamed;
+					short s = (short) value;
 					if (s < 0)
 					{
 						stuffNegInt(s);
@@ -1027,18 +1027,18 @@ namespace InterSystems.Data.CacheClient
 						stuffPosInt(s);
 					}
 				}
-				else if (value_Renamed is char)
+				else if (value is char)
 				{
-					Set(value_Renamed.ToString());
+					Set(value.ToString());
 				}
-				else if (value_Renamed is SysList)
+				else if (value is SysList)
 				{
-					Set((SysList) value_Renamed);
+					Set((SysList) value);
 				}
 				else
 				{
 					throw new CacheException(new CacheError(
-					   "Type out of range: " + value_Renamed.GetType().FullName, CacheException.TYPE_OOR));
+					   "Type out of range: " + value.GetType().FullName, CacheException.TYPE_OOR));
 				}
 			}
 		}
@@ -1256,26 +1256,26 @@ namespace InterSystems.Data.CacheClient
 			}
 		}
 
-		protected internal virtual void setByte(byte[] value_Renamed)
+		protected internal virtual void setByte(byte[] value)
 		{
 			lock (this)
 			{
-				if (value_Renamed == null)
+				if (value == null)
 				{
 					setNull();
 				}
 				else
 				{
-					Set(value_Renamed);
+					Set(value);
 				}
 			}
 		}
 
-		protected internal virtual void setString(string value_Renamed)
+		protected internal virtual void setString(string value)
 		{
 			lock (this)
 			{
-				Set(value_Renamed);
+				Set(value);
 			}
 		}
 
@@ -1330,17 +1330,17 @@ namespace InterSystems.Data.CacheClient
 		}
 
 
-		protected internal virtual void setBigDecimal(decimal value_Renamed)
+		protected internal virtual void setBigDecimal(decimal value)
 		{
 			lock (this)
 			{
-				if (value_Renamed == new decimal(0))
+				if (value == new decimal(0))
 				{
 					setNull();
 				}
 				else
 				{
-					Set(value_Renamed);
+					Set(value);
 				}
 			}
 		}
@@ -2454,59 +2454,59 @@ namespace InterSystems.Data.CacheClient
 		}
 
 
-		protected internal virtual SysList Set(SysList value_Renamed)
+		protected internal virtual SysList Set(SysList value)
 		{
 			lock (this)
 			{
-				stuffList(value_Renamed);
+				stuffList(value);
 				return this;
 			}
 		}
 
-		protected internal virtual SysList Set(int value_Renamed)
+		protected internal virtual SysList Set(int value)
 		{
 			lock (this)
 			{
-				if (value_Renamed < 0)
+				if (value < 0)
 				{
-					stuffNegInt(value_Renamed);
+					stuffNegInt(value);
 				}
 				else
 				{
-					stuffPosInt(value_Renamed);
+					stuffPosInt(value);
 				}
 				return this;
 			}
 		}
 
-		protected internal virtual SysList Set(long value_Renamed)
+		protected internal virtual SysList Set(long value)
 		{
 			lock (this)
 			{
-				if (value_Renamed < 0)
+				if (value < 0)
 				{
-					stuffNegLong(value_Renamed);
+					stuffNegLong(value);
 				}
 				else
 				{
-					stuffPosLong(value_Renamed);
+					stuffPosLong(value);
 				}
 				return this;
 			}
 		}
 
 
-		protected internal virtual SysList Set(double value_Renamed)
+		protected internal virtual SysList Set(double value)
 		{
 			lock (this)
 			{
 				if (cnInfo.protocolVersion > 38)
 				{
-					stuffDouble(value_Renamed);
+					stuffDouble(value);
 				}
 				else
 				{
-					stuffAscii(Convert.ToString(value_Renamed,
+					stuffAscii(Convert.ToString(value,
 												NumberFormatInfo.InvariantInfo));
 				}
 				return this;
@@ -2799,36 +2799,36 @@ namespace InterSystems.Data.CacheClient
 			}
 		}
 
-		protected internal virtual SysList setParameter(object value_Renamed, object whatever)
+		protected internal virtual SysList setParameter(object value, object whatever)
 		{
 			lock (this)
 			{
-				if (value_Renamed == null)
+				if (value == null)
 				{
 					setNull();
 					return this;
 				}
-				if (value_Renamed is DateTime)
+				if (value is DateTime)
 				{
-					return Set(((DateTime)value_Renamed).ToString("yyyy-MM-dd HH:mm:ss.fffffff", CultureInfo.InvariantCulture));
+					return Set(((DateTime)value).ToString("yyyy-MM-dd HH:mm:ss.fffffff", CultureInfo.InvariantCulture));
 				}
 				if (whatever is int)
 				{
-					if (value_Renamed is System.ValueType)
+					if (value is System.ValueType)
 					{
-						setNumberWithScale((System.ValueType)value_Renamed, (int)whatever);
+						setNumberWithScale((System.ValueType)value, (int)whatever);
 						return this;
 					}
-					if (value_Renamed is string)
+					if (value is string)
 					{
-						setNumberWithScale(Double.Parse((string)value_Renamed), (int)whatever);
+						setNumberWithScale(Double.Parse((string)value), (int)whatever);
 						return this;
 					}
 					throw new CacheException(new CacheError("Type out of range",
 												CacheException.TYPE_OOR));
 				}
 				throw new CacheException(new CacheError("Type out of range " +
-			 value_Renamed.GetType().FullName + " " + whatever.GetType().FullName, CacheException.TYPE_OOR));
+			 value.GetType().FullName + " " + whatever.GetType().FullName, CacheException.TYPE_OOR));
 			}
 		}
 
@@ -2836,13 +2836,13 @@ namespace InterSystems.Data.CacheClient
 		/// <summary>
 		///
 		/// </summary>
-		/// <param name="value_Renamed"></param>
+		/// <param name="value"></param>
 		/// <param name="scale"></param>
-		protected internal virtual void setNumberWithScale(System.ValueType value_Renamed, int scale)
+		protected internal virtual void setNumberWithScale(System.ValueType value, int scale)
 		{
 			lock (this)
 			{
-				Set(Convert.ToDouble(value_Renamed));
+				Set(Convert.ToDouble(value));
 			}
 		}
 
