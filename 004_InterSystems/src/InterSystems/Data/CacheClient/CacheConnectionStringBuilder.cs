@@ -1278,7 +1278,7 @@ namespace InterSystems.Data.CacheClient
         internal int streamType;
         internal int maxStreamSize;
         internal int size;
-        internal int available_Renamed_Field;
+        internal int remaining;
         internal bool closed;
         internal abstract int fetchStream(object b, int off, int len);
         internal abstract void close();
@@ -1297,7 +1297,7 @@ namespace InterSystems.Data.CacheClient
         }
         internal virtual int available()
         {
-            return available_Renamed_Field;
+            return remaining;
         }
     }
 }

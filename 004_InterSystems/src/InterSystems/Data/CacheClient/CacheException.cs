@@ -204,7 +204,7 @@ namespace InterSystems.Data.CacheClient {
 				  size = inMessage.wire.getInt();
 				  // The whole size starts as available; fetchStream and fetchCharacterStream count
 				  // it down.
-				  available_Renamed_Field = size;
+				  remaining = size;
 				}
 			} catch (Exception ex) {
 				throw new CacheException(new CacheError("Error reading stream data: " + ex.Message), connection, ex);
@@ -237,7 +237,7 @@ namespace InterSystems.Data.CacheClient {
 				  // fill in header: stream handle,  total length
 				  streamHandle = inMessage.wire.getByte();
 				  size = inMessage.wire.getInt();
-				  available_Renamed_Field = size;
+				  remaining = size;
 				}
 			} catch (Exception ex) {
 				throw new CacheException(new CacheError("Error reading stream data: " + ex.Message), connection, ex);
@@ -306,14 +306,14 @@ namespace InterSystems.Data.CacheClient {
                 throw new CacheException(new CacheError("This stream object is closed", "08003"));
 
 			// deal with no data left
-			if ((available_Renamed_Field <= 0)  || (maxStreamSize == 0))
+			if ((remaining <= 0)  || (maxStreamSize == 0))
 			 {
 			  s=null;
 			  return -1;
 			 }
 
 			// don't return more bytes then are available.
-			if (len > available_Renamed_Field) len = available_Renamed_Field;
+			if (len > remaining) len = remaining;
 
 			if ((maxStreamSize > 0) && (len > maxStreamSize)) len = maxStreamSize;
 
@@ -334,7 +334,7 @@ namespace InterSystems.Data.CacheClient {
 			// count follows what the server actually sent.
 			int ret = ListUtil.readCharacterStream(buf, out s, off, buf.Length);
 
-			available_Renamed_Field -= ret;
+			remaining -= ret;
 
 			// Only a limited read (nonzero maxStreamSize) counts down its budget; with limit 10
 			// and 4 bytes read, 6 remain.
@@ -351,13 +351,13 @@ namespace InterSystems.Data.CacheClient {
                 throw new CacheException(new CacheError("This stream object is closed", "08003"));
 
  			// deal with no data left
-			if ((available_Renamed_Field <= 0)  || (maxStreamSize == 0))
+			if ((remaining <= 0)  || (maxStreamSize == 0))
 			 {
 			  return -1;
 			 }
 
 			// don't return more bytes then are available.
-			if (len > available_Renamed_Field) len = available_Renamed_Field;
+			if (len > remaining) len = remaining;
 
 			if ((maxStreamSize > 0) && (len > maxStreamSize)) len = maxStreamSize;
 
@@ -376,7 +376,7 @@ namespace InterSystems.Data.CacheClient {
 
 			int ret = ListUtil.readStream(buf, b, off, streamType, sqlType);
 
-			available_Renamed_Field -= ret;
+			remaining -= ret;
 
 			if (maxStreamSize != 0) maxStreamSize -= ret; 
 
@@ -410,7 +410,7 @@ namespace InterSystems.Data.CacheClient {
 				// Dropping the connection means no method that sends may run after close; the
 				// closed check at the top of each reader guards this.
 				connection = null;
-				available_Renamed_Field = 0;
+				remaining = 0;
 				closed = true; // mark it.
 			}
 		}

@@ -23,7 +23,7 @@ namespace InterSystems.Data.CacheClient
 			if (dt == null)
 			{
 				size = -1;
-				available_Renamed_Field = -1;
+				remaining = -1;
 				return;
 			}
 			if (dt is byte[])
@@ -46,7 +46,7 @@ namespace InterSystems.Data.CacheClient
 			{
 				throw new CacheException( new CacheError("error reading stream data " + e.Message, "S1000"), (CacheADOConnection)null, e);
 			}
-			available_Renamed_Field = size;
+			remaining = size;
 		    dataOffset = 0;
 		}
 
@@ -58,12 +58,12 @@ namespace InterSystems.Data.CacheClient
 					throw new CacheException( new CacheError("This stream object is closed", "08003"));
 				// A maxStreamSize of 0 ends reading; a negative value means no limit, since only
 				// positive values cap len.
-				if (available_Renamed_Field <= 0 || maxStreamSize == 0)
+				if (remaining <= 0 || maxStreamSize == 0)
 				{
 					return -1;
 				}
-				if (len > available_Renamed_Field)
-					len = available_Renamed_Field;
+				if (len > remaining)
+					len = remaining;
 
 				if (maxStreamSize > 0 && len > maxStreamSize)
 					len = maxStreamSize;
@@ -73,7 +73,7 @@ namespace InterSystems.Data.CacheClient
 				// The limit counts down per read, so it bounds the total served, not each chunk.
 				if (maxStreamSize != 0)
 					maxStreamSize-=len;
-				available_Renamed_Field-=len;
+				remaining-=len;
 				return len;
 			}
 		}
@@ -88,7 +88,7 @@ namespace InterSystems.Data.CacheClient
 				size = 0;
 				data = null;
 				dataOffset = 0;
-				available_Renamed_Field = 0;
+				remaining = 0;
 				closed = true;
 			}
 		}
