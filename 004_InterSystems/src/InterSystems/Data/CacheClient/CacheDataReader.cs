@@ -35,7 +35,7 @@ namespace InterSystems.Data.CacheClient
 		/// </summary>
 		private int currentRow;
 		private bool closed;
-		private bool isAfterLast_Renamed_Field;
+		private bool isAfterLast;
 		private string cacheResultSetOref;
 		private bool _isClosed;
 		private bool _isRead = false;
@@ -83,7 +83,7 @@ namespace InterSystems.Data.CacheClient
 			recordAffected = -1;
 			currentRow = 0;
 			closed = false;	
-			isAfterLast_Renamed_Field = false;
+			isAfterLast = false;
 			cacheResultSetOref = null;
 			currentColumn = 0;
 		} //init
@@ -175,7 +175,7 @@ namespace InterSystems.Data.CacheClient
 			{		    			
 				if (closed) throw new CacheException(new CacheError("ResultSet closed", "S1000", (int) CacheErrorCode.BadCursor), Connection);
 				// currentRow == 0 means Read has not yet returned a row.
-				if (i < 0 || isAfterLast_Renamed_Field || (currentRow == 0)) 
+				if (i < 0 || isAfterLast || (currentRow == 0)) 
 				{
 					throw new CacheException(new CacheError("Cursor out of range", "S1000", (int) CacheErrorCode.BadCursor), Connection);
 				}
@@ -1424,7 +1424,7 @@ namespace InterSystems.Data.CacheClient
 			{
 				if (command.fetchDone) 
 				{
-					isAfterLast_Renamed_Field = true;
+					isAfterLast = true;
 					return false;
 				}
 				fetchMoreData();
@@ -1432,7 +1432,7 @@ namespace InterSystems.Data.CacheClient
 			}
 			if (command.inMessage.wire.End && command.fetchDone) 
 			{
-				isAfterLast_Renamed_Field = true;
+				isAfterLast = true;
 				return false;
 			}
 			//position to the beginning of the next row
@@ -1474,7 +1474,7 @@ namespace InterSystems.Data.CacheClient
 			{
 				lock(this) 
 				{
-					if (isAfterLast_Renamed_Field)
+					if (isAfterLast)
 						throw new CacheException(new CacheError("Cursor out of range", "S1000", (int) CacheErrorCode.BadCursor), Connection);
 					command.inMessage.wire.resetRow();
 					int rowid = command.inMessage.wire.getInt();
