@@ -1422,10 +1422,10 @@ namespace InterSystems.Data.CacheClient.Gateway {
       }
 
       private string orefRegistryLookup(Object dotNetObject) {
-         IEnumerator enum_Renamed = orefRegistry.Keys.GetEnumerator();
-         while (enum_Renamed.MoveNext()) {
-            if (orefRegistry[enum_Renamed.Current] == dotNetObject) {
-               return (string) enum_Renamed.Current;
+         IEnumerator keys = orefRegistry.Keys.GetEnumerator();
+         while (keys.MoveNext()) {
+            if (orefRegistry[keys.Current] == dotNetObject) {
+               return (string) keys.Current;
             }
          }
          return null;
