@@ -2258,12 +2258,12 @@ namespace InterSystems.Data.CacheClient
 					case "MAXPOOLSIZE":
 					case "MAX POOL SIZE":
 						connectionParams.maxPoolSize = Int32.Parse(val);
-						connectionParams.userMaxPoolSize = true; // Ticket #803
+						connectionParams.userMaxPoolSize = true;
 						continue;
 					case "MINPOOLSIZE":
 					case "MIN POOL SIZE":
 						connectionParams.minPoolSize = Int32.Parse(val);
-						connectionParams.userMinPoolSize = true; // Ticket #803
+						connectionParams.userMinPoolSize = true;
 						continue;
 					case "MULTIPLEACTIVERESULTSETS":
 						throw new System.ArgumentException("Unsupported MULTIPLEACTIVERESULTSETS.");
