@@ -116,7 +116,7 @@ namespace InterSystems.Data.CacheClient
 					case (int)SQLTypes.LONGVARCHAR: 
 						// Stream type 0 is the ASCII form; getBinaryStream uses 1 for the same
 						// long types.
-						return (CacheInputStream)getStream(i, 0, SQLType); 
+						return (CacheInputStream)getStream(i, StreamBase.ASCII_INPUT_STREAM, SQLType); 
 					case (int)SQLTypes.VARBINARY:
 					case (int)SQLTypes.VARCHAR:
 						return new CacheInputStream((byte[])this.internalGetBytes(i), 0, SQLType, command.inMessage.wire.MaxFieldSize);
@@ -153,7 +153,7 @@ namespace InterSystems.Data.CacheClient
 				{
 					case (int)SQLTypes.LONGVARBINARY: 
 					case (int)SQLTypes.LONGVARCHAR: 
-						return (CacheInputStream)getStream(i, 1, SQLType);
+						return (CacheInputStream)getStream(i, StreamBase.BINARY_INPUT_STREAM, SQLType);
 					case (int)SQLTypes.VARBINARY:
 						return new CacheInputStream((byte[])this.internalGetBytes(i), 1, SQLType, command.inMessage.wire.MaxFieldSize);
 					default:
@@ -288,7 +288,7 @@ namespace InterSystems.Data.CacheClient
 				}
 				// Stream type codes used here: 3 character large object, 2 binary large object, 4
 				// character reader, and anything else a byte input stream (0 ASCII, 1 binary).
-				if (streamType == 3)
+				if (streamType == StreamBase.CLOB)
 				{
 					CacheClob clob = new CacheClob(command.Connection, oref, command.serverCursorNumber, streamType, sqlType);
 					if (clob.Null) 
@@ -298,7 +298,7 @@ namespace InterSystems.Data.CacheClient
 					}
 					return clob;
 				}
-				else if (streamType == 2)
+				else if (streamType == StreamBase.BLOB)
 				{
 					CacheBlob blob = new CacheBlob(command.Connection, oref, command.serverCursorNumber, streamType, sqlType);
 					if (blob.Null) 
@@ -308,7 +308,7 @@ namespace InterSystems.Data.CacheClient
 					}
 					return blob;
 				}
-				else if (streamType == 4)
+				else if (streamType == StreamBase.READER)
 				{
 					CacheReader reader = new CacheReader(command.Connection, oref, command.serverCursorNumber, sqlType, command.inMessage.wire.MaxFieldSize);
 					if (reader.isNull()) 
@@ -343,7 +343,7 @@ namespace InterSystems.Data.CacheClient
 				{
 					case (int)SQLTypes.LONGVARBINARY: 
 					case (int)SQLTypes.LONGVARCHAR: 
-						return (CacheReader)getStream(i, 4, SQLType);
+						return (CacheReader)getStream(i, StreamBase.READER, SQLType);
 					case (int)SQLTypes.VARBINARY:
 					case (int)SQLTypes.VARCHAR:
 						// Short character and binary columns have no server stream, so the reader
@@ -415,7 +415,7 @@ namespace InterSystems.Data.CacheClient
 				switch (SQLType) 
 				{
 					case (int)SQLTypes.LONGVARCHAR: 
-						return (char[])getStream(i, 3, -1); 
+						return (char[])getStream(i, StreamBase.CLOB, -1); 
 					default:
 						throw new CacheException(new CacheError("Restricted data type attribute violation", "07006", (int)CacheErrorCode.RestrictedType), Connection);
 				}
@@ -481,7 +481,7 @@ namespace InterSystems.Data.CacheClient
 				switch (SQLType) 
 				{	
 					case (int)SQLTypes.LONGVARBINARY: 
-						return (byte[])getStream(i, 2, (int)SQLTypes.LONGVARBINARY);
+						return (byte[])getStream(i, StreamBase.BLOB, (int)SQLTypes.LONGVARBINARY);
 					default:
 						throw new CacheException(new CacheError("Restricted data type attribute violation", "07006", (int)CacheErrorCode.RestrictedType), Connection);
 				}
@@ -761,7 +761,7 @@ namespace InterSystems.Data.CacheClient
 				switch (SQLType) 
 				{
 					case (int)SQLTypes.LONGVARBINARY:
-						CacheInputStream inStream = (CacheInputStream)getStream(i, 1, metaData.type);
+						CacheInputStream inStream = (CacheInputStream)getStream(i, StreamBase.BINARY_INPUT_STREAM, metaData.type);
 						return (inStream != null) ? inStream.toByte() : null;
 					case (int)SQLTypes.LONGVARCHAR:
 						throw new CacheException(new CacheError("Restricted data type attribute violation", "07006", (int) CacheErrorCode.RestrictedType), Connection);
@@ -1215,7 +1215,7 @@ namespace InterSystems.Data.CacheClient
 			switch (SQLType) 
 			{
 				case (int)SQLTypes.LONGVARCHAR: 
-					CacheReader reader = (CacheReader)getStream(i, 4, metaData.type);
+					CacheReader reader = (CacheReader)getStream(i, StreamBase.READER, metaData.type);
 					if (reader == null) return DBNull.Value;
 					// A zero-length stream yields an empty string without reading.
 					if (reader.stream.size ==0) return string.Empty;
@@ -1223,7 +1223,7 @@ namespace InterSystems.Data.CacheClient
 					reader.Read(out str, 0, reader.stream.size);
 					return str;
 				case (int)SQLTypes.LONGVARBINARY: 
-					CacheInputStream inStream = (CacheInputStream)getStream(i, 1, metaData.type);
+					CacheInputStream inStream = (CacheInputStream)getStream(i, StreamBase.BINARY_INPUT_STREAM, metaData.type);
 					return (inStream != null) ? (object)inStream.toUnicodeString() : DBNull.Value;
 				default: 
 					checkAndPosition(i);					
@@ -1250,7 +1250,7 @@ namespace InterSystems.Data.CacheClient
 			Descriptor metaData = (Descriptor)command.columns[i];
 			if (metaData.type == ((int)SQLTypes.LONGVARCHAR)) 
 			{
-				CacheReader reader = (CacheReader)getStream(i, 4, metaData.type);
+				CacheReader reader = (CacheReader)getStream(i, StreamBase.READER, metaData.type);
 				if (reader == null)
 					return DBNull.Value;
 				if (reader.stream.size == 0)

@@ -97,7 +97,7 @@ namespace InterSystems.Data.CacheClient
 			int offset = 0, r, expectedLen = length;
 			// Type 4 reads characters from a StreamReader; any other type reads bytes from a
 			// Stream.
-			if (streamType == 4)
+			if (streamType == READER)
 			{
 				StreamReader rd = (StreamReader)x;
 				char[] tempc = new char[length];
