@@ -349,7 +349,7 @@ namespace InterSystems.Data.CacheClient
         {
             // Values are always stored under the enum member's name, never under the alias the
             // caller used.
-            return base[((Keywords)index).ToString()];
+            return base[index.ToString()];
         }
 
         /// <summary>
@@ -368,7 +368,7 @@ namespace InterSystems.Data.CacheClient
             // entry.
             if (_keywords.TryGetValue(keyword, out index))
             {
-                return base.Remove(((Keywords)index).ToString());
+                return base.Remove(index.ToString());
             }
             else
             {
@@ -382,7 +382,7 @@ namespace InterSystems.Data.CacheClient
         private void Reset(Keywords index)
         {
 
-            switch ((Keywords)index)
+            switch (index)
             {
                 case Keywords.ApplicationName:
                     // Each default is written through its typed property, so the same range checks
@@ -521,7 +521,7 @@ namespace InterSystems.Data.CacheClient
             {
                 // A recognised alias is looked up under the enum member's name, and returns false
                 // when no value is stored there.
-                return base.TryGetValue(((Keywords)index).ToString(), out value);
+                return base.TryGetValue(index.ToString(), out value);
             }
             else return base.TryGetValue(keyword, out value);
         }
@@ -564,7 +564,7 @@ namespace InterSystems.Data.CacheClient
                     // A null value means remove the setting rather than store null.
                     if (value != null)
                     {
-                        switch ((Keywords)index)
+                        switch (index)
                         {
                             case Keywords.ApplicationName:
                             case Keywords.CurrentLanguage:
@@ -577,14 +577,14 @@ namespace InterSystems.Data.CacheClient
                                 // Every alias is stored under the enum member's name, so "Uid",
                                 // "User Id" and "Usr" all share the single "User" entry, and reads
                                 // through any alias see the same value.
-                                base[((Keywords)index).ToString()] = ConvertToString(value);
+                                base[index.ToString()] = ConvertToString(value);
                                 break;
 
                             case Keywords.ConnectionReset:
                             case Keywords.Pooling:
                             case Keywords.Ssl:
                             case Keywords.TcpNoDelay:
-                                base[((Keywords)index).ToString()] = ConvertToBoolean(value);
+                                base[index.ToString()] = ConvertToBoolean(value);
                                 break;
 
                             case Keywords.ConnectionLifetime:
@@ -597,7 +597,7 @@ namespace InterSystems.Data.CacheClient
                             case Keywords.ReceiveTimeout:
                             case Keywords.SoSndBuf:
                             case Keywords.SoRcvBuf:
-                                base[((Keywords)index).ToString()] = ConvertToInt32(value);
+                                base[index.ToString()] = ConvertToInt32(value);
                                 break;
 
                             case Keywords.IsolationLevel:
@@ -613,16 +613,16 @@ namespace InterSystems.Data.CacheClient
                                     // ReadUncommitted and ReadCommitted. Any other number throws
                                     // NotSupportedException, while an unknown name throws
                                     // ArgumentException.
-                                    if (code == 256 || code == 4096) base[((Keywords)index).ToString()] = (IsolationLevel)(code);
+                                    if (code == 256 || code == 4096) base[index.ToString()] = (IsolationLevel)(code);
                                     else throw new NotSupportedException("Invalid value for IsolationLevel!");
                                 }
                                 else switch (value.ToString().ToUpper())
                                     {
                                         case "READCOMMITTED":
-                                            base[((Keywords)index).ToString()] = IsolationLevel.ReadCommitted;
+                                            base[index.ToString()] = IsolationLevel.ReadCommitted;
                                             break;
                                         case "READUNCOMMITTED":
-                                            base[((Keywords)index).ToString()] = IsolationLevel.ReadUncommitted;
+                                            base[index.ToString()] = IsolationLevel.ReadUncommitted;
                                             break;
                                         default:
                                             throw new ArgumentException("Invalid value for IsolationLevel!");
@@ -641,7 +641,7 @@ namespace InterSystems.Data.CacheClient
                         // Removing by the canonical name drops the value whatever alias set it.
                         // The second Remove also clears an entry stored under the alias spelling
                         // itself.
-                        base.Remove(((Keywords)index).ToString());
+                        base.Remove(index.ToString());
                         base.Remove(keyword);
 
                     }

@@ -435,7 +435,7 @@ namespace InterSystems.Data.CacheClient
 			lock(this) 
 			{
 				checkAndPosition(i);
-				return (DateTime)command.inMessage.wire.getDate(cal);
+				return command.inMessage.wire.getDate(cal);
 			}
 		}
 
@@ -463,7 +463,7 @@ namespace InterSystems.Data.CacheClient
 			lock(this) 
 			{
 				checkAndPosition(i);
-				return (DateTime)command.inMessage.wire.getTimestamp(cal);
+				return command.inMessage.wire.getTimestamp(cal);
 			}
 		}
 

@@ -529,7 +529,7 @@ namespace InterSystems.Data.CacheClient
     {
       get
       {
-        return (int) size;
+        return size;
       }
       set
       {
@@ -562,7 +562,7 @@ namespace InterSystems.Data.CacheClient
           }
           else if (_userSpecifiedSize) 
           {
-            size = (int) value;
+            size = value;
           }
         }
       }

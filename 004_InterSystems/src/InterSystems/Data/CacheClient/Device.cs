@@ -228,7 +228,7 @@ namespace InterSystems.Data.CacheClient
                     // forever.
                     ReceiveTimeout = connectionParams.connectionTimeout;
                     //  To invoke native kernel socket keep-alive feature
-                    socket.Client.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.KeepAlive, (int)1);
+                    socket.Client.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.KeepAlive, 1);
                 }
             }
             catch (System.Exception e)

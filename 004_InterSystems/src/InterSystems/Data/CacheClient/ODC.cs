@@ -24,7 +24,7 @@ namespace InterSystems.Data.CacheClient {
 		internal static Exception ConnectionStringTooLong() {
 			// The 1024 is only a format argument for the message. This method enforces no length
 			// limit itself.
-			return ADP.Argument(Res.GetString(GetCultureInfo(), "CacheConnection_ConnectionStringTooLong", (int) 1024));
+			return ADP.Argument(Res.GetString(GetCultureInfo(), "CacheConnection_ConnectionStringTooLong", 1024));
 		}
 
 		/// <summary>

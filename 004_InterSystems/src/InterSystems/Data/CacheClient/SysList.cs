@@ -274,7 +274,7 @@ namespace InterSystems.Data.CacheClient
 						Array.Copy(m_aData, off, m_aData, off + len + 3, m_iLength - off);
 					}
 					m_iLength += len + 3;
-					m_aData[off] = (byte)0;
+					m_aData[off] = 0;
 					m_aData[off + 1] = (byte)len;
 					m_aData[off + 2] = (byte)(len >> 8);
 					m_iLastIndex += 1;
@@ -294,13 +294,13 @@ namespace InterSystems.Data.CacheClient
 						Array.Copy(m_aData, off, m_aData, off + len + 7, m_iLength - off);
 					}
 					m_iLength += len + 7;
-					m_aData[off] = (byte)0;
-					m_aData[off + 1] = (byte)0;
-					m_aData[off + 2] = (byte)0;
+					m_aData[off] = 0;
+					m_aData[off + 1] = 0;
+					m_aData[off + 2] = 0;
 					m_aData[off + 3] = (byte)len;
 					m_aData[off + 4] = (byte)(len >> 8);
 					m_aData[off + 5] = (byte)(len >> 16);
-					m_aData[off + 6] = (byte)0;
+					m_aData[off + 6] = 0;
 					m_iLastIndex += 1;
 					m_iLastOffset += len + 7;
 					return off + 7;
@@ -1961,7 +1961,7 @@ namespace InterSystems.Data.CacheClient
 								 (m_len == 8 && m_aData[m_pos + 7] > 0))
 							? ((grabPosLong(m_pos, m_len) == 0) ? false : true)
 							: !grabBigInteger(m_pos, m_len, false).Equals(
-									decimal.Parse((String)"0",
+									decimal.Parse("0",
 												   System.Globalization.NumberStyles.Any))
 						);
 					case ITEM_NEGINT:
@@ -2934,20 +2934,20 @@ namespace InterSystems.Data.CacheClient
 		{
 			lock (this)
 			{
-				m_aData[0] = (byte)0;
-				m_aData[1] = (byte)0;
-				m_aData[2] = (byte)0;
-				m_aData[3] = (byte)0;
-				m_aData[4] = (byte)0;
-				m_aData[5] = (byte)0;
-				m_aData[6] = (byte)0;
-				m_aData[7] = (byte)0;
-				m_aData[8] = (byte)0;
-				m_aData[9] = (byte)0;
-				m_aData[10] = (byte)0;
-				m_aData[11] = (byte)0;
-				m_aData[12] = (byte)0;
-				m_aData[13] = (byte)0;
+				m_aData[0] = 0;
+				m_aData[1] = 0;
+				m_aData[2] = 0;
+				m_aData[3] = 0;
+				m_aData[4] = 0;
+				m_aData[5] = 0;
+				m_aData[6] = 0;
+				m_aData[7] = 0;
+				m_aData[8] = 0;
+				m_aData[9] = 0;
+				m_aData[10] = 0;
+				m_aData[11] = 0;
+				m_aData[12] = 0;
+				m_aData[13] = 0;
 				m_iLastOffset = 14;
 				m_iLength = 14;
 			}
@@ -3416,7 +3416,7 @@ namespace InterSystems.Data.CacheClient
 						{
 							int ch = (int)charBuffer[i];
 							bytesLeft = ListUtil.getUTFBytes((char)ch, m_aData,
-									m_iLastOffset, (int)(m_aData.Length - m_iLastOffset));
+									m_iLastOffset, m_aData.Length - m_iLastOffset);
 							totalBytes += bytesLeft;
 							m_iLastOffset += bytesLeft;
 							if (bytesLeft <= 0)
@@ -3488,7 +3488,7 @@ namespace InterSystems.Data.CacheClient
 						{
 							int ch = (int)charBuffer[i];
 							bytesLeft = ListUtil.getUTFBytes((char)ch, m_aData,
-									m_iLastOffset, (int)(m_aData.Length - m_iLastOffset));
+									m_iLastOffset, m_aData.Length - m_iLastOffset);
 							totalBytes += bytesLeft;
 							m_iLastOffset += bytesLeft;
 							if (bytesLeft <= 0)
@@ -3592,7 +3592,7 @@ namespace InterSystems.Data.CacheClient
 			{
 				// Reads UTF-8 text up to the next zero byte and steps past that terminator.
 				// CharLen must be at least the decoded length.
-				int nullValueIndex = (int)Array.IndexOf(m_aData, Convert.ToByte(0), m_iLastOffset);
+				int nullValueIndex = Array.IndexOf(m_aData, Convert.ToByte(0), m_iLastOffset);
 				int numBytes = nullValueIndex - m_iLastOffset;
 				convString = Encoding.UTF8.GetString(m_aData, m_iLastOffset, numBytes);
 				Array.Copy(convString.ToCharArray(), charArr, convString.Length);

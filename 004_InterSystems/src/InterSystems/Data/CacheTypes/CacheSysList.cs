@@ -112,7 +112,7 @@ namespace InterSystems.Data.CacheTypes
 				if (buffer.Length - byteSize >= elemTotalSize) return;
 
 				// Resize the buffer
-				int newSize = (int) Math.Max(buffer.Length, elemTotalSize) + buffer.Length;
+				int newSize = Math.Max(buffer.Length, elemTotalSize) + buffer.Length;
 				byte [] newBuffer = new byte[newSize];
 
 				Array.Copy(buffer, newBuffer, byteSize);
@@ -155,7 +155,7 @@ namespace InterSystems.Data.CacheTypes
 		private void PutElemInfo(SysListType elemType, int elemSize) {
 			if (elemType == SysListType.UNDEF) {
 				Extend(1);
-				WriteByte((byte) 0x01);
+				WriteByte(0x01);
 			} else {
 				// Short form: one length byte counting itself, the type byte and the data; e.g. 3
 				// data bytes give a length byte of 5.
@@ -168,7 +168,7 @@ namespace InterSystems.Data.CacheTypes
 					int codedElemSize = elemSize + 1;
 
 					Extend(elemSize + 4);
-					WriteByte((byte) 0x00);
+					WriteByte(0x00);
 					WriteByte( (byte) (codedElemSize & 0xFF));
 					WriteByte( (byte) ((codedElemSize & 0xFF00) >> 8));
 				} else {
@@ -296,7 +296,7 @@ namespace InterSystems.Data.CacheTypes
 				AddNull();
 				return;
 			} else {
-				SysListType elemType = (SysListType) ((val < 0) ? SysListType.NEGINT : SysListType.POSINT);
+				SysListType elemType = (val < 0) ? SysListType.NEGINT : SysListType.POSINT;
 				byte valSize = GetIntByteSize((long) val);
 
 				PutElemInfo(elemType, valSize);
@@ -352,7 +352,7 @@ namespace InterSystems.Data.CacheTypes
 				// expSizeInSysList
 				PutElemInfo(isNeg ? SysListType.NEGDEC : SysListType.POSDEC, valSize + 1);
 				WriteByte((byte) expSizeInSysList);
-				WriteLEInt((long) val2, valSize);
+				WriteLEInt(val2, valSize);
 
 				count++;
 			}

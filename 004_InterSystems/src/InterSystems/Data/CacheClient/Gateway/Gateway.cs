@@ -101,7 +101,7 @@ namespace InterSystems.Data.CacheClient.Gateway {
         "; Pooling = False; Application Name = DotNetGatewaySS; Tcp Nodelay = True;"+
         "User = ;Password = ;Namespace =  ; ReceiveTimeout = 0; Connection Timeout = 0;";
         connection = new CacheConnection(parms);
-        connection.device = new Device((CacheADOConnection)connection, sock);
+        connection.device = new Device(connection, sock);
         connection.outMessage = new OutStream(connection);
         connection.inMessage = new InStream(connection);
         disableOutputRedirect = false;

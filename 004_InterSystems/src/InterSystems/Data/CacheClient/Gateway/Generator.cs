@@ -143,7 +143,7 @@ namespace InterSystems.Data.CacheClient.Gateway
 			int index;
 			for (index = 0; index < fields.Length; index++)
 			{
-				FieldInfo field = (FieldInfo) fields[index];
+				FieldInfo field = fields[index];
 				
 				if (field.IsStatic && field.IsLiteral)
 				{

@@ -123,7 +123,7 @@ namespace InterSystems.Data.CacheClient.PreParser
         for (int i = 0; i < index; i++)
           node = node.Next;
 
-        return (Token)node.Value;
+        return node.Value;
       }
 
       set
