@@ -293,18 +293,9 @@ namespace InterSystems.Data.CacheTypes
             if (myVal == null)
                 return (temp.Value == null);
             // Compares the bytes, so two separate arrays with the same bytes count as equal here.
-            return SameBytes(myVal, temp.Value);
+            return MsgIOCmn.Equal(myVal, temp.Value);
         }
         throw invalidComparisonException;
-    }
-    private static bool SameBytes(byte[] a, byte[] b)
-    {
-        if (b == null || a.Length != b.Length)
-            return false;
-        for (int i = 0; i < a.Length; i++)
-            if (a[i] != b[i])
-                return false;
-        return true;
     }
     internal override bool EqualsToReturnValue(CacheReturnValue val)
     {
