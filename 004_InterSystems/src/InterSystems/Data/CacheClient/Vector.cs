@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 
 namespace InterSystems.Data.CacheClient
 {
@@ -43,21 +42,6 @@ namespace InterSystems.Data.CacheClient
 		/// Accessor methods for vector buffer
 		/// </summary>
 		public byte[] Value { get { return buf; } }
-
-		/// <summary>
-		/// Reads at least given bytes from the stream 
-		/// and puts it inside vector buffer
-		/// </summary>
-		/// <param name="input">Stream to read data from</param>
-		/// <param name="size">How many bytes of data to read</param>
-		/// <returns>Number of bytes read</returns>
-		public int Read(Stream input, int size)
-		{
-			Expand(size);
-			// Stream.Read may return fewer than size bytes, and 0 at end of stream; callers must
-			// check the count.
-			return input.Read(buf,0,size);
-		}
 
 		private byte[] buf; // "vector" which holds data
 
