@@ -80,7 +80,6 @@ namespace InterSystems.Data.CacheClient
 		/// </summary>
 		private void init()
 		{
-			recordAffected = -1;
 			currentRow = 0;
 			closed = false;	
 			isAfterLast = false;
@@ -1363,9 +1362,7 @@ namespace InterSystems.Data.CacheClient
 		{
 			// Clears row and column state before the command moves to the next result.
 			// getFieldCount then resets currentColumn to the new column count.
-			int affected = recordAffected;
 			init();
-			recordAffected = affected;
 			schemaTable = null;
 			bool more = command.getMoreResults(1);
 			this.getFieldCount();
