@@ -366,8 +366,7 @@ namespace InterSystems.Data.CacheTypes
           throw new System.InvalidOperationException();
         }
         //num of whole days since Jan 1 1900
-        long t_diff = this.m_value.Ticks - m_BaseDate.Ticks;
-        return (t_diff >= 0 ? t_diff : t_diff - CacheTicksPerDay + 1) / CacheTicksPerDay;
+        return (this.m_value.Date.Ticks - m_BaseDate.Ticks) / CacheTicksPerDay;
       }
     }
 
