@@ -60,9 +60,7 @@ namespace InterSystems.Data.CacheClient
 			{
                 try 
                 {
-                    int byteCount = connection.device.inputStream.Read(header, 0, 14);
-                    for (int got = byteCount; byteCount > 0 && got < 14; got += byteCount)
-                        byteCount = connection.device.inputStream.Read(header, got, 14 - got);
+                    int byteCount = readHeaderBytes();
                     if(byteCount == 0) 
                     {
                         connection.Close(false);    // leave the connection open since it will
@@ -290,9 +288,7 @@ namespace InterSystems.Data.CacheClient
 				wire.resetRead();
 				while(highBit != 0) 
 				{
-					int byteCount = connection.device.inputStream.Read(header, 0, 14);
-					for (int got = byteCount; byteCount > 0 && got < 14; got += byteCount)
-						byteCount = connection.device.inputStream.Read(header, got, 14 - got);
+					int byteCount = readHeaderBytes();
 					if(byteCount == 0)
 						throw new System.Exception("Server closed communication device");
 		
@@ -308,6 +304,18 @@ namespace InterSystems.Data.CacheClient
 				// Byte 13 is treated as an ASCII digit, so '2' returns 2.
 				return header[13] - '0';
 			}
+		}
+
+		/// <summary>
+		/// Reads the 14 header bytes, which may arrive in several pieces; returns 0 when the server
+		/// closed the device before all of them arrived.
+		/// </summary>
+		private int readHeaderBytes()
+		{
+			int byteCount = connection.device.inputStream.Read(header, 0, 14);
+			for (int got = byteCount; byteCount > 0 && got < 14; got += byteCount)
+				byteCount = connection.device.inputStream.Read(header, got, 14 - got);
+			return byteCount;
 		}
 
 		private void invalidMessageReceived()
