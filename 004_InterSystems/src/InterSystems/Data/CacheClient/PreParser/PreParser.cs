@@ -764,14 +764,6 @@ namespace InterSystems.Data.CacheClient.PreParser
 					// parameter list.
 					p_SB.Append(token.Lexeme); // Space separation allows comments between CALL and procedure name
 
-					if (!tokens.Clone().MoveNext())
-						{
-						if (bHasReturn && p_Parameters.Count == 0)
-							p_Parameters.Insert(0, new CacheParameter(PARAM_MODE.RETURN_VALUE));
-						p_eStmtType = bHasReturn ? STMT_TYPE.CALL_HAS_RETURN_VALUE : STMT_TYPE.CALL;
-						fCallOK = true;
-						}
-
 					if (tokens.MoveNext())					
 						{
 						token = tokens.Current;
@@ -892,6 +884,13 @@ namespace InterSystems.Data.CacheClient.PreParser
 						p_eStmtType = bHasReturn ? STMT_TYPE.CALL_HAS_RETURN_VALUE : STMT_TYPE.CALL;
 						fCallOK = true;
 						}        // if (tokens.MoveNext())				
+					else
+						{
+						if (bHasReturn && p_Parameters.Count == 0)
+							p_Parameters.Insert(0, new CacheParameter(PARAM_MODE.RETURN_VALUE));
+						p_eStmtType = bHasReturn ? STMT_TYPE.CALL_HAS_RETURN_VALUE : STMT_TYPE.CALL;
+						fCallOK = true;
+						}
 					} 
 				} // if CALL
 
