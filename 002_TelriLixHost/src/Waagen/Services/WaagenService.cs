@@ -147,6 +147,7 @@ namespace TelriLix.Host.Waagen.Services
             res.SessionKey = string.Empty;
             res.Fehlercode = ErrorCodes.LOGIN_FAILED;
 
+            bool ok = true;
             try
             {
                 if (ctx != null)
@@ -158,25 +159,23 @@ namespace TelriLix.Host.Waagen.Services
                     // Hole Terminalwaage aus dem Loader
                     TerminalWaage oTerminalWaage =
                             TerminalWaage.CreateInstance(terminalOid);
-                    bool ok = oTerminalWaage != null;
+                    ok = oTerminalWaage != null;
                     // Prüfe, ob Terminal Waage erzeugt wurde
                     if (ok)
                     {
                         ok = this.mgr.AddTerminalWaage(ctx.SessionKey, oTerminalWaage);
-                    }
-
-                    // Prüfe, ob die Waage dem Terminal zugeordnet werden konnte.
-                    if (!ok)
-                    {
-                        res.Fehlercode = ErrorCodes.WAAGE_INUSE;
-                        res.SessionKey = string.Empty;
-                        SessionMgr.Logout(ctx.SessionKey);
                     }
                 }
             }
             catch (Exception Ex)
             {
                 SysLog.LogException("Fehler bei UseWaage", Ex);
+                ok = false;
+            }
+
+            // Prüfe, ob die Waage dem Terminal zugeordnet werden konnte.
+            if (!ok)
+            {
                 res.Fehlercode = ErrorCodes.WAAGE_INUSE;
                 res.SessionKey = string.Empty;
                 SessionMgr.Logout(ctx.SessionKey);
