@@ -886,7 +886,7 @@ namespace Dalvorio.Basic.Util
 					op = Expression.Operator.Addition;
 				}
 			}
-			else if (posminus > 0 && NumberUtils.IsNumeric(expression.Substring(posminus - 1, 1))) // Subtraktion nicht "-" Vorzeichen!!!
+			else if (posminus > 0) // Subtraktion nicht "-" Vorzeichen!!!
 			{
 				left = expression.Substring(0, posminus);
 				leftExpression = ParseExpression(left);
