@@ -262,10 +262,11 @@ namespace Dalvorio.Basic.Util
 
 				// Digit runs of different length order by length, so "A2" sorts before "A12";
 				// other characters compare one at a time with culture rules.
-				if (char.IsDigit(stra[i]) && char.IsDigit(strb[i]) && DigitRunLength(stra, i) != DigitRunLength(strb, i))
+				if (char.IsDigit(stra[i]) && char.IsDigit(strb[i]))
 				{
 					ret = DigitRunLength(stra, i).CompareTo(DigitRunLength(strb, i));
-					break;
+					if (ret != 0)
+						break;
 				}
 				ret = tStra.CompareTo(tStrb);
 				if (ret != 0)
