@@ -95,17 +95,18 @@ namespace Dalvorio.Controls.Line
 				
 					PointF sp, ep;
 			
+					// The line is drawn one pixel in from the edge (at the edge when the control is
+					// one pixel thin), along the long side of the control.
+					float inset = lineHeight < 2 ? 0 : 1;
 					if(IsVertical)
 					{
-						// The line is drawn one pixel in from the edge (at the edge when the control is
-						// one pixel thin), along the long side of the control.
-						sp = new PointF(lineHeight < 2 ? 0 : 1, 0);
-						ep = new PointF(lineHeight < 2 ? 0 : 1, this.Height);
+						sp = new PointF(inset, 0);
+						ep = new PointF(inset, this.Height);
 					}
 					else
 					{
-						sp = new PointF(0, lineHeight < 2 ? 0 : 1);
-						ep = new PointF(this.Width, lineHeight < 2 ? 0 : 1);
+						sp = new PointF(0, inset);
+						ep = new PointF(this.Width, inset);
 					}
 						
 					e.Graphics.DrawLine(pen,sp,ep);
