@@ -24,9 +24,9 @@ namespace TelriLix.Host.Tests
 		}
 
 		[TestMethod]
-		public void LoginDalvorioBenutzer_takes_a_128_character_password_as_its_hash_and_refuses_inactive_users()
+		public void LoginDalvorioBenutzer_refuses_the_stored_hash_given_as_password_and_inactive_users()
 		{
-			Assert.AreEqual("2", auth.LoginDalvorioBenutzer("amuster", StringUtils.CreateSHA512Hash("geheim")).BenutzerId);
+			Assert.IsNull(auth.LoginDalvorioBenutzer("amuster", StringUtils.CreateSHA512Hash("geheim")));
 			Assert.IsNull(auth.LoginDalvorioBenutzer("amuster", StringUtils.CreateSHA512Hash("falsch")));
 			Assert.IsNull(auth.LoginDalvorioBenutzer("calt", "alt"));
 			Assert.IsTrue(auth.LoginDalvorioBenutzer("support", "support").BenutzerIsSupport);

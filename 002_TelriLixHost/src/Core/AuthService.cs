@@ -112,18 +112,7 @@ namespace TelriLix.Host.Core
                         binf.Sprache = CacheUtils.GetStringField(ben.Sprachcode);
                         if (ben.Aktiv.Value)
                         {
-                            string pwd = string.Empty;
-                            //passwort of length 128 is taken as hash
-                            //else it is hashed before the compare
-
-                            if (passwort.Length == 128)
-                            {
-                                pwd = passwort;
-                            }
-                            else
-                            {
-                                pwd = StringUtils.CreateSHA512Hash(passwort);
-                            }
+                            string pwd = StringUtils.CreateSHA512Hash(passwort);
 
 
                             if (ben.Passwort.CompareTo(pwd) == 0)
