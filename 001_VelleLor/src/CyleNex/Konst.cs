@@ -215,19 +215,19 @@ namespace CyleNex
             CacheConnection.AddClientTypeDescr (ServerClassName, typeof(Konst));
 
         // Class Method SitzungsprotAnzeigetypAktuelles
-            CheckSumMethodDict.Add ("SitzungsprotAnzeigetypAktuelles", 4853);
+            CheckSumMethodDict.Add ("SitzungsprotAnzeigetypAktuelles", 54433);
 
         // Class Method SitzungsprotAnzeigetypProtokoll
-            CheckSumMethodDict.Add ("SitzungsprotAnzeigetypProtokoll", 40977);
+            CheckSumMethodDict.Add ("SitzungsprotAnzeigetypProtokoll", 54433);
 
         // Class Method SitzungsprotAnzeigetypVorheriges
             CheckSumMethodDict.Add ("SitzungsprotAnzeigetypVorheriges", 54433);
 
         // Class Method %ClassName
-            CheckSumMethodDict.Add ("%ClassName", 54433);
+            CheckSumMethodDict.Add ("%ClassName", 4853);
 
         // Class Method %IsA
-            CheckSumMethodDict.Add ("%IsA", 54433);
+            CheckSumMethodDict.Add ("%IsA", 40977);
         }
     }
 }
