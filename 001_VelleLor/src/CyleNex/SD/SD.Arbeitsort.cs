@@ -299,7 +299,7 @@ namespace CyleNex.SD
           InterSystems.Data.CacheTypes.CacheMethodSignature ms = Connection.GetMtdSignature();
           try 
           { 
-            // This requests an array of objects with string elements. Changing the element type
+            // This requests an array of data types with string elements. Changing the element type
             // code would break the cast to CacheArrayOfStrings.
             ms.SetReturnType ( Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString );
             this.GetPropertyS ( "Text", ms );
