@@ -122,5 +122,16 @@ namespace CacheServer.Tests
 				Assert.AreEqual(0L, DBAdressen.AF.SD.BriefanredeAF.SysIsA(conn, "DBCore.Benutzer"));
 			}
 		}
+
+		[TestMethod]
+		public void AProxyWithStringPropertiesMatchesItsServerClass()
+		{
+			using (CacheConnection conn = Open())
+			{
+				ZaldeRia.Serienbrief s = ZaldeRia.Serienbrief.OpenId(conn, "1");
+				Assert.AreEqual("docx", s.DateiEndung);
+				Assert.AreEqual(7L, s.Nummer);
+			}
+		}
 	}
 }

@@ -54,7 +54,7 @@ namespace ZaldeRia {
         {
             // The 2 in SetReturnType asks for a collection result rather than a single string. The
             // result comes back as a CacheArrayOfStrings that stays tied to this connection.
-            get { try { System.Threading.Monitor.Enter(Connection); AssertIsConnected(); Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); CacheMethodSignature _mtdSig = Connection.GetMtdSignature(); try { _mtdSig.SetReturnType(Connection, 2, ClientTypeId.tInt); GetPropertyS("Bezeichnung", _mtdSig); return (CacheArrayOfStrings)((CacheObjReturnValue)_mtdSig.ReturnValue).Value; } finally { _mtdSig.Clear(); Connection.PostProcessing(); } } finally { System.Threading.Monitor.Exit(Connection); } }
+            get { try { System.Threading.Monitor.Enter(Connection); AssertIsConnected(); Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); CacheMethodSignature _mtdSig = Connection.GetMtdSignature(); try { _mtdSig.SetReturnType(Connection, 2, ClientTypeId.tString); GetPropertyS("Bezeichnung", _mtdSig); return (CacheArrayOfStrings)((CacheObjReturnValue)_mtdSig.ReturnValue).Value; } finally { _mtdSig.Clear(); Connection.PostProcessing(); } } finally { System.Threading.Monitor.Exit(Connection); } }
             // Object-valued properties use the Add overload that takes the Connection, so the
             // value is passed as an object on the same connection. A null value is still passed to
             // the server.
@@ -1590,9 +1590,9 @@ public virtual void SetBezeichnung(string MandOid, string Lang, string Value) {
             // used in GetPropertyS and SetPropertyS.
             PropertyInfoColn = new List<PropertyInfo>(8);
             CacheConnection.AddClientTypeDescr(ServerClassName, typeof(Serienbrief));
-            PropertyInfoColn.Add(new PropertyInfo("AktMandant", ClientTypeId.tInt, 0, 1518));
+            PropertyInfoColn.Add(new PropertyInfo("AktMandant", ClientTypeId.tString, 0, 1518));
             PropertyInfoColn.Add(new PropertyInfo("Bezeichnung", 0, 2, 54996));
-            PropertyInfoColn.Add(new PropertyInfo("DateiEndung", ClientTypeId.tInt, 0, 1518));
+            PropertyInfoColn.Add(new PropertyInfo("DateiEndung", ClientTypeId.tString, 0, 1518));
             PropertyInfoColn.Add(new PropertyInfo("DokTyp", 0, 0, 52436));
             PropertyInfoColn.Add(new PropertyInfo("DokumentTyp", ClientTypeId.tInt, 0, 30524));
             PropertyInfoColn.Add(new PropertyInfo("File", 0, 0, 56683));

@@ -61,3 +61,11 @@ INSERT INTO "%Query" VALUES ('DBAdressen.AF.AdresseAF', 'ListeNachAdrNr',
 -- assignment of a role and a user, both given by ID.
 INSERT INTO "%Method" VALUES ('DBCore.Rollenvergabe', 'GetZuweisungsId',
   'SELECT ID FROM "DBCore.Rollenvergabe" WHERE "Rolle" = ? AND "Benutzer" = ?');
+
+-- ZaldeRia.Serienbrief, a proxy with string, integer, reference, array, stream and relationship
+-- properties.
+CREATE TABLE "ZaldeRia.SD.PersonalDokTyp" (ID INTEGER PRIMARY KEY);
+CREATE TABLE "ZaldeRia.Serienbrief" (ID INTEGER PRIMARY KEY, "AktMandant" VARCHAR, "Bezeichnung" ARRAYOF,
+  "DateiEndung" VARCHAR, "DokTyp" INTEGER REFERENCES "ZaldeRia.SD.PersonalDokTyp", "DokumentTyp" INTEGER,
+  "File" BINARYSTREAM, "Nummer" INTEGER, "Personaldokument" RELATIONSHIP);
+INSERT INTO "ZaldeRia.Serienbrief" ("ID", "DateiEndung", "Nummer") VALUES (1, 'docx', 7);

@@ -68,7 +68,7 @@ namespace VelleLor.SD
 			PropertyInfoColn.Add(new PropertyInfo("GenFontBold", ClientTypeId.tBool, ClientObjTypeId.tUnknown, 56241));
 			PropertyInfoColn.Add(new PropertyInfo("GenFontColor", ClientTypeId.tInt, ClientObjTypeId.tUnknown, 30524));
 			PropertyInfoColn.Add(new PropertyInfo("GenFontItalic", ClientTypeId.tBool, ClientObjTypeId.tUnknown, 56241));
-			PropertyInfoColn.Add(new PropertyInfo("GenFontName", ClientTypeId.tInt, ClientObjTypeId.tUnknown, 1518));
+			PropertyInfoColn.Add(new PropertyInfo("GenFontName", ClientTypeId.tString, ClientObjTypeId.tUnknown, 1518));
 			PropertyInfoColn.Add(new PropertyInfo("GenFontSize", (ClientTypeId)14, ClientObjTypeId.tUnknown, 50725));
 			PropertyInfoColn.Add(new PropertyInfo("GenFontStrikeout", ClientTypeId.tBool, ClientObjTypeId.tUnknown, 56241));
 			PropertyInfoColn.Add(new PropertyInfo("GenFontUnderline", ClientTypeId.tBool, ClientObjTypeId.tUnknown, 56241));
@@ -90,7 +90,7 @@ namespace VelleLor.SD
 			PropertyInfoColn.Add(new PropertyInfo("KopieFontBold", ClientTypeId.tBool, ClientObjTypeId.tUnknown, 56241));
 			PropertyInfoColn.Add(new PropertyInfo("KopieFontColor", ClientTypeId.tInt, ClientObjTypeId.tUnknown, 30524));
 			PropertyInfoColn.Add(new PropertyInfo("KopieFontItalic", ClientTypeId.tBool, ClientObjTypeId.tUnknown, 56241));
-			PropertyInfoColn.Add(new PropertyInfo("KopieFontName", ClientTypeId.tInt, ClientObjTypeId.tUnknown, 1518));
+			PropertyInfoColn.Add(new PropertyInfo("KopieFontName", ClientTypeId.tString, ClientObjTypeId.tUnknown, 1518));
 			PropertyInfoColn.Add(new PropertyInfo("KopieFontSize", (ClientTypeId)14, ClientObjTypeId.tUnknown, 50725));
 			PropertyInfoColn.Add(new PropertyInfo("KopieFontStrikeout", ClientTypeId.tBool, ClientObjTypeId.tUnknown, 56241));
 			PropertyInfoColn.Add(new PropertyInfo("KopieFontUnderline", ClientTypeId.tBool, ClientObjTypeId.tUnknown, 56241));
