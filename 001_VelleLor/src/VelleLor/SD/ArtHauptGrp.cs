@@ -465,7 +465,7 @@ public virtual InterSystems.Data.CacheTypes.CacheArrayOfStrings Text {
 			try {
 				// Requests a list whose elements are strings, matching the CacheArrayOfStrings
 				// cast below.
-				cms.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientObjTypeId.tArrayOfDT, InterSystems.Data.CacheTypes.ClientTypeId.tInt); //@[199]vs[y][Clt]
+				cms.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientObjTypeId.tArrayOfDT, InterSystems.Data.CacheTypes.ClientTypeId.tString); //@[199]vs[y][Clt]
 				GetPropertyS(@"Text", cms);
 				return (InterSystems.Data.CacheTypes.CacheArrayOfStrings)((InterSystems.Data.CacheTypes.CacheObjReturnValue)cms.ReturnValue).Value;
 			}
