@@ -1064,7 +1064,7 @@ public static void SysComposeOid(CacheConnection conn, string id){
 					// id is forwarded unchanged.
 					mtd.Add(id, false);
 
-					// The signature declares a Varchar return type, but this method returns void
+					// The signature declares no return value: this method returns void
 					// and never reads mtd.ReturnValue, so the composed OID is dropped.
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", mtd);
 

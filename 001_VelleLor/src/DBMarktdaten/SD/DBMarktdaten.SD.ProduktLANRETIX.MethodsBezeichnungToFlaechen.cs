@@ -48,7 +48,7 @@ namespace DBMarktdaten.SD
                 conn.GeneratedAssembly = MethodInfo.GetCurrentMethod().DeclaringType.Assembly;
                 InterSystems.Data.CacheTypes.CacheMethodSignature signatureb = conn.GetMtdSignature();
                 try {
-                    // The return type is declared as Number but read back as a
+                    // The return type is declared as an integer and read back as a
                     // CacheIntReturnValue. The long? result can be null, so callers must handle a
                     // missing value.
                     signatureb.SetReturnType(conn, ClientTypeId.tInt);

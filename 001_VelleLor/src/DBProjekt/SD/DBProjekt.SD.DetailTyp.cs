@@ -188,7 +188,7 @@ namespace DBProjekt.SD
           CacheMethodSignature signature = Connection.GetMtdSignature();
           try
           {
-            // The array holds objects whose element type is String, which is why the cast below to
+            // The array holds data types whose element type is String, which is why the cast below to
             // CacheArrayOfStrings is valid.
             signature.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
             GetPropertyS("Bezeichnung", signature);
