@@ -562,8 +562,8 @@ public partial class Mandant : InterSystems.Data.CacheTypes.CachePersistent
               CacheMethodSignature methodsig = Connection.GetMtdSignature();
               try
               {
-                  // The trailing argument to SetReturnType is required for the many-relationship
-                  // return type; the getter casts the result to an integer array.
+                  // The trailing argument to SetReturnType gives the integer element type of the
+                  // array; the getter casts the result to an integer array.
                   methodsig.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, 1);
               GetPropertyS("Fremdmandanten", methodsig);
               return (CacheArrayOfIntegers) ((CacheObjReturnValue)methodsig.ReturnValue).Value;

@@ -114,6 +114,22 @@ namespace CacheServer.Tests
 		}
 
 		[TestMethod]
+		public void AClassMethodSendsItsArgumentsInTheServersOrder()
+		{
+			using (CacheConnection conn = Open())
+			{
+				RalsaTor.Teilbuchung.AddBetragToSaldo(conn, 12.5m, 2m, true, "1", false);
+				CacheCommand cmd = new CacheCommand("SELECT \"Betrag\", \"Menge\" FROM \"RalsaTor.BebuStamm\" WHERE ID = 1", conn);
+				using (CacheDataReader r = cmd.ExecuteReader())
+				{
+					Assert.IsTrue(r.Read());
+					Assert.AreEqual(112.5m, Convert.ToDecimal(r[0]));
+					Assert.AreEqual(12m, Convert.ToDecimal(r[1]));
+				}
+			}
+		}
+
+		[TestMethod]
 		public void AnAFClassTellsWhetherItIsOfAClass()
 		{
 			using (CacheConnection conn = Open())

@@ -122,12 +122,12 @@ namespace GarlaRio {
           this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
           InterSystems.Data.CacheTypes.CacheMethodSignature tempMtdSig = this.Connection.GetMtdSignature();
           try {
-            // The server is asked for a Double, but the result is read as a decimal return value
+            // The server is asked for a decimal, and the result is read as a decimal return value
             // and handed back as a nullable decimal. A null result comes through as null rather
             // than zero.
             tempMtdSig.SetReturnType(this.Connection, ((int)(InterSystems.Data.CacheTypes.ClientTypeId.tDecimal)));
             this.GetPropertyS("VorschlagLieferzeit", tempMtdSig);
-            // The cast target must stay in step with the Double return type set above. Changing
+            // The cast target must stay in step with the decimal return type set above. Changing
             // one without the other makes this cast fail at run time.
             return ((System.Nullable<decimal>)(((InterSystems.Data.CacheTypes.CacheDecimalReturnValue)tempMtdSig.ReturnValue).Value));
           }

@@ -941,12 +941,11 @@ namespace RalsaTor
 				try
 				{
 					methodSignature.SetReturnType(conn, ClientTypeId.tVoid);
-					// Arguments are positional. Keep this sequence unless the server routine's
-					// parameter order is known to match it.
+					// Arguments are positional, in the server routine's parameter order.
+					methodSignature.Add(bebuStammId, false);
 					methodSignature.Add(oldBetrag, false);
 					methodSignature.Add(oldMenge, false);
 					methodSignature.Add(soll, false);
-					methodSignature.Add(bebuStammId, false);
 					methodSignature.Add(storno, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "AddBetragToSaldo", methodSignature);
 				}

@@ -1,6 +1,6 @@
 -- Data file of the stand-in database server (stubs/CacheServer) for the README example and the
 -- tests in tests/CacheServer.Tests: users, namespaces, a few server classes of cachedb with
--- their rows, one class query, one server method and one relationship (a user's role
+-- their rows, one class query, two server methods and one relationship (a user's role
 -- assignments). Format: see stubs/CacheServer/Database.cs.
 
 INSERT INTO "%Namespace" VALUES ('DALVORIO'), ('USER');
@@ -61,6 +61,13 @@ INSERT INTO "%Query" VALUES ('DBAdressen.AF.AdresseAF', 'ListeNachAdrNr',
 -- assignment of a role and a user, both given by ID.
 INSERT INTO "%Method" VALUES ('DBCore.Rollenvergabe', 'GetZuweisungsId',
   'SELECT ID FROM "DBCore.Rollenvergabe" WHERE "Rolle" = ? AND "Benutzer" = ?');
+
+-- Server method RalsaTor.Teilbuchung.AddBetragToSaldo(bebuStammId, oldBetrag, oldMenge, soll, storno):
+-- adds the amount and quantity to the balance of the cost unit given by ID.
+CREATE TABLE "RalsaTor.BebuStamm" (ID INTEGER PRIMARY KEY, "Betrag" DECIMAL(19,2), "Menge" DECIMAL(19,3));
+INSERT INTO "RalsaTor.BebuStamm" VALUES (1, 100, 10);
+INSERT INTO "%Method" VALUES ('RalsaTor.Teilbuchung', 'AddBetragToSaldo',
+  'UPDATE "RalsaTor.BebuStamm" SET "Betrag" = "Betrag" + :%qpar(2), "Menge" = "Menge" + :%qpar(3) WHERE ID = :%qpar(1)');
 
 -- ZaldeRia.Serienbrief, a proxy with string, integer, reference, array, stream and relationship
 -- properties.

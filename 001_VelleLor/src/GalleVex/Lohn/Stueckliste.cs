@@ -88,9 +88,8 @@ namespace GalleVex.Lohn {
           Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
           CacheMethodSignature mSig = Connection.GetMtdSignature();
           try {
-            // The server value comes back as a binary double and is read through
-            // CacheDecimalReturnValue, so a fractional quantity can carry the rounding of a binary
-            // double. A null return gives a null Anzahl.
+            // The server value is requested as a decimal and read through CacheDecimalReturnValue.
+            // A null return gives a null Anzahl.
             mSig.SetReturnType(Connection, ClientTypeId.tDecimal);
             GetPropertyS("Anzahl", mSig);
             return ((CacheDecimalReturnValue)mSig.ReturnValue).Value;
