@@ -265,9 +265,9 @@ namespace ZaldeRia.SD
                     CacheMethodSignature msig = Connection.GetMtdSignature();
                     try 
                     {
-                        // The LIST_OF qualifier makes the provider build a CacheArrayOfStrings
-                        // instead of a plain string.
-                        msig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientObjTypeId.tArrayOfDT, InterSystems.Data.CacheTypes.ClientTypeId.tList);
+                        // An array with string elements makes the provider build a
+                        // CacheArrayOfStrings instead of a plain string.
+                        msig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientObjTypeId.tArrayOfDT, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                         this.GetPropertyS("Bezeichnung", msig);
                         return ((InterSystems.Data.CacheTypes.CacheObjReturnValue)msig.ReturnValue).Value as InterSystems.Data.CacheTypes.CacheArrayOfStrings;
                     }

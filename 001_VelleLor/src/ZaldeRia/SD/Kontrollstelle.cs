@@ -1244,7 +1244,7 @@ namespace ZaldeRia.SD
             }
         }
         /// <summary>
-        /// CacheType: GlobalCharacterStream
+        /// CacheType: array of strings
         /// </summary>
         public virtual InterSystems.Data.CacheTypes.CacheArrayOfStrings Text
         {
@@ -1255,7 +1255,7 @@ namespace ZaldeRia.SD
                     Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                     CacheMethodSignature ms = Connection.GetMtdSignature();
                     try {
-                        // Text is a stream property whose element type is string. The provider
+                        // Text is an array property whose element type is string. The provider
                         // returns it as an object that is cast to CacheArrayOfStrings.
                         ms.SetReturnType(Connection, (int)ClientObjTypeId.tArrayOfDT, (int)ClientTypeId.tString);
                         this.GetPropertyS("Text", ms);
